@@ -1,0 +1,499 @@
+using System.Collections.Generic;
+using Xpp = Microsoft.Dynamics.Ax.Xpp;
+using MetaModel = Microsoft.Dynamics.AX.Metadata.MetaModel;
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// The <c>DragDropHelper</c> class provides the ability to drag-and-drop the generic form content between applications.
+    /// </summary>
+    public sealed partial class DragDropHelper_E2 : Xpp.XppObjectBase
+    {
+        public partial class DragDropHelper_E2CoCHelper
+        {
+            /// <summary>
+            /// Each call takes the next subscriber from the chain and advances the shared position
+            /// first, so a subscriber that calls back in reaches the following subscriber instead
+            /// of itself. For example, with two subscribers and a position of 0, the first call
+            /// runs subscriber 0 and leaves the position at 1.
+            /// </summary>
+            public static FormBuildControl getControlFromName(DragDropHelper_E2 _instance, FormBuildControl _setupNode, string _name)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.getControlFromNameChainPosition();
+                // With no position stack, no subscriber list or an empty stack, the call goes
+                // straight to the base implementation.
+                if (chainPosition != null && getControlFromNameParentList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    // Once the position reaches the list count, every subscriber has run and the
+                    // chain ends in the base implementation.
+                    if (next < getControlFromNameParentList.Count)
+                    {
+                        // The top position is replaced rather than only read, so that each nested
+                        // call depth keeps its own counter.
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return getControlFromNameParentList[next](_setupNode, _name);
+                    }
+                }
+                return DragDropHelper_E2.getControlFromNameImpl(_setupNode, _name);
+            }
+
+            /// <summary>
+            /// This follows the same chain rule as getControlFromName, but the subscribers return
+            /// nothing, so the method returns right after the subscriber runs.
+            /// </summary>
+            public static void docu_reSearch(DragDropHelper_E2 _instance, FormRun _element)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.docu_reSearchChainPosition();
+                if (chainPosition != null && docu_reSearchSubscriberList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < docu_reSearchSubscriberList.Count)
+                    {
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        docu_reSearchSubscriberList[next](_element);
+                        return;
+                    }
+                }
+                DragDropHelper_E2.docu_reSearchImpl(_element);
+            }
+
+            /// <summary>
+            /// This follows the same chain rule as getControlFromName: each call runs the next
+            /// subscriber, or the base implementation once the list is used up.
+            /// </summary>
+            public static bool isDocuFormMD(DragDropHelper_E2 _instance, MetaModel.AxForm _form)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.isDocuFormMDChainPosition();
+                if (chainPosition != null && isDocuFormMDList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < isDocuFormMDList.Count)
+                    {
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return isDocuFormMDList[next](_form);
+                    }
+                }
+                return DragDropHelper_E2.isDocuFormMDImpl(_form);
+            }
+
+            /// <summary>
+            /// This follows the same chain rule as getControlFromName: each call runs the next
+            /// subscriber, or the base implementation once the list is used up.
+            /// </summary>
+            public static bool isDocuForm(DragDropHelper_E2 _instance, Form _form)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.isDocuFormChainPosition();
+                if (chainPosition != null && isDocuFormList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < isDocuFormList.Count)
+                    {
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return isDocuFormList[next](_form);
+                    }
+                }
+                return DragDropHelper_E2.isDocuFormImpl(_form);
+            }
+
+            /// <summary>
+            /// This follows the same chain rule as getControlFromName: each call runs the next
+            /// subscriber, or the base implementation once the list is used up.
+            /// </summary>
+            public static bool excludeTableFromLookup(DragDropHelper_E2 _instance, int _tableId)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.excludeTableFromLookupChainPosition();
+                if (chainPosition != null && excludeTableFromLookupList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < excludeTableFromLookupList.Count)
+                    {
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return excludeTableFromLookupList[next](_tableId);
+                    }
+                }
+                return DragDropHelper_E2.excludeTableFromLookupImpl(_tableId);
+            }
+        }
+
+        /// <summary>
+        /// This holds the state for loading records into the temporary selector store. The table
+        /// and field pairs 1 to 3 choose where each identifier column is read from.
+        /// </summary>
+        private sealed class RecordSelectorStoreLoader
+        {
+            public FormDataSource fds;
+            public FormDataRecordSelectorStore_E2 tempTable;
+            public bool _isGrid;
+            public Xpp.Map _fieldMap;
+            public QueryRun qr;
+            public Xpp.MapEnumerator enumerator;
+            public object[] tableIds;
+            public object[] fieldids;
+            public Xpp.Common cursor;
+            public Xpp.Common table1;
+            public Xpp.Common table2;
+            public Xpp.Common table3;
+            public int tableId1;
+            public int tableId2;
+            public int tableID3;
+            public int fieldId1;
+            public int fieldId2;
+            public int fieldId3;
+            public bool stateFlag1;
+            public bool stateFlag2;
+
+            /// <summary>
+            /// Writes the current cursor record into the temporary record selector store.
+            /// </summary>
+            public void insertTempRecord()
+            {
+                // The whole record is packed so that it can be rebuilt later. RefTableId and
+                // RecordIdentifier keep its origin.
+                tempTable.PackedRecord = Global.buf2Con(cursor);
+                tempTable.RefTableId = cursor.TableId;
+                // The RecId is narrowed to int here, so only its low 32 bits are stored.
+                tempTable.RecordIdentifier = (int)cursor.RecId;
+
+                DragDropRecordID_E2 mappedRecordId = DragDropRecordID_E2.construct(cursor, _fieldMap);
+                DragDropRecordID_E2 recordId = DragDropRecordID_E2.construct(cursor);
+
+                // table1 is used without a check, so it must be set before this method is called.
+                tempTable.Identifier = Xpp.PredefinedFunctions.strfmt("%1", new object[] { table1.LoadField(fieldId1) });
+
+                // When no second source buffer is set, the identifier is taken from the record
+                // identifier built without the field map.
+                if (Xpp.TrueFalseHelper.TrueFalse(table2))
+                {
+                    tempTable.Identifier2 = Xpp.PredefinedFunctions.strfmt("%1", new object[] { table2.LoadField(fieldId2) });
+                }
+                else
+                {
+                    tempTable.Identifier2 = recordId.getFieldIdentifier2();
+                }
+
+                // The third identifier falls back to the mapped record identifier, unlike the
+                // second, which uses the unmapped one.
+                if (Xpp.TrueFalseHelper.TrueFalse(table3))
+                {
+                    tempTable.Identifier3 = Xpp.PredefinedFunctions.strfmt("%1", new object[] { table3.LoadField(fieldId3) });
+                }
+                else
+                {
+                    tempTable.Identifier3 = mappedRecordId.getFieldIdentifier3();
+                }
+
+                // Each call inserts one row, so calling it twice for the same cursor stores a
+                // duplicate.
+                tempTable.Insert();
+            }
+        }
+
+        /// <summary>
+        /// This caches a date in the global object cache under the scope "dateCall", keyed by cache
+        /// group and feature key.
+        /// </summary>
+        private sealed class DateCallCache
+        {
+            public bool _set;
+            public Xpp.AxShared.Date _date;
+            public Xpp.SysGlobalObjectCache sgoc;
+            public object[] cacheResult;
+            public string sCacheGroup;
+            public string featurekey;
+            public bool enabled;
+            public object[] resultCon;
+            public Xpp.AxShared.Date value;
+            public bool stateFlag1;
+            public bool stateFlag2;
+
+            /// <summary>
+            /// Replaces the cached date for the current cache group and feature key.
+            /// </summary>
+            /// <param name="_value">The date to cache.</param>
+            public void updateCache(Xpp.AxShared.Date _value)
+            {
+                // An existing entry is removed before the insert, so that the key always ends up
+                // holding only the new value.
+                cacheResult = sgoc.find("dateCall", this.cacheKey());
+
+                if (Xpp.TrueFalseHelper.TrueFalse(cacheResult))
+                {
+                    sgoc.remove("dateCall", this.cacheKey());
+                }
+
+                object[] valueCon = new object[1];
+                Xpp.PredefinedFunctions.AddToContainer(_value, 0, valueCon);
+
+                sgoc.insert("dateCall", this.cacheKey(), valueCon);
+            }
+
+            /// <summary>
+            /// The key is a container of the packed group and the packed feature key. Two instances
+            /// with the same pair share one cache entry.
+            /// </summary>
+            private object[] cacheKey()
+            {
+                object[] key = new object[2];
+                Xpp.PredefinedFunctions.AddToContainer(Xpp.PredefinedFunctions.ContainerPack(sCacheGroup), 0, key);
+                Xpp.PredefinedFunctions.AddToContainer(Xpp.PredefinedFunctions.ContainerPack(featurekey), 1, key);
+                return key;
+            }
+        }
+
+        private sealed partial class LicenseValidation
+        {
+            private const int OperatorAnd = 13;
+            private const int OperatorEqual = 18;
+            private const int TableElementType = 44;
+            private const int AccessGranted = 1;
+            private const int UserRoleJoinType = 2;
+            private const int LicenseConfigType = 4;
+            private const int LicenseConfigId = 2222;
+
+            public DragDropResult_E2 _result;
+            public bool _isCheck;
+            public string dateDay;
+            public string dateMth;
+            public string dateYr;
+            public string tenantLen;
+            public string cr1;
+            public string cr2;
+            public string cr3;
+            public string cr4;
+            public string date1;
+            public string date2;
+            public string date3;
+            public string date4;
+            public string cs1;
+            public string cs2;
+            public string cs3;
+            public string cs4;
+            public string expiryDateStr;
+            public int Tpos;
+            public string expirySubStr;
+            public Xpp.AxShared.Date expiryDate;
+            public int dayofdate;
+            public int mthofdate;
+            public int yearofdate;
+            public int lengthoftenant;
+            public int code1;
+            public int code2;
+            public int code3;
+            public int code4;
+            public string tenantId;
+            public Xpp.List tenantSplit;
+            public Xpp.ListEnumerator le;
+            public string subtenant;
+            public string tc1;
+            public string tc2;
+            public string tc3;
+            public string tc4;
+            public string section1;
+            public string section2;
+            public string section3;
+            public string section4;
+            public bool stateFlag;
+
+            /// <summary>
+            /// This builds the expression node "field == value" for use with Where.
+            /// </summary>
+            private static Xpp.exprNode fieldEquals(Xpp.Common _buffer, int _fieldId, Xpp.exprNode _value)
+            {
+                return Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(_buffer, _fieldId), _value, OperatorEqual);
+            }
+
+            /// <summary>
+            /// This joins two expression nodes with a logical AND.
+            /// </summary>
+            private static Xpp.exprNode both(Xpp.exprNode _left, Xpp.exprNode _right)
+            {
+                return Xpp.PredefinedFunctions.newBinNode(_left, _right, OperatorAnd);
+            }
+
+            /// <summary>
+            /// Determines whether the current user can edit the system configuration table.
+            /// </summary>
+            /// <returns>true or false.</returns>
+            public bool canEditTable()
+            {
+                return this.canEditTable(Xpp.PredefinedFunctions.Tableid2name(SysConfig.__k_SysConfigId));
+            }
+
+            /// <summary>
+            /// Determines whether the current user can edit the given table.
+            /// </summary>
+            /// <param name="_table">The given table to check.</param>
+            /// <returns>true or false.</returns>
+            public bool canEditTable(string _table)
+            {
+                SecurityUserRole userRole = new SecurityUserRole();
+                SecurityRoleRuntime roleRuntime = new SecurityRoleRuntime();
+
+                // The name is cut to the TableName string length, so that it compares like the
+                // stored role names.
+                _table = Xpp.EdtHelper.GetEdtStringTruncated(_table, "TableName");
+
+                roleRuntime.Find(roleRuntime.__tablehandle());
+                roleRuntime.FirstOnly();
+                // This matches a role entry for this table with both create and update access
+                // granted, and no child name, meaning the table-level entry.
+                Xpp.PredefinedFunctions.Where(
+                    both(
+                        both(
+                            both(
+                                both(
+                                    fieldEquals(roleRuntime, SecurityRoleRuntime.__k_Name_ID, new Xpp.valueNode(_table)),
+                                    fieldEquals(roleRuntime, SecurityRoleRuntime.__k_Type_ID, new Xpp.valueNode(TableElementType))),
+                                fieldEquals(roleRuntime, SecurityRoleRuntime.__k_CreateAccess_ID, new Xpp.valueNode(AccessGranted))),
+                            fieldEquals(roleRuntime, SecurityRoleRuntime.__k_UpdateAccess_ID, new Xpp.valueNode(AccessGranted))),
+                        Xpp.PredefinedFunctions.newNotNode(Xpp.PredefinedFunctions.newFieldExpr(roleRuntime, SecurityRoleRuntime.__k_ChildName_ID))),
+                    roleRuntime);
+
+                // The join limits the role entries to roles that are assigned to the current user.
+                userRole.Join(UserRoleJoinType, roleRuntime, userRole.__tablehandle());
+                Xpp.PredefinedFunctions.Where(
+                    both(
+                        fieldEquals(userRole, SecurityUserRole.__k_SecurityRole_ID, Xpp.PredefinedFunctions.newFieldExpr(roleRuntime, SecurityRoleRuntime.__k_SecurityRole_ID)),
+                        fieldEquals(userRole, SecurityUserRole.__k_User_ID, new Xpp.valueNode(Xpp.PredefinedFunctions.curusrid()))),
+                    userRole);
+                roleRuntime.EndFind();
+
+                // A system administrator is allowed even when no matching role entry exists.
+                // Otherwise the result is the create access of the row found, or false when no row
+                // is found.
+                if (!Xpp.TrueFalseHelper.TrueFalse(roleRuntime) && Global.isSystemAdministrator())
+                {
+                    return true;
+                }
+
+                return Xpp.CastHelper.ToBoolean(roleRuntime.CreateAccess);
+            }
+
+            /// <summary>
+            /// Unblocks the control on a form, so that new records can be created.
+            /// </summary>
+            public void unblock()
+            {
+                this.unblock(false);
+            }
+
+            /// <summary>
+            /// Unblocks the control on a form, so that new records can be created.
+            /// </summary>
+            /// <param name="_reenable">If true, then we'll re-enable the IDs.</param>
+            public void unblock(bool _reenable)
+            {
+                DragDropParameters_E2 dp = DragDropParameters_E2.find();
+
+                // The tag deletion, the DocuRef reset and the SysConfig reset commit together or
+                // not at all.
+                Xpp.PredefinedFunctions.ttsbegin();
+
+                TagDefinition_E2 tagDefinition = new TagDefinition_E2();
+                // Data methods and delete methods are skipped, so DeleteAll runs as a set-based
+                // delete without per-record logic.
+                tagDefinition.skipDataMethods(true);
+                tagDefinition.skipDeleteMethod(true);
+                tagDefinition.Find(tagDefinition.__tablehandle());
+                Xpp.PredefinedFunctions.Where(
+                    both(
+                        fieldEquals(tagDefinition, TagDefinition_E2.__k_RefRecId_ID, new Xpp.valueNode(dp.RecId)),
+                        fieldEquals(tagDefinition, TagDefinition_E2.__k_RefTableId_ID, new Xpp.valueNode(DragDropParameters_E2.__k_DragDropParameters_E2Id))),
+                    tagDefinition);
+                tagDefinition.DeleteAll();
+
+                DocuRef docuRef = new DocuRef();
+                docuRef.skipDataMethods(true);
+                docuRef.UpdateStart();
+                // ValueRecId is set to 0 on every DocuRef that is linked to the parameters record
+                // in company "dat", which clears the value that block writes.
+                Xpp.PredefinedFunctions.Where(new Xpp.valueNode(0), docuRef);
+                docuRef.UpdateField(DocuRef.__k_ValueRecId_ID);
+                Xpp.PredefinedFunctions.Where(
+                    both(
+                        both(
+                            fieldEquals(docuRef, DocuRef.__k_RefRecId_ID, new Xpp.valueNode(dp.RecId)),
+                            fieldEquals(docuRef, DocuRef.__k_RefTableId_ID, new Xpp.valueNode(DragDropParameters_E2.__k_DragDropParameters_E2Id))),
+                        fieldEquals(docuRef, DocuRef.__k_RefCompanyId_ID, new Xpp.valueNode("dat"))),
+                    docuRef);
+                docuRef.UpdateAll();
+
+                // SysConfig is changed only when the user may edit it. Otherwise only the tags and
+                // DocuRef rows are reset.
+                if (this.canEditTable())
+                {
+                    SysConfig sc = new SysConfig();
+                    sc.skipDataMethods(true);
+                    sc.skipAosValidation(true);
+                    sc.UpdateStart();
+                    // userCount is set to 0 on the licence configuration row.
+                    Xpp.PredefinedFunctions.Where(new Xpp.valueNode(0), sc);
+                    sc.UpdateField(SysConfig.__k_userCount_ID);
+                    Xpp.PredefinedFunctions.Where(
+                        both(
+                            fieldEquals(sc, SysConfig.__k_configType_ID, new Xpp.valueNode(LicenseConfigType)),
+                            fieldEquals(sc, SysConfig.__k_id_ID, new Xpp.valueNode(LicenseConfigId))),
+                        sc);
+                    sc.UpdateAll();
+                }
+
+                Xpp.PredefinedFunctions.ttscommit();
+            }
+
+            /// <summary>
+            /// Blocks the creation of new records by this control by creating its 'tag' parameters.
+            /// </summary>
+            public void block()
+            {
+                // The tags, the DocuRef row and the SysConfig row written here are the markers
+                // that unblock later removes or resets. This method does not run in a single
+                // transaction of its own.
+                DragDropParameters_E2 dp = DragDropParameters_E2.find();
+
+                TagDefinition_E2.createTagFromRecord(dp, "123456789");
+                TagDefinition_E2.createTagFromRecord(dp, "123456788");
+                TagDefinition_E2.createTagFromRecord(dp, "123456789123");
+                TagDefinition_E2.createTagFromRecord(dp, "123456789456");
+                TagDefinition_E2.createTagFromRecord(dp, "123456789222");
+
+                DocuRef docuRef = new DocuRef();
+                docuRef.RefRecId = dp.RecId;
+                docuRef.RefTableId = DragDropParameters_E2.__k_DragDropParameters_E2Id;
+                docuRef.RefCompanyId = Xpp.EdtHelper.GetEdtStringTruncated("dat", "SelectableDataArea");
+                docuRef.ValueRecId = 99L;
+                // A new DocuRef row is inserted on each call, so repeated blocking adds more rows.
+                // Unblock resets all of them.
+                docuRef.insert();
+
+                if (this.canEditTable())
+                {
+                    SysConfig sc = new SysConfig();
+                    Xpp.PredefinedFunctions.ttsbegin();
+                    // The row is selected for update first, so that Write updates an existing
+                    // licence row or inserts one when none exists.
+                    sc.Find(sc.__tablehandle());
+                    sc.ForUpdate();
+                    Xpp.PredefinedFunctions.Where(
+                        both(
+                            fieldEquals(sc, SysConfig.__k_configType_ID, new Xpp.valueNode(LicenseConfigType)),
+                            fieldEquals(sc, SysConfig.__k_id_ID, new Xpp.valueNode(LicenseConfigId))),
+                        sc);
+                    sc.EndFind();
+
+                    sc.configType = (ConfigType)LicenseConfigType;
+                    sc.id = LicenseConfigId;
+                    sc.value = xInfo.licenseName();
+                    sc.userCount = 11;
+                    sc.Write();
+                    Xpp.PredefinedFunctions.ttscommit();
+                }
+            }
+        }
+    }
+}

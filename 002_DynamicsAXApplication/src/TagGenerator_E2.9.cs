@@ -1,0 +1,796 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Threading;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class TagGenerator_E2 : XppObjectBase
+    {
+        public partial class TagGenerator_E2CoCHelper
+        {
+            [DebuggerHidden]
+            public static void CopyTagsFromChild(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common _childRecord)
+            {
+                // The call state comes from a static accessor and is not tied to this instance.
+                // Unlike the relation methods, handlers here are taken strictly in order, with no
+                // type filter.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.CopyTagsFromChildCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                // The stack holds the index of the next handler. A null stack, a null handler list
+                // or an empty stack all go straight to the standard logic.
+                if (p_basicDelegateCallState != null && CopyTagsFromChildList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < CopyTagsFromChildList.Count)
+                    {
+                        CopyTagsFromChildDelegate p_delegate = CopyTagsFromChildList[p_index];
+                        Microsoft.Dynamics.Ax.Xpp.Common _childRecord1 = _childRecord;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        // The top entry is advanced before the handler is invoked. A nested call
+                        // through the chain then picks the next handler instead of repeating this
+                        // one.
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        // The handler gets only the child record. The instance is not passed, so
+                        // the handler works through static state.
+                        p_delegate.Invoke(_childRecord1);
+                    }
+                    else
+                    {
+                        // Every registered handler has been consumed, so the chain ends in the
+                        // standard logic.
+                        TagGenerator_E2.CopyTagsFromChildOriginal(_childRecord);
+                    }
+                }
+                else
+                {
+                    TagGenerator_E2.CopyTagsFromChildOriginal(_childRecord);
+                }
+            }
+
+            [DebuggerHidden]
+            public static void createDocRelations(TagGenerator_E2 instance)
+            {
+                // The call state is looked up by method name on the instance itself, not through a
+                // static accessor. This lets the type filter below work per instance. The stack's
+                // top value is the index of the next handler to try.
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("createDocRelations");
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                // Any of a missing stack, no registered handlers, or an empty stack means no chain
+                // is in progress, so the standard logic runs directly.
+                if (p_basicDelegateCallState != null && createDocRelationsList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createDocRelationsList.Count)
+                    {
+                        int num = p_index;
+                        // Scans forward from the stored index for the first handler whose
+                        // registered type is the runtime type of this instance or one of its base
+                        // types. Handlers registered for other generator subclasses are skipped,
+                        // not run. Example: with the stored index at 0 and type entries [OtherGen,
+                        // TagGenerator_E2], num stops at 1.
+                        while (num < createDocRelationsTypeList.Count
+                            && !instance.GetType().Equals(createDocRelationsTypeList[num])
+                            && !instance.GetType().IsSubclassOf(createDocRelationsTypeList[num]))
+                        {
+                            num++;
+                        }
+                        // The match is checked against the handler list's count, while the scan
+                        // above is bounded by the type list's count. The two lists are read as
+                        // parallel, one type per handler at the same index.
+                        if (num < createDocRelationsList.Count)
+                        {
+                            CreateDocRelationsDelegate p_delegate = createDocRelationsList[num];
+                            TagGenerator_E2 instance1 = instance;
+                            Stack<int> p_stack = p_basicDelegateCallState1;
+                            // The top entry is moved past the chosen handler before it runs. If
+                            // that handler calls this dispatcher again through the chain, the call
+                            // resumes at num + 1 rather than rerunning the same handler.
+                            p_stack.Pop();
+                            p_stack.Push(num + 1);
+                            p_delegate.Invoke(instance1);
+                            // Returns right away so the standard logic is not also run here.
+                            // Whether it runs at all is left to the handler chain.
+                            return;
+                        }
+                        // No remaining handler matches this instance's type. Storing num records
+                        // that the scan reached the end of the type list, so a repeat call in the
+                        // same frame skips the scan. The standard logic then runs below.
+                        p_basicDelegateCallState1.Pop();
+                        p_basicDelegateCallState1.Push(num);
+                    }
+                }
+                // Reached when no chain is active, when every handler has already run, or when no
+                // remaining handler matches the instance type.
+                instance.createDocRelationsOriginal();
+            }
+
+            [DebuggerHidden]
+            public static void createCustTableRelations(TagGenerator_E2 instance, CustTable _table)
+            {
+                // The call state is fetched per instance by method name, so handlers registered
+                // for unrelated generator subclasses can be skipped.
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("createCustTableRelations");
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createCustTableRelationsList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createCustTableRelationsList.Count)
+                    {
+                        int num = p_index;
+                        // Finds the first remaining handler registered for this instance's type or
+                        // one of its base types.
+                        while (num < createCustTableRelationsTypeList.Count
+                            && !instance.GetType().Equals(createCustTableRelationsTypeList[num])
+                            && !instance.GetType().IsSubclassOf(createCustTableRelationsTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < createCustTableRelationsList.Count)
+                        {
+                            CreateCustTableRelationsDelegate p_delegate = createCustTableRelationsList[num];
+                            TagGenerator_E2 instance1 = instance;
+                            CustTable _table1 = _table;
+                            Stack<int> p_stack = p_basicDelegateCallState1;
+                            // The stored index is moved past the chosen handler, so reentry from
+                            // that handler continues with the next candidate.
+                            p_stack.Pop();
+                            p_stack.Push(num + 1);
+                            p_delegate.Invoke(instance1, _table1);
+                            return;
+                        }
+                        // No handler matches from here on. Storing num marks the scan as finished,
+                        // and the standard relation logic runs next.
+                        p_basicDelegateCallState1.Pop();
+                        p_basicDelegateCallState1.Push(num);
+                    }
+                }
+                instance.createCustTableRelationsOriginal(_table);
+            }
+
+            [DebuggerHidden]
+            public static void createVendTableRelations(TagGenerator_E2 instance, VendTable _table)
+            {
+                // Vendor relations follow the same type-filtered chain as customer relations.
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("createVendTableRelations");
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createVendTableRelationsList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createVendTableRelationsList.Count)
+                    {
+                        int num = p_index;
+                        // Handlers whose type entry is neither this type nor one of its base types
+                        // are passed over.
+                        while (num < createVendTableRelationsTypeList.Count
+                            && !instance.GetType().Equals(createVendTableRelationsTypeList[num])
+                            && !instance.GetType().IsSubclassOf(createVendTableRelationsTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < createVendTableRelationsList.Count)
+                        {
+                            CreateVendTableRelationsDelegate p_delegate = createVendTableRelationsList[num];
+                            TagGenerator_E2 instance1 = instance;
+                            VendTable _table1 = _table;
+                            Stack<int> p_stack = p_basicDelegateCallState1;
+                            // The index is advanced past the chosen handler before it is invoked.
+                            p_stack.Pop();
+                            p_stack.Push(num + 1);
+                            p_delegate.Invoke(instance1, _table1);
+                            return;
+                        }
+                        // The scan ran off the end, so the position is saved and the standard
+                        // logic follows.
+                        p_basicDelegateCallState1.Pop();
+                        p_basicDelegateCallState1.Push(num);
+                    }
+                }
+                instance.createVendTableRelationsOriginal(_table);
+            }
+
+            [DebuggerHidden]
+            public static void createProjTableRelations(TagGenerator_E2 instance, ProjTable _table)
+            {
+                // Project relations use the per-instance call state and the type filter.
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("createProjTableRelations");
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createProjTableRelationsList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createProjTableRelationsList.Count)
+                    {
+                        int num = p_index;
+                        // The scan stops at the first type entry this instance equals or derives
+                        // from.
+                        while (num < createProjTableRelationsTypeList.Count
+                            && !instance.GetType().Equals(createProjTableRelationsTypeList[num])
+                            && !instance.GetType().IsSubclassOf(createProjTableRelationsTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < createProjTableRelationsList.Count)
+                        {
+                            CreateProjTableRelationsDelegate p_delegate = createProjTableRelationsList[num];
+                            TagGenerator_E2 instance1 = instance;
+                            ProjTable _table1 = _table;
+                            Stack<int> p_stack = p_basicDelegateCallState1;
+                            // The stored position moves past the handler before it runs, so
+                            // reentry does not repeat it.
+                            p_stack.Pop();
+                            p_stack.Push(num + 1);
+                            p_delegate.Invoke(instance1, _table1);
+                            return;
+                        }
+                        // Nothing matched, so the scan end is stored and the standard logic runs.
+                        p_basicDelegateCallState1.Pop();
+                        p_basicDelegateCallState1.Push(num);
+                    }
+                }
+                instance.createProjTableRelationsOriginal(_table);
+            }
+
+            [DebuggerHidden]
+            public static void initializeBaseDocTags(TagGenerator_E2 instance, bool _generateDocs, bool _skipTextTags, bool _shouldUseAsyncGenerationLogic, bool _addTextTagsOnlyToTopLevelTable)
+            {
+                // The call state is read through a static accessor, so handlers are taken strictly
+                // in order, one per nested call.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.initializeBaseDocTagsCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && initializeBaseDocTagsList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < initializeBaseDocTagsList.Count)
+                    {
+                        InitializeBaseDocTagsDelegate p_delegate = initializeBaseDocTagsList[p_index];
+                        bool _generateDocs1 = _generateDocs;
+                        bool _skipTextTags1 = _skipTextTags;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        // Only _generateDocs and _skipTextTags reach the handler. The two
+                        // remaining flags are used only in the standard call below.
+                        p_delegate.Invoke(_generateDocs1, _skipTextTags1);
+                    }
+                    else
+                    {
+                        // The index has passed the last handler, so the standard logic gets all
+                        // four flags.
+                        TagGenerator_E2.initializeBaseDocTagsOriginal(_generateDocs, _skipTextTags, _shouldUseAsyncGenerationLogic, _addTextTagsOnlyToTopLevelTable);
+                    }
+                }
+                else
+                {
+                    TagGenerator_E2.initializeBaseDocTagsOriginal(_generateDocs, _skipTextTags, _shouldUseAsyncGenerationLogic, _addTextTagsOnlyToTopLevelTable);
+                }
+            }
+
+            [DebuggerHidden]
+            public static void initializeCursorDocTags(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common _common)
+            {
+                // The cursor tag step uses static, strictly ordered dispatch with no type filter.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.initializeCursorDocTagsCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && initializeCursorDocTagsList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < initializeCursorDocTagsList.Count)
+                    {
+                        InitializeCursorDocTagsDelegate p_delegate = initializeCursorDocTagsList[p_index];
+                        Microsoft.Dynamics.Ax.Xpp.Common _common1 = _common;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        // The handler gets the same record that the standard logic would receive.
+                        p_delegate.Invoke(_common1);
+                    }
+                    else
+                    {
+                        TagGenerator_E2.initializeCursorDocTagsOriginal(_common);
+                    }
+                }
+                else
+                {
+                    TagGenerator_E2.initializeCursorDocTagsOriginal(_common);
+                }
+            }
+
+            [DebuggerHidden]
+            public static void createDocuRefTagsAsync(TagGenerator_E2 instance, object[] _contextParameters, string _contextParamValue, bool _generateDocs, bool _skipTextTags)
+            {
+                // Handlers are advanced strictly by the stack index. No type filtering applies to
+                // this static entry point.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.createDocuRefTagsAsyncCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createDocuRefTagsAsyncList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createDocuRefTagsAsyncList.Count)
+                    {
+                        CreateDocuRefTagsAsyncDelegate p_delegate = createDocuRefTagsAsyncList[p_index];
+                        object[] _contextParameters1 = _contextParameters;
+                        string _contextParamValue1 = _contextParamValue;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        // The handler receives the context array and value only. _generateDocs and
+                        // _skipTextTags go to the standard logic alone.
+                        p_delegate.Invoke(_contextParameters1, _contextParamValue1);
+                    }
+                    else
+                    {
+                        TagGenerator_E2.createDocuRefTagsAsyncOriginal(_contextParameters, _contextParamValue, _generateDocs, _skipTextTags);
+                    }
+                }
+                else
+                {
+                    TagGenerator_E2.createDocuRefTagsAsyncOriginal(_contextParameters, _contextParamValue, _generateDocs, _skipTextTags);
+                }
+            }
+
+            [DebuggerHidden]
+            public static void generateDocRefTagsAsync(TagGenerator_E2 instance, object[] _contextParameters, string _contextParamValue, bool _generateDocs, bool _skipTextTags)
+            {
+                // The same ordered-chain rule applies. The stack top names the next handler, and a
+                // null stack, an empty stack or a null list skips straight to the standard logic.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.generateDocRefTagsAsyncCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && generateDocRefTagsAsyncList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < generateDocRefTagsAsyncList.Count)
+                    {
+                        GenerateDocRefTagsAsyncDelegate p_delegate = generateDocRefTagsAsyncList[p_index];
+                        object[] _contextParameters1 = _contextParameters;
+                        string _contextParamValue1 = _contextParamValue;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        // As with createDocuRefTagsAsync, the two flags are not forwarded to the
+                        // handler.
+                        p_delegate.Invoke(_contextParameters1, _contextParamValue1);
+                    }
+                    else
+                    {
+                        TagGenerator_E2.generateDocRefTagsAsyncOriginal(_contextParameters, _contextParamValue, _generateDocs, _skipTextTags);
+                    }
+                }
+                else
+                {
+                    TagGenerator_E2.generateDocRefTagsAsyncOriginal(_contextParameters, _contextParamValue, _generateDocs, _skipTextTags);
+                }
+            }
+
+            [DebuggerHidden]
+            public static object[] generateDocuRefTagsAsyncSingle(TagGenerator_E2 instance, object[] _contextParameters, System.Threading.CancellationToken _cancellationToken)
+            {
+                // This dispatcher returns the context array produced by whichever step ends the
+                // chain, a handler or the standard logic.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.generateDocuRefTagsAsyncSingleCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && generateDocuRefTagsAsyncSingleList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < generateDocuRefTagsAsyncSingleList.Count)
+                    {
+                        GenerateDocuRefTagsAsyncSingleDelegate p_delegate = generateDocuRefTagsAsyncSingleList[p_index];
+                        object[] _contextParameters1 = _contextParameters;
+                        // The cancellation token is a struct, so this local holds a copy. It still
+                        // observes the same cancellation source.
+                        System.Threading.CancellationToken _cancellationToken1 = _cancellationToken;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        // The handler's result is returned as is. No later handler or standard
+                        // step runs from this frame.
+                        return p_delegate.Invoke(_contextParameters1, _cancellationToken1);
+                    }
+                    else
+                    {
+                        return TagGenerator_E2.generateDocuRefTagsAsyncSingleOriginal(_contextParameters, _cancellationToken);
+                    }
+                }
+                else
+                {
+                    return TagGenerator_E2.generateDocuRefTagsAsyncSingleOriginal(_contextParameters, _cancellationToken);
+                }
+            }
+
+            [DebuggerHidden]
+            public static void processAsyncDataExecutionResult(TagGenerator_E2 instance, AsyncTaskResult _taskResult)
+            {
+                // Ordered dispatch: the index on the stack top picks the handler, and it is
+                // advanced by one before the invoke.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.processAsyncDataExecutionResultCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && processAsyncDataExecutionResultList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < processAsyncDataExecutionResultList.Count)
+                    {
+                        ProcessAsyncDataExecutionResultDelegate p_delegate = processAsyncDataExecutionResultList[p_index];
+                        AsyncTaskResult _taskResult1 = _taskResult;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        p_delegate.Invoke(_taskResult1);
+                    }
+                    else
+                    {
+                        TagGenerator_E2.processAsyncDataExecutionResultOriginal(_taskResult);
+                    }
+                }
+                else
+                {
+                    TagGenerator_E2.processAsyncDataExecutionResultOriginal(_taskResult);
+                }
+            }
+
+            [DebuggerHidden]
+            public static object[] createDocTagsAsync(TagGenerator_E2 instance, object[] _contextParameters, System.Threading.CancellationToken _cancellationToken)
+            {
+                // Returns the object array from the chosen handler, or from the standard logic
+                // once the index reaches the end of the list.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.createDocTagsAsyncCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createDocTagsAsyncList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createDocTagsAsyncList.Count)
+                    {
+                        CreateDocTagsAsyncDelegate p_delegate = createDocTagsAsyncList[p_index];
+                        object[] _contextParameters1 = _contextParameters;
+                        System.Threading.CancellationToken _cancellationToken1 = _cancellationToken;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        return p_delegate.Invoke(_contextParameters1, _cancellationToken1);
+                    }
+                    else
+                    {
+                        return TagGenerator_E2.createDocTagsAsyncOriginal(_contextParameters, _cancellationToken);
+                    }
+                }
+                else
+                {
+                    return TagGenerator_E2.createDocTagsAsyncOriginal(_contextParameters, _cancellationToken);
+                }
+            }
+
+            [DebuggerHidden]
+            public static object[] createDocTagsAsyncSingle(TagGenerator_E2 instance, object[] _contextParameters, System.Threading.CancellationToken _cancellationToken)
+            {
+                // A single-item variant with the same dispatch rule. The index is advanced before
+                // the handler runs, so a reentrant call moves on to the next handler.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.createDocTagsAsyncSingleCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createDocTagsAsyncSingleList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createDocTagsAsyncSingleList.Count)
+                    {
+                        CreateDocTagsAsyncSingleDelegate p_delegate = createDocTagsAsyncSingleList[p_index];
+                        object[] _contextParameters1 = _contextParameters;
+                        System.Threading.CancellationToken _cancellationToken1 = _cancellationToken;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        return p_delegate.Invoke(_contextParameters1, _cancellationToken1);
+                    }
+                    else
+                    {
+                        return TagGenerator_E2.createDocTagsAsyncSingleOriginal(_contextParameters, _cancellationToken);
+                    }
+                }
+                else
+                {
+                    return TagGenerator_E2.createDocTagsAsyncSingleOriginal(_contextParameters, _cancellationToken);
+                }
+            }
+
+            [DebuggerHidden]
+            public static object[] createChildDocTagsAsyncSingle(TagGenerator_E2 instance, object[] _contextParameters, System.Threading.CancellationToken _cancellationToken)
+            {
+                // The child variant uses the same ordered chain. The handler's parameter is named
+                // _parameters, but it receives the same context array.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.createChildDocTagsAsyncSingleCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createChildDocTagsAsyncSingleList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createChildDocTagsAsyncSingleList.Count)
+                    {
+                        CreateChildDocTagsAsyncSingleDelegate p_delegate = createChildDocTagsAsyncSingleList[p_index];
+                        object[] _parameters = _contextParameters;
+                        System.Threading.CancellationToken _cancellationToken1 = _cancellationToken;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        return p_delegate.Invoke(_parameters, _cancellationToken1);
+                    }
+                    else
+                    {
+                        return TagGenerator_E2.createChildDocTagsAsyncSingleOriginal(_contextParameters, _cancellationToken);
+                    }
+                }
+                else
+                {
+                    return TagGenerator_E2.createChildDocTagsAsyncSingleOriginal(_contextParameters, _cancellationToken);
+                }
+            }
+
+            [DebuggerHidden]
+            public static void removeCopiedDuplicates(TagGenerator_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common _childRecord, bool _skipTextTags, bool _addTextTagsOnlyToTopLevelTable)
+            {
+                // Ordered dispatch for duplicate removal on a child record.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.removeCopiedDuplicatesCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && removeCopiedDuplicatesList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < removeCopiedDuplicatesList.Count)
+                    {
+                        RemoveCopiedDuplicatesDelegate p_delegate = removeCopiedDuplicatesList[p_index];
+                        Microsoft.Dynamics.Ax.Xpp.Common _childRecord1 = _childRecord;
+                        bool _skipTextTags1 = _skipTextTags;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        // _addTextTagsOnlyToTopLevelTable is not passed to the handler. Only the
+                        // standard call below receives it.
+                        p_delegate.Invoke(_childRecord1, _skipTextTags1);
+                    }
+                    else
+                    {
+                        TagGenerator_E2.removeCopiedDuplicatesOriginal(_childRecord, _skipTextTags, _addTextTagsOnlyToTopLevelTable);
+                    }
+                }
+                else
+                {
+                    TagGenerator_E2.removeCopiedDuplicatesOriginal(_childRecord, _skipTextTags, _addTextTagsOnlyToTopLevelTable);
+                }
+            }
+
+            [DebuggerHidden]
+            public static object[] createBaseTagsAsync(TagGenerator_E2 instance, object[] _contextParameters, System.Threading.CancellationToken _cancellationToken)
+            {
+                // Returns the base tag result from the first step that ends the chain.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.createBaseTagsAsyncCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createBaseTagsAsyncList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createBaseTagsAsyncList.Count)
+                    {
+                        CreateBaseTagsAsyncDelegate p_delegate = createBaseTagsAsyncList[p_index];
+                        object[] _contextParameters1 = _contextParameters;
+                        System.Threading.CancellationToken _cancellationToken1 = _cancellationToken;
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        return p_delegate.Invoke(_contextParameters1, _cancellationToken1);
+                    }
+                    else
+                    {
+                        return TagGenerator_E2.createBaseTagsAsyncOriginal(_contextParameters, _cancellationToken);
+                    }
+                }
+                else
+                {
+                    return TagGenerator_E2.createBaseTagsAsyncOriginal(_contextParameters, _cancellationToken);
+                }
+            }
+
+            [DebuggerHidden]
+            public static List baseTableList(TagGenerator_E2 instance)
+            {
+                // Handlers take no arguments and return the list directly. With no chain active,
+                // the standard list is returned.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.baseTableListCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && baseTableListList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < baseTableListList.Count)
+                    {
+                        BaseTableListDelegate p_delegate = baseTableListList[p_index];
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        return p_delegate.Invoke();
+                    }
+                    else
+                    {
+                        return TagGenerator_E2.baseTableListOriginal();
+                    }
+                }
+                else
+                {
+                    return TagGenerator_E2.baseTableListOriginal();
+                }
+            }
+
+            [DebuggerHidden]
+            public static Map defaultFeatures(TagGenerator_E2 instance)
+            {
+                // This dispatcher returns the Map from the chosen handler, or from the standard
+                // logic.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.defaultFeaturesCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && defaultFeaturesList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    // The top of the stack is read without removing it. The index is replaced only
+                    // when a handler is chosen.
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < defaultFeaturesList.Count)
+                    {
+                        DefaultFeaturesDelegate p_delegate = defaultFeaturesList[p_index];
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        return p_delegate.Invoke();
+                    }
+                    else
+                    {
+                        return TagGenerator_E2.defaultFeaturesOriginal();
+                    }
+                }
+                else
+                {
+                    return TagGenerator_E2.defaultFeaturesOriginal();
+                }
+            }
+
+            [DebuggerHidden]
+            public static void initializeFeatureTable(TagGenerator_E2 instance)
+            {
+                // A no-argument dispatcher that runs one handler per call and advances the stack
+                // index by one.
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.initializeFeatureTableCallState();
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && initializeFeatureTableList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < initializeFeatureTableList.Count)
+                    {
+                        InitializeFeatureTableDelegate p_delegate = initializeFeatureTableList[p_index];
+                        Stack<int> p_stack = p_basicDelegateCallState1;
+                        p_stack.Pop();
+                        p_stack.Push(p_index + 1);
+                        p_delegate.Invoke();
+                    }
+                    else
+                    {
+                        TagGenerator_E2.initializeFeatureTableOriginal();
+                    }
+                }
+                else
+                {
+                    TagGenerator_E2.initializeFeatureTableOriginal();
+                }
+            }
+
+            [DebuggerHidden]
+            public static void createInventTableRelations(TagGenerator_E2 instance, InventTable _table)
+            {
+                // Item relations use the same type-filtered chain as the other relation methods.
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("createInventTableRelations");
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createInventTableRelationsList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createInventTableRelationsList.Count)
+                    {
+                        int num = p_index;
+                        // Skips handlers registered for types this instance neither is nor derives
+                        // from.
+                        while (num < createInventTableRelationsTypeList.Count
+                            && !instance.GetType().Equals(createInventTableRelationsTypeList[num])
+                            && !instance.GetType().IsSubclassOf(createInventTableRelationsTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < createInventTableRelationsList.Count)
+                        {
+                            CreateInventTableRelationsDelegate p_delegate = createInventTableRelationsList[num];
+                            TagGenerator_E2 instance1 = instance;
+                            InventTable _table1 = _table;
+                            Stack<int> p_stack = p_basicDelegateCallState1;
+                            // Advances the stored position past the chosen handler before it runs.
+                            p_stack.Pop();
+                            p_stack.Push(num + 1);
+                            p_delegate.Invoke(instance1, _table1);
+                            return;
+                        }
+                        // No match remains, so the position is stored and the standard logic
+                        // follows.
+                        p_basicDelegateCallState1.Pop();
+                        p_basicDelegateCallState1.Push(num);
+                    }
+                }
+                instance.createInventTableRelationsOriginal(_table);
+            }
+
+            [DebuggerHidden]
+            public static void createEcoResProductRelations(TagGenerator_E2 instance, EcoResProduct _table)
+            {
+                // Product relations follow the same per-instance, type-filtered dispatch.
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("createEcoResProductRelations");
+                Stack<int> p_basicDelegateCallState1 = p_basicDelegateCallState;
+                if (p_basicDelegateCallState != null && createEcoResProductRelationsList != null && p_basicDelegateCallState1.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState1.Peek();
+                    if (p_index < createEcoResProductRelationsList.Count)
+                    {
+                        int num = p_index;
+                        // The first matching type entry from the stored index onward wins.
+                        while (num < createEcoResProductRelationsTypeList.Count
+                            && !instance.GetType().Equals(createEcoResProductRelationsTypeList[num])
+                            && !instance.GetType().IsSubclassOf(createEcoResProductRelationsTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < createEcoResProductRelationsList.Count)
+                        {
+                            CreateEcoResProductRelationsDelegate p_delegate = createEcoResProductRelationsList[num];
+                            TagGenerator_E2 instance1 = instance;
+                            EcoResProduct _table1 = _table;
+                            Stack<int> p_stack = p_basicDelegateCallState1;
+                            // The index is advanced before the invoke so that a reentrant call
+                            // moves on.
+                            p_stack.Pop();
+                            p_stack.Push(num + 1);
+                            p_delegate.Invoke(instance1, _table1);
+                            return;
+                        }
+                        // No remaining match, so the scan end is kept and the standard logic runs.
+                        p_basicDelegateCallState1.Pop();
+                        p_basicDelegateCallState1.Push(num);
+                    }
+                }
+                instance.createEcoResProductRelationsOriginal(_table);
+            }
+        }
+
+        /// <summary>
+        /// Handler signatures for static entry points omit the generator instance. Those for the
+        /// relation methods take it as the first argument.
+        /// </summary>
+        public delegate void CopyTagsFromChildDelegate(Microsoft.Dynamics.Ax.Xpp.Common _childRecord);
+        public delegate void RecordTagCopyDelegate(Microsoft.Dynamics.Ax.Xpp.Common _record, bool _flag1, bool _flag2);
+        public delegate List BaseTableListDelegate();
+        public delegate TagGenerator_E2 GeneratorFactoryDelegate(Microsoft.Dynamics.Ax.Xpp.Common _record, bool _flag);
+        public delegate void InstanceActionDelegate(TagGenerator_E2 _instance);
+        public delegate object[] CreateBaseTagsAsyncDelegate(object[] _contextParameters, System.Threading.CancellationToken _cancellationToken);
+        public delegate object[] CreateChildDocTagsAsyncSingleDelegate(object[] _parameters, System.Threading.CancellationToken _cancellationToken);
+        /// <summary>
+        /// Relation handlers receive the instance so they can act on the specific generator that
+        /// the type filter matched.
+        /// </summary>
+        public delegate void CreateCustTableRelationsDelegate(TagGenerator_E2 _instance, CustTable _table);
+        public delegate void CreateDocRelationsDelegate(TagGenerator_E2 _instance);
+        public delegate object[] CreateDocTagsAsyncDelegate(object[] _contextParameters, System.Threading.CancellationToken _cancellationToken);
+        public delegate object[] CreateDocTagsAsyncSingleDelegate(object[] _contextParameters, System.Threading.CancellationToken _cancellationToken);
+        public delegate void CreateDocuRefTagsAsyncDelegate(object[] _contextParameters, string _contextParamValue);
+        public delegate void CreateEcoResProductRelationsDelegate(TagGenerator_E2 _instance, EcoResProduct _table);
+        public delegate void CreateInventTableRelationsDelegate(TagGenerator_E2 _instance, InventTable _table);
+        public delegate void CreateProjTableRelationsDelegate(TagGenerator_E2 _instance, ProjTable _table);
+        public delegate void InstanceActionDelegate2(TagGenerator_E2 _instance);
+        public delegate void CreateVendTableRelationsDelegate(TagGenerator_E2 _instance, VendTable _table);
+        public delegate Map DefaultFeaturesDelegate();
+        public delegate void GenerateDocRefTagsAsyncDelegate(object[] _contextParameters, string _contextParamValue);
+        public delegate object[] GenerateDocuRefTagsAsyncSingleDelegate(object[] _contextParameters, System.Threading.CancellationToken _cancellationToken);
+        public delegate void InstanceActionDelegate3(TagGenerator_E2 _instance);
+        public delegate void InitializeBaseDocTagsDelegate(bool _generateDocs, bool _skipTextTags);
+        public delegate void InitializeCursorDocTagsDelegate(Microsoft.Dynamics.Ax.Xpp.Common _common);
+        public delegate void InitializeFeatureTableDelegate();
+        public delegate bool InstancePredicateDelegate(TagGenerator_E2 _instance);
+        public delegate Microsoft.Dynamics.Ax.Xpp.Common RecordTransformDelegate(TagGenerator_E2 _instance, Microsoft.Dynamics.Ax.Xpp.Common _record);
+        public delegate TagDefinition_E2 TagDefinitionTransformDelegate(TagGenerator_E2 _instance, TagDefinition_E2 _definition);
+        public delegate bool InstanceFlagPredicateDelegate(TagGenerator_E2 _instance, bool _flag);
+        public delegate void ProcessAsyncDataExecutionResultDelegate(AsyncTaskResult _taskResult);
+        public delegate void RemoveCopiedDuplicatesDelegate(Microsoft.Dynamics.Ax.Xpp.Common _childRecord, bool _skipTextTags);
+        public delegate bool RecordComparisonDelegate(Microsoft.Dynamics.Ax.Xpp.Common _first, Microsoft.Dynamics.Ax.Xpp.Common _second, bool _flag);
+    }
+}

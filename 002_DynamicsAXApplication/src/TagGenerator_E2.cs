@@ -1,0 +1,666 @@
+namespace Dynamics.AX.Application
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.InteropServices;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using DocuRef = global::Dynamics.AX.Application.DocuRef;
+
+    public partial class TagGenerator_E2 : XppObjectBase
+    {
+        [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        public static readonly int __k_TagGenerator_E2Id;
+        public bool isDocuCopy;
+        public Common cursor;
+        public TagDefinition_E2 tagDefinition;
+        public static XppPrePostDelegate bbu;
+        public static XppPrePostDelegate bbv;
+        public static XppPrePostDelegate bbw;
+        public static XppPrePostDelegate bbx;
+        public static XppPrePostDelegate bby;
+        public static XppPrePostDelegate bbz;
+        public static XppPrePostDelegate bca;
+        public static XppPrePostDelegate bcb;
+        public static XppPrePostDelegate bcc;
+        public static XppPrePostDelegate bcd;
+        public static XppPrePostDelegate bce;
+        public static XppPrePostDelegate bcf;
+        public static XppPrePostDelegate bcg;
+        public static XppPrePostDelegate bch;
+        public static XppPrePostDelegate bci;
+        public static XppPrePostDelegate bcj;
+        public static XppPrePostDelegate bck;
+        public static XppPrePostDelegate bcl;
+        public static XppPrePostDelegate bcm;
+        public static XppPrePostDelegate bcn;
+        public static XppPrePostDelegate bco;
+        public static XppPrePostDelegate bcp;
+        public static XppPrePostDelegate bcq;
+        public static XppPrePostDelegate bcr;
+        public static XppPrePostDelegate bcs;
+        public static XppPrePostDelegate bct;
+        public static XppPrePostDelegate bcu;
+        public static XppPrePostDelegate bcv;
+        public static XppPrePostDelegate bcw;
+        public static XppPrePostDelegate bcx;
+        public static XppPrePostDelegate bcy;
+        public static XppPrePostDelegate bcz;
+        public static XppPrePostDelegate bda;
+        public static XppPrePostDelegate bdb;
+        public static XppPrePostDelegate bdc;
+        public static XppPrePostDelegate bdd;
+        public static XppPrePostDelegate bde;
+        public static XppPrePostDelegate bdf;
+        public static XppPrePostDelegate bdg;
+        public static XppPrePostDelegate bdh;
+        public static XppPrePostDelegate bdi;
+        public static XppPrePostDelegate bdj;
+        public static XppPrePostDelegate bdk;
+        public static XppPrePostDelegate bdl;
+        public static XppPrePostDelegate bdm;
+        public static XppPrePostDelegate bdn;
+        public static XppPrePostDelegate bdo;
+        public static XppPrePostDelegate bdp;
+        public static XppPrePostDelegate bdq;
+        public static XppPrePostDelegate bdr;
+        public static XppPrePostDelegate bds;
+        public static XppPrePostDelegate bdt;
+        public static XppPrePostDelegate bdu;
+        public static XppPrePostDelegate bdv;
+        public static XppPrePostDelegate bdw;
+        public static XppPrePostDelegate bdx;
+        public static XppPrePostDelegate bdy;
+        public static XppPrePostDelegate bdz;
+        public static XppPrePostDelegate bea;
+        public static XppPrePostDelegate beb;
+        public static XppPrePostDelegate bec;
+        public static XppPrePostDelegate bed;
+        [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> bee;
+
+        [DebuggerHidden]
+        public TagGenerator_E2()
+        {
+            this.__InitFields();
+        }
+
+        static TagGenerator_E2()
+        {
+            try
+            {
+                global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("TagGenerator_E2");
+                __k_TagGenerator_E2Id = PredefinedFunctions.ClassName2Id("TagGenerator_E2");
+            }
+            catch (Exception ex)
+            {
+                // Failing to resolve the class id makes the type unusable, so the static
+                // constructor surfaces it as an ApplicationException wrapping the cause.
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+            }
+        }
+
+        private void __InitFields()
+        {
+            // Fields start as empty buffers rather than null, so reading TableId before parmCursor
+            // is called yields the empty-buffer value instead of throwing.
+            this.cursor = new Common();
+            this.tagDefinition = new TagDefinition_E2();
+        }
+
+        public override int handle()
+        {
+            return __k_TagGenerator_E2Id;
+        }
+
+        [DebuggerHidden]
+        public static bool shouldPropagateTag([In] Common _from, [In] Common _to, [In] bool _docuCopy)
+        {
+            // With no chain-of-command extensions registered, the base implementation runs
+            // directly and the call-depth bookkeeping is skipped.
+            if (TagGenerator_E2.TagGenerator_E2CoCHelper.shouldPropagateTagList.Count <= 0)
+            {
+                return bef(_from, _to, _docuCopy);
+            }
+
+            try
+            {
+                // The per-call stack is created lazily on the first nesting level and dropped when
+                // the last level pops, so an idle class holds no stack.
+                if (bfm() == null) bfn(new Stack<int>());
+                bfm().Push(0);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.cfw(null, _from, _to, _docuCopy);
+            }
+            finally
+            {
+                // Popping in finally keeps the depth balanced even when a chain-of-command
+                // extension throws.
+                bfm().Pop();
+                if (bfm().Count <= 0) bfn(null);
+            }
+        }
+
+        public static bool bef([In] Common _from, [In] Common _to, [In] bool _docuCopy)
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            bool flag = default(bool);
+            bool retVal;
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::shouldPropagateTag", 21);
+                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.shouldPropagateTag", 1, "Fenvaza");
+                if (bbu != null || bbv != null)
+                {
+                    args = new XppPrePostArgs(null);
+                    if (bbu != null)
+                    {
+                        args.addArg("_from", _from);
+                        args.addArg("_to", _to);
+                        args.addArg("_docuCopy", _docuCopy);
+                        bbu(args);
+                        // A pre-handler may replace or clear the arguments; a cleared record comes
+                        // back as an empty null-cursor buffer rather than null, so the TableId
+                        // reads below do not throw.
+                        object tempArg0exAssignment = CastHelper.ObjectToCommon(args.getArg("_from"));
+                        if (tempArg0exAssignment != null)
+                        {
+                            _from = (Common)tempArg0exAssignment;
+                        }
+                        else
+                        {
+                            _from = new Common();
+                            _from.SetNullCursor();
+                        }
+                        object tempArg1exAssignment = CastHelper.ObjectToCommon(args.getArg("_to"));
+                        if (tempArg1exAssignment != null)
+                        {
+                            _to = (Common)tempArg1exAssignment;
+                        }
+                        else
+                        {
+                            _to = new Common();
+                            _to.SetNullCursor();
+                        }
+                        _docuCopy = CastHelper.ToBoolean(args.getArg("_docuCopy"));
+                    }
+                }
+
+                // A source table whose feature switch is off blocks propagation; TableId 0 (an
+                // empty buffer) skips this check rather than failing it.
+                if (TrueFalseHelper.TrueFalse(_from.TableId) && !DragDropHelper_E2.checkFeatureStr(PredefinedFunctions.Tableid2name(_from.TableId)))
+                {
+                    retVal = false;
+                }
+                else if (TrueFalseHelper.TrueFalse(_to.TableId) && !DragDropHelper_E2.checkFeatureStr(PredefinedFunctions.Tableid2name(_to.TableId)))
+                {
+                    retVal = false;
+                }
+                else
+                {
+                    // With both tables allowed, tags propagate only when this is not a document
+                    // copy: _docuCopy true gives false, false gives true.
+                    retVal = !_docuCopy;
+                }
+
+                // The post-handler sees the possibly rewritten arguments and can override the
+                // result; its return value is what the caller gets.
+                if (bbv != null)
+                {
+                    args.setArg("_from", _from);
+                    args.setArg("_to", _to);
+                    args.setArg("_docuCopy", _docuCopy);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(retVal);
+                    bbv(args);
+                    retVal = CastHelper.ToBoolean(args.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::shouldPropagateTag", 21);
+                if (flag) ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.shouldPropagateTag", 1, "Fenvaza");
+            }
+
+            return retVal;
+        }
+
+        [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
+        public virtual bool parmisDocuCopy([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _setIsDocuCopy)
+        {
+            // Assigning the parameter to itself changes nothing; the value written to the field is
+            // always the one passed in, subject to the pre-handler.
+            if (_setIsDocuCopy)
+            {
+                _isDocuCopy = _isDocuCopy;
+            }
+
+            if (TagGenerator_E2.TagGenerator_E2CoCHelper.parmisDocuCopyList.Count <= 0)
+            {
+                return beg(_isDocuCopy, _setIsDocuCopy);
+            }
+
+            Stack<int> eventCallCounter = default(Stack<int>);
+            try
+            {
+                // The counter is keyed by method name, so nested calls of the same method share
+                // one depth stack; it is released only when the depth returns to zero.
+                eventCallCounter = bfk("parmisDocuCopy");
+                eventCallCounter.Push(0);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.cfx(this, _isDocuCopy, _setIsDocuCopy);
+            }
+            finally
+            {
+                eventCallCounter.Pop();
+                if (eventCallCounter.Count <= 0) bfl("parmisDocuCopy");
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
+        public bool beg([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _setIsDocuCopy)
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            bool flag = default(bool);
+            bool retVal;
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmisDocuCopy", 27);
+                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmisDocuCopy", 1, "Fenvaza");
+                if (bbw != null || bbx != null)
+                {
+                    args = new XppPrePostArgs(this);
+                    if (bbw != null)
+                    {
+                        args.addArg("_isDocuCopy", _isDocuCopy);
+                        bbw(args);
+                        _isDocuCopy = CastHelper.ToBoolean(args.getArg("_isDocuCopy"));
+                    }
+                }
+
+                // The field is set even when _setIsDocuCopy is false, so a getter-style call still
+                // overwrites isDocuCopy with the passed value.
+                this.isDocuCopy = _isDocuCopy;
+                retVal = this.isDocuCopy;
+                if (bbx != null)
+                {
+                    args.setArg("_isDocuCopy", _isDocuCopy);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(retVal);
+                    bbx(args);
+                    retVal = CastHelper.ToBoolean(args.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmisDocuCopy", 27);
+                if (flag) ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.parmisDocuCopy", 1, "Fenvaza");
+            }
+
+            return retVal;
+        }
+
+        [DebuggerHidden]
+        public virtual Common parmCursor([In] Common _cursor)
+        {
+            if (TagGenerator_E2.TagGenerator_E2CoCHelper.parmCursorList.Count <= 0)
+            {
+                return beh(_cursor);
+            }
+
+            Stack<int> eventCallCounter = default(Stack<int>);
+            try
+            {
+                eventCallCounter = bfk("parmCursor");
+                eventCallCounter.Push(0);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.cfy(this, _cursor);
+            }
+            finally
+            {
+                eventCallCounter.Pop();
+                if (eventCallCounter.Count <= 0) bfl("parmCursor");
+            }
+        }
+
+        public Common beh([In] Common _cursor)
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            bool flag = default(bool);
+            Common retVal;
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmCursor", 33);
+                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmCursor", 1, "Fenvaza");
+                if (bby != null || bbz != null)
+                {
+                    args = new XppPrePostArgs(this);
+                    if (bby != null)
+                    {
+                        args.addArg("_cursor", _cursor);
+                        bby(args);
+                        object tempArg0exAssignment = CastHelper.ObjectToCommon(args.getArg("_cursor"));
+                        if (tempArg0exAssignment != null)
+                        {
+                            _cursor = (Common)tempArg0exAssignment;
+                        }
+                        else
+                        {
+                            _cursor = new Common();
+                            _cursor.SetNullCursor();
+                        }
+                    }
+                }
+
+                // The cursor is always replaced, never merely read; a handler that nulls the
+                // argument leaves an empty null-cursor buffer here, not null.
+                this.cursor = _cursor;
+                retVal = this.cursor;
+                if (bbz != null)
+                {
+                    args.setArg("_cursor", _cursor);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(retVal);
+                    bbz(args);
+                    // A post-handler returning null yields a fresh null-cursor buffer, so callers
+                    // never receive null from this method.
+                    object tempReturnValueExAssignment = CastHelper.ObjectToCommon(args.getReturnValue());
+                    if (tempReturnValueExAssignment != null)
+                    {
+                        retVal = (Common)tempReturnValueExAssignment;
+                    }
+                    else
+                    {
+                        retVal = new Common();
+                        retVal.SetNullCursor();
+                    }
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmCursor", 33);
+                if (flag) ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.parmCursor", 1, "Fenvaza");
+            }
+
+            return retVal;
+        }
+
+        [DebuggerHidden]
+        public virtual void initCursor()
+        {
+            if (TagGenerator_E2.TagGenerator_E2CoCHelper.initCursorList.Count <= 0)
+            {
+                bei();
+                return;
+            }
+
+            Stack<int> eventCallCounter = default(Stack<int>);
+            try
+            {
+                eventCallCounter = bfk("initCursor");
+                eventCallCounter.Push(0);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.cfz(this);
+            }
+            finally
+            {
+                eventCallCounter.Pop();
+                if (eventCallCounter.Count <= 0) bfl("initCursor");
+            }
+        }
+
+        public void bei()
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            bool flag = default(bool);
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initCursor", 50);
+                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initCursor", 1, "Fenvaza");
+                if (bca != null || bcb != null)
+                {
+                    args = new XppPrePostArgs(this);
+                    if (bca != null)
+                    {
+                        bca(args);
+                    }
+                }
+
+                // Only a DocuRef cursor fills the tag definition; for any other table the
+                // reference fields keep their previous values.
+                int tableId = this.cursor.TableId;
+                if (EqualHelper.Equal(tableId, DocuRef.__k_DocuRefId))
+                {
+                    Common _cursor = this.cursor;
+                    DocuRef docuRef = null;
+                    // A plain Common buffer cannot be mapped to DocuRef, so it falls through to an
+                    // empty DocuRef and the reference fields are written as zero or empty.
+                    if (_cursor.GetType() != typeof(Common))
+                    {
+                        docuRef = _cursor.GetMapTable() as DocuRef;
+                    }
+                    if (docuRef == null)
+                    {
+                        docuRef = new DocuRef();
+                        docuRef.SetNullCursor();
+                    }
+                    this.tagDefinition.RefRecId = docuRef.RefRecId;
+                    this.tagDefinition.RefTableId = docuRef.RefTableId;
+                    // The company id is truncated to the SelectableDataArea string length before
+                    // storage, so an over-long value is shortened rather than rejected.
+                    this.tagDefinition.RefCompanyId = EdtHelper.GetEdtStringTruncated(docuRef.RefCompanyId, "SelectableDataArea");
+                }
+
+                if (bcb != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    bcb(args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initCursor", 50);
+                if (flag) ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.initCursor", 1, "Fenvaza");
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual bool isDocumentLink()
+        {
+            if (TagGenerator_E2.TagGenerator_E2CoCHelper.isDocumentLinkList.Count <= 0)
+            {
+                return bej();
+            }
+
+            Stack<int> eventCallCounter = default(Stack<int>);
+            try
+            {
+                eventCallCounter = bfk("isDocumentLink");
+                eventCallCounter.Push(0);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.cga(this);
+            }
+            finally
+            {
+                eventCallCounter.Pop();
+                if (eventCallCounter.Count <= 0) bfl("isDocumentLink");
+            }
+        }
+
+        public bool bej()
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            bool flag = default(bool);
+            bool retVal;
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::isDocumentLink", 56);
+                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.isDocumentLink", 1, "Fenvaza");
+                if (bcc != null || bcd != null)
+                {
+                    args = new XppPrePostArgs(this);
+                    if (bcc != null)
+                    {
+                        bcc(args);
+                    }
+                }
+
+                // This compares the same table id that initCursor checks, so it is true exactly
+                // when initCursor would copy the owning-record reference.
+                retVal = this.cursor.TableId == DocuRef.__k_DocuRefId;
+                if (bcd != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(retVal);
+                    bcd(args);
+                    retVal = CastHelper.ToBoolean(args.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::isDocumentLink", 56);
+                if (flag) ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.isDocumentLink", 1, "Fenvaza");
+            }
+
+            return retVal;
+        }
+
+        [DebuggerHidden]
+        public virtual void createRelations()
+        {
+            if (TagGenerator_E2.TagGenerator_E2CoCHelper.createRelationsList.Count <= 0)
+            {
+                bek();
+                return;
+            }
+
+            Stack<int> eventCallCounter = default(Stack<int>);
+            try
+            {
+                eventCallCounter = bfk("createRelations");
+                eventCallCounter.Push(0);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.cgb(this);
+            }
+            finally
+            {
+                eventCallCounter.Pop();
+                if (eventCallCounter.Count <= 0) bfl("createRelations");
+            }
+        }
+
+        public void bek()
+        {
+            bool flag = default(bool);
+            XppPrePostArgs args = default(XppPrePostArgs);
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createRelations", 61);
+                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createRelations", 1, "Fenvaza");
+                if (bce != null || bcf != null)
+                {
+                    args = new XppPrePostArgs(this);
+                    if (bce != null)
+                    {
+                        bce(args);
+                    }
+                }
+
+                // The tag is built from the record the tag definition points at, then linked to
+                // this.cursor; initCursor must run first so the reference fields are set.
+                this.createBaseRecordRelation(this.tagDefinition.getCursor());
+                if (bcf != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    bcf(args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createRelations", 61);
+                if (flag) ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.createRelations", 1, "Fenvaza");
+            }
+        }
+
+        [DebuggerHidden]
+        public virtual void copyTagRelations()
+        {
+            if (TagGenerator_E2.TagGenerator_E2CoCHelper.copyTagRelationsList.Count <= 0)
+            {
+                bel();
+                return;
+            }
+
+            Stack<int> eventCallCounter = default(Stack<int>);
+            try
+            {
+                eventCallCounter = bfk("copyTagRelations");
+                eventCallCounter.Push(0);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.cgc(this);
+            }
+            finally
+            {
+                eventCallCounter.Pop();
+                if (eventCallCounter.Count <= 0) bfl("copyTagRelations");
+            }
+        }
+
+        public void bel()
+        {
+            bool flag = default(bool);
+            XppPrePostArgs args = default(XppPrePostArgs);
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::copyTagRelations", 65);
+                flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.copyTagRelations", 1, "Fenvaza");
+                if (bcg != null || bch != null)
+                {
+                    args = new XppPrePostArgs(this);
+                    if (bcg != null)
+                    {
+                        bcg(args);
+                    }
+                }
+
+                // The body has no logic of its own, so only the registered pre and post handlers
+                // act on this call.
+                if (bch != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    bch(args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::copyTagRelations", 65);
+                if (flag) ManagedSessionState.LeavePublisherScope("class:TagGenerator_E2.copyTagRelations", 1, "Fenvaza");
+            }
+        }
+
+        private void createBaseRecordRelation([In] Common _cursor)
+        {
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseRecordRelation", 77);
+                // When the feature is disabled globally, no tag is created and no link is written,
+                // and the method returns with no error.
+                if (!DragDropHelper_E2.isdisabled())
+                {
+                    string fieldIdentifier1 = TagDefinition_E2.getFieldIdentifier1(_cursor);
+                    // A tag definition is derived from the source record using its first field
+                    // identifier; its RecId is what gets linked to the current record.
+                    TagDefinition_E2 tagDefinition = TagDefinition_E2.createTagFromRecord(_cursor, fieldIdentifier1);
+                    TagRef_E2.LinkTagRefToRecord(tagDefinition.RecId, this.cursor);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseRecordRelation", 77);
+            }
+        }
+    }
+}

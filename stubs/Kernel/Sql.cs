@@ -1,0 +1,111 @@
+// Stand-in for the host's direct SQL classes (not the host itself): the code's own SQL text runs against the
+// same SQLite store, with only the SQL Server dialect rewritten.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.Kernel;
+
+namespace Dynamics.AX.Application
+{
+    public class Connection : XppObjectBase
+    {
+        public Statement createStatement() => new Statement();
+        public void finalize() { }
+    }
+
+    public class UserConnection : Connection
+    {
+        public UserConnection(bool unused = false) { }
+        public void ttsbegin() => PredefinedFunctions.ttsbegin();
+        public void ttscommit() => PredefinedFunctions.ttscommit();
+        public void ttsabort() => PredefinedFunctions.ttsabort();
+    }
+
+    public class SqlStatementExecutePermission : XppObjectBase
+    {
+        public SqlStatementExecutePermission(string sql) { }
+        public void assert() { }
+    }
+
+    public static class SqlParams
+    {
+        public static Map create() => new Map(Types.String, Types.Class);
+    }
+
+    public class Statement : XppObjectBase
+    {
+        public void close() { }
+
+        public ResultSet executeQueryWithParameters(string sql, Map parameters)
+        {
+            var rows = Store.Query(Dialect(sql), Parameters(parameters), out string[] names);
+            return new ResultSet(rows, names);
+        }
+
+        public int executeUpdateWithParameters(string sql, Map parameters) => Store.Execute(Dialect(sql), Parameters(parameters));
+
+        public ResultSet executeQuery(string sql) => executeQueryWithParameters(sql, null);
+        public int executeUpdate(string sql) => executeUpdateWithParameters(sql, null);
+
+        static IEnumerable<KeyValuePair<string, object>> Parameters(Map map)
+        {
+            var list = new List<KeyValuePair<string, object>>();
+            if (map == null) return list;
+            var e = map.getEnumerator();
+            while (e.Movenext()) list.Add(new KeyValuePair<string, object>("@" + CastHelper.ObjectToString(e.currentKey()), e.currentValue()));
+            return list;
+        }
+
+        /// <summary>SQL Server text as SQLite takes it: [dbo]. prefixes, TOP (n), and the tables and columns the SQL names.</summary>
+        public static string Dialect(string sql)
+        {
+            sql = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bWITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase);
+            var top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
+            if (top.Success) sql = sql.Remove(top.Groups[0].Index, top.Groups[0].Length).Insert(top.Groups[0].Index, "SELECT ") + " LIMIT " + top.Groups[1].Value;
+            sql = Regex.Replace(sql, @"\bGETUTCDATE\(\)", "datetime('now')", RegexOptions.IgnoreCase);
+            foreach (Match m in Regex.Matches(sql, @"(?:FROM|JOIN|UPDATE|INTO)\s+\[?(\w+)\]?", RegexOptions.IgnoreCase))
+            {
+                string table = m.Groups[1].Value;
+                if (XppRuntime.IsTable(table))
+                {
+                    int id = XppRuntime.TableId(table);
+                    Store.EnsureTable(XppRuntime.TableName(id), id);
+                }
+            }
+            return sql;
+        }
+    }
+
+    public class ResultSet : XppObjectBase
+    {
+        readonly List<object[]> rows;
+        readonly string[] names;
+        int index = -1;
+        public ResultSet(List<object[]> rows, string[] names) { this.rows = rows; this.names = names; }
+        public bool next() => ++index < rows.Count;
+        object Value(int column) { var v = rows[index][column - 1]; return v is DBNull ? null : v; }
+        public long getInt64(int column) => CastHelper.ObjectToInt64(Value(column));
+        public int getInt(int column) => CastHelper.ObjectToInt(Value(column));
+        public string getString(int column) => CastHelper.ObjectToString(Value(column));
+        public decimal getReal(int column) => CastHelper.ObjectToReal(Value(column));
+        public void close() { }
+    }
+
+    /// <summary>Fields of a select built at run time (field id and aggregate code).</summary>
+    public class SelectFieldList
+    {
+        public readonly List<(int field, int code)> Items = new List<(int, int)>();
+        int pending;
+        public void AddField(int fieldId, int code) { Items.Add((fieldId, code)); }
+        public void AddValue(int value) { pending = value; }
+    }
+
+    public static class xDataArea
+    {
+        public static readonly HashSet<string> Companies = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "dat" };
+        public static bool exist(string id) => Companies.Contains(id ?? "");
+    }
+}

@@ -5,11 +5,11 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DataEventArgs { public DataEventType Type; public DataEventArgs(DataEventType type) { Type = type; } }
+    public partial class DataEventArgs { public DataEventType Type; public DataEventArgs(DataEventType type) { Type = type; } }
 
     public delegate void DataEventHandler(Common sender, DataEventArgs e);
 
-    public static class DataEventManager
+    public static partial class DataEventManager
     {
         static readonly List<(string table, DataEventType type, DataEventHandler handler)> handlers = new List<(string, DataEventType, DataEventHandler)>();
 

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class SetEnumerator
+    public partial class SetEnumerator
     {
         readonly List<object> items;
         int index = -1;
@@ -89,12 +89,12 @@ namespace Dynamics.AX.Application
         public object Current() => items[index];
     }
 
-    public class MapEnumerator : Microsoft.Dynamics.Ax.Xpp.MapEnumerator
+    public partial class MapEnumerator : Microsoft.Dynamics.Ax.Xpp.MapEnumerator
     {
         public MapEnumerator(Map map) : base(map) { }
     }
 
-    public class ListIterator
+    public partial class ListIterator
     {
         readonly List<object> items;
         int index;
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         public void Next() => index++;
     }
 
-    public static class Map_Extension
+    public static partial class Map_Extension
     {
         public static void add(Map map, string key, object value) => map.insert(key, value);
     }

@@ -8,7 +8,7 @@ using Microsoft.Dynamics.Ax.Xpp.Kernel;
 namespace Microsoft.Dynamics.AX.DataAccess.Kernel
 {
     /// <summary>A cursor handed to a table class's constructor: the record it points at.</summary>
-    public class ICursor
+    public partial class ICursor
     {
         public Microsoft.Dynamics.Ax.Xpp.Common Record;
         public ICursor(Microsoft.Dynamics.Ax.Xpp.Common record) { Record = record; }

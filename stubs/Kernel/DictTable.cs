@@ -43,13 +43,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>Debugger views of a record's system and extension fields.</summary>
-    public class TableSystemFields
+    public partial class TableSystemFields
     {
         public readonly Common Record;
         public TableSystemFields(Common record) { Record = record; }
     }
 
-    public class TableExtensionFields
+    public partial class TableExtensionFields
     {
         public readonly Common Record;
         public TableExtensionFields(Common record) { Record = record; }

@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum Types { Void = 0, String = 1, Integer = 2, Real = 3, Date = 4, Enum = 5, Container = 7, Record = 8, UtcDateTime = 10, Int64 = 11, Guid = 12, Class = 13 }
 
-    public static class CastHelper
+    public static partial class CastHelper
     {
         public static string ObjectToString(object v) => v == null ? "" : v is string s ? s : v is Enum e ? e.ToString() : PredefinedFunctions.any2str(v);
         public static bool ToBoolean(object v) => TrueFalseHelper.TrueFalse(v);
@@ -36,13 +36,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static AxShared.utcdatetime ObjectToDateTime(object v) => AxShared.utcdatetime.From(v);
     }
 
-    public static class ContainerHelper
+    public static partial class ContainerHelper
     {
         static readonly object[] empty = new object[0];
         public static object[] connull { get => empty; set { } }
     }
 
-    public static class TrueFalseHelper
+    public static partial class TrueFalseHelper
     {
         /// <summary>X++ truth: a found record, a non-zero number, a non-empty string or container, a non-null object.</summary>
         public static bool TrueFalse(object v)
@@ -67,7 +67,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class EqualHelper
+    public static partial class EqualHelper
     {
         public static bool Equal(object a, object b)
         {
@@ -98,10 +98,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class GreaterThanHelper { public static bool GreaterThan(object a, object b) => EqualHelper.Compare(a, b) > 0; }
-    public static class LessThanHelper { public static bool LessThan(object a, object b) => EqualHelper.Compare(a, b) < 0; }
+    public static partial class GreaterThanHelper { public static bool GreaterThan(object a, object b) => EqualHelper.Compare(a, b) > 0; }
+    public static partial class LessThanHelper { public static bool LessThan(object a, object b) => EqualHelper.Compare(a, b) < 0; }
 
-    public static class PlusHelper
+    public static partial class PlusHelper
     {
         public static object Plus(object a, object b)
         {
@@ -114,13 +114,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class MultiplyHelper
+    public static partial class MultiplyHelper
     {
         public static object Multiply(object a, decimal b) => EqualHelper.ToDecimal(a ?? 0) * b;
     }
 
     /// <summary>String sizes of the extended data types the code truncates to (memo types have none).</summary>
-    public static class EdtHelper
+    public static partial class EdtHelper
     {
         public static readonly Dictionary<string, int> StringSizes = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
         {
@@ -139,24 +139,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Label ids resolve to their text where the stand-in knows it, else to the id itself.</summary>
-    public static class LabelHelper
+    public static partial class LabelHelper
     {
         public static readonly Dictionary<string, string> Labels = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public static string GetLabel(string labelId, string language = null) => labelId != null && Labels.TryGetValue(labelId, out string t) ? t : labelId ?? "";
     }
 
-    public class ErrorException : Exception
+    public partial class ErrorException : Exception
     {
         public ErrorException() : base("Error") { }
         public ErrorException(string message) : base(message) { }
     }
 
-    public class DuplicateKeyException : Exception { public DuplicateKeyException() : base("Duplicate key") { } }
-    public class UpdateConflictException : Exception { public UpdateConflictException() : base("Update conflict") { } }
+    public partial class DuplicateKeyException : Exception { public DuplicateKeyException() : base("Duplicate key") { } }
+    public partial class UpdateConflictException : Exception { public UpdateConflictException() : base("Update conflict") { } }
 
     public enum Exception_ { Info = 0, Warning = 1, Deadlock = 2, Error = 3, Internal = 4, Break = 5, DDEerror = 6, Sequence = 7, Numeric = 8, CLRError = 9, CodeAccessSecurity = 10, UpdateConflict = 11, UpdateConflictNotRecovered = 12, DuplicateKeyException = 13, DuplicateKeyExceptionNotRecovered = 14, Timeout = 15, PassClrObjectAcrossTiers = 16 }
 
-    public static class XppExceptions
+    public static partial class XppExceptions
     {
         /// <summary>throw Exception::X: the exception the compiled X++ raises for that code.</summary>
         public static Exception Throw(int code)
@@ -170,7 +170,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class CLRInterop
+    public static partial class CLRInterop
     {
         [ThreadStatic] static Exception last;
         public static void setCLRException(Exception e) { last = e; }
@@ -179,7 +179,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static object MakeReflectionCall(object target, string method, object[] args) => XppRuntime.Call(target, null, method, args);
     }
 
-    public class Binary
+    public partial class Binary
     {
         readonly byte[] bytes;
         public Binary(byte[] b) { bytes = b ?? new byte[0]; }
@@ -188,7 +188,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public byte[] Bytes => bytes;
     }
 
-    public static class XppSessionStaticVariableHelper
+    public static partial class XppSessionStaticVariableHelper
     {
         public static object GetKey(long typeHandle, int slot) => typeHandle + ":" + slot;
         public static object GetObjectInSession(object key) => XppRuntime.SessionGet("static:" + key);
@@ -200,7 +200,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>The global object cache: values by scope and key, for the session.</summary>
-    public class SysGlobalObjectCache
+    public partial class SysGlobalObjectCache
     {
         static readonly Dictionary<string, Dictionary<string, object[]>> scopes = new Dictionary<string, Dictionary<string, object[]>>();
         static SysGlobalObjectCache() { XppRuntime.Resetting += () => { lock (scopes) scopes.Clear(); }; }

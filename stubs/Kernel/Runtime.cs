@@ -14,7 +14,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum XppRuleType { PublisherBefore = 0, PublisherAfter = 1 }
 
     /// <summary>Arguments of a pre/post event handler: the object, the named arguments and the return value.</summary>
-    public class XppPrePostArgs
+    public partial class XppPrePostArgs
     {
         readonly object self;
         readonly List<KeyValuePair<string, object>> args = new List<KeyValuePair<string, object>>();
@@ -37,13 +37,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public XppEventHandlerCalledWhen getCalledWhen() => calledWhen;
     }
 
-    public static class ManagedSessionState
+    public static partial class ManagedSessionState
     {
         public static bool EnterPublisherScope(string scope, object level, string publisher) => false;
         public static void LeavePublisherScope(string scope, object level, string publisher) { }
     }
 
-    public static class ExtensionClassDebugSupport
+    public static partial class ExtensionClassDebugSupport
     {
         public static object GetExtensionsOnObject(Type type, object instance) => null;
     }
@@ -75,7 +75,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
 namespace Microsoft.Dynamics.AX.XppExecutionTraces
 {
-    public static class Microsoft_Dynamics_AX_XppExecutionTraces
+    public static partial class Microsoft_Dynamics_AX_XppExecutionTraces
     {
         public static void WriteEventXppMethodEnter(string sourceFile, string method, object line) { }
         public static void WriteEventXppMethodExit(string sourceFile, string method, object line) { }
@@ -84,7 +84,7 @@ namespace Microsoft.Dynamics.AX.XppExecutionTraces
 
 namespace Microsoft.Dynamics365.ApplicationTracker.Xpp
 {
-    public class XppDataTracker
+    public partial class XppDataTracker
     {
         public XppDataTracker(string name) { }
         public void SetValue(object key, string value, bool usageData) { }

@@ -9,13 +9,13 @@ using Microsoft.Dynamics.Ax.Xpp.Kernel;
 
 namespace Dynamics.AX.Application
 {
-    public class Connection : XppObjectBase
+    public partial class Connection : XppObjectBase
     {
         public Statement createStatement() => new Statement();
         public void finalize() { }
     }
 
-    public class UserConnection : Connection
+    public partial class UserConnection : Connection
     {
         public UserConnection(bool unused = false) { }
         public void ttsbegin() => PredefinedFunctions.ttsbegin();
@@ -23,18 +23,18 @@ namespace Dynamics.AX.Application
         public void ttsabort() => PredefinedFunctions.ttsabort();
     }
 
-    public class SqlStatementExecutePermission : XppObjectBase
+    public partial class SqlStatementExecutePermission : XppObjectBase
     {
         public SqlStatementExecutePermission(string sql) { }
         public void assert() { }
     }
 
-    public static class SqlParams
+    public static partial class SqlParams
     {
         public static Map create() => new Map(Types.String, Types.Class);
     }
 
-    public class Statement : XppObjectBase
+    public partial class Statement : XppObjectBase
     {
         public void close() { }
 
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class ResultSet : XppObjectBase
+    public partial class ResultSet : XppObjectBase
     {
         readonly List<object[]> rows;
         readonly string[] names;
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>Fields of a select built at run time (field id and aggregate code).</summary>
-    public class SelectFieldList
+    public partial class SelectFieldList
     {
         public readonly List<(int field, int code)> Items = new List<(int, int)>();
         int pending;
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
         public void AddValue(int value) { pending = value; }
     }
 
-    public static class xDataArea
+    public static partial class xDataArea
     {
         public static readonly HashSet<string> Companies = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "dat" };
         public static bool exist(string id) => Companies.Contains(id ?? "");

@@ -12,14 +12,14 @@ using Mono.Data.Sqlite;
 namespace Microsoft.Dynamics.Ax.Xpp.Kernel
 {
     /// <summary>The rows of one temporary buffer (and the buffers that share it through setTmpData).</summary>
-    public class TempData
+    public partial class TempData
     {
         static int next;
         public readonly int Id = System.Threading.Interlocked.Increment(ref next);
     }
 
     /// <summary>Containers stored in a field: kept in memory, the column holds a key.</summary>
-    public static class Containers
+    public static partial class Containers
     {
         static readonly Dictionary<string, object[]> stored = new Dictionary<string, object[]>();
         static int next;
@@ -34,7 +34,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
         }
     }
 
-    public static class Store
+    public static partial class Store
     {
         public static readonly object Gate = new object();
         static SqliteConnection connection;
@@ -321,7 +321,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
         }
     }
 
-    public class SelectNode
+    public partial class SelectNode
     {
         public Common Buffer;
         public int JoinType;            // 0 inner, 1 outer, 2 exists, 3 not exists
@@ -333,7 +333,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
     }
 
     /// <summary>One select statement as the compiled X++ builds it, turned into SQL when it runs.</summary>
-    public class SelectStatement
+    public partial class SelectStatement
     {
         public static object[] NextCrossCompany;
         public readonly SelectNode Root;

@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class XppRuntime
+    public static partial class XppRuntime
     {
         public const int FirstSystemFieldId = 65500;
         public static readonly string[] SystemFields =

@@ -24,5 +24,20 @@ namespace Tests
             while (all.NextRec()) count++;
             Assert.Equal(2, count);
         }
+    
+        [Fact]
+        public void RecordIdentifiersComeFromTheMappedFields()
+        {
+            var cache = DocuMDTable_E2.populateFileContent(42, "hello");
+            var fieldMap = new Map(Types.Integer, Types.Container);
+            fieldMap.insert(1, new object[] { DocuMDTable_E2.TableId, DocuMDTable_E2.DocuValueFieldId });
+            fieldMap.insert(2, new object[] { DocuMDTable_E2.TableId, DocuMDTable_E2.FileContentStrFieldId });
+
+            var ids = DragDropRecordID_E2.construct(cache, fieldMap);
+
+            Assert.Equal("DocuValue: 42  |  FileContentStr_E2: hello", ids.getConcatenatedIdentifiers(3, false));
+            Assert.Equal("42 | hello", ids.getIdentifiers(3, false));
+            Assert.Equal("DocuValue: 42", ids.getConcatenatedIdentifiers(1, false));
+        }
     }
 }

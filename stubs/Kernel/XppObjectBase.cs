@@ -11,7 +11,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual bool __shouldCallNew(Type type) => true;
 
-        public virtual object VerifyKernelClass() => null;
+        public virtual object VerifyKernelClass() => this;
 
         public static object MakeReflectionCallOnObjectType(object caller, string method, object[] args)
             => XppRuntime.Call(caller, null, method, args);

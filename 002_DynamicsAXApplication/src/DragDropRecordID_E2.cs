@@ -1034,6 +1034,32 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
+        public string getConcatenatedIdentifiers()
+        {
+            int numOfIds = 0;
+            return getConcatenatedIdentifiers(numOfIds, true);
+        }
+
+        [DebuggerHidden]
+        public string getConcatenatedIdentifiers([In] int numOfIds)
+        {
+            return getConcatenatedIdentifiers(numOfIds, false);
+        }
+
+        [DebuggerHidden]
+        public string getIdentifiers()
+        {
+            int numOfIds = 0;
+            return getIdentifiers(numOfIds, true);
+        }
+
+        [DebuggerHidden]
+        public string getIdentifiers([In] int numOfIds)
+        {
+            return getIdentifiers(numOfIds, false);
+        }
+
+        [DebuggerHidden]
         public static DragDropRecordID_E2 construct([In] Common _cursor)
         {
             Map fieldMap = null;

@@ -42,7 +42,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>Puts the wrappers of the add-on's extension classes into the chain lists of the class's CoC helper.</summary>
         static void RegisterInCoCHelpers(string typeName)
         {
-            var targets = AllTypesNamed(typeName);
+            bool form = typeName.StartsWith("Form.", StringComparison.OrdinalIgnoreCase);
+            if (form) typeName = typeName.Substring(5);
+            var targets = AllTypesNamed(typeName).Where(t => (t.Namespace ?? "").EndsWith(".Forms") == form).ToList();
             var extensions = ExtensionsOf(typeName).ToList();
             if (extensions.Count == 0) return;
             foreach (var target in targets)

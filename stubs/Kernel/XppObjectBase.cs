@@ -9,7 +9,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
 
-        public virtual bool __shouldCallNew(Type type) => true;
+        protected virtual bool __shouldCallNew(Type type) => true;
 
         public virtual object VerifyKernelClass() => this;
 

@@ -263,6 +263,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 try { return m.Invoke(m.IsStatic ? null : target, call); }
                 catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
             }
+            if (target != null)
+            {
+                // an extension class's method on this object: static, with the object as its first argument
+                for (Type t = type; t != null && t != typeof(object); t = t.BaseType)
+                    foreach (var ext in ChainOfCommand.ExtensionsOf(t.Name))
+                        if (ext.GetMethods(BindingFlags.Public | BindingFlags.Static).Any(m => string.Equals(m.Name, method, StringComparison.OrdinalIgnoreCase)
+                            && m.GetParameters().Length > 0 && m.GetParameters()[0].ParameterType.IsInstanceOfType(target)))
+                            return Call(null, ext, method, new[] { target }.Concat(args).ToArray());
+            }
             throw new MissingMethodException(type.Name, method);
         }
 

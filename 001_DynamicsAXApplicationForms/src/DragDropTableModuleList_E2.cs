@@ -26,6 +26,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] 
         private TmpTableName_E2 _TmpTableName_E2;
 
+        public FormDataSource TmpTableName_E2_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] 
         private Query _TmpTableName_E2_q;
 
@@ -130,7 +132,7 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     if (Box.okCancel("Populate Table list? - this WILL take a few minutes", DialogButton.Cancel) == DialogButton.Ok)
                     {
-                        fullList = DocuTypeRelation_E2.getFullTableList();
+                        fullList = global::Dynamics.AX.Application.DocuTypeRelation_E2.getFullTableList();
                     }
                     else
                     {

@@ -45,6 +45,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private DocuRef _DocuRef;
         
+        public FormDataSource DocuRef_ds;
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DocuRef_q;
         
@@ -54,6 +56,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private TagRef_E2 _TagRef_E2;
         
+        public FormDataSource TagRef_E2_ds;
+        
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _TagRef_E2_q;
         
@@ -61,7 +65,9 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _TagRef_E2_qr;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private TagDefinition_E2 _TagDefinition_E2;
+        private global::Dynamics.AX.Application.TagDefinition_E2 _TagDefinition_E2;
+        
+        public FormDataSource TagDefinition_E2_ds;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _TagDefinition_E2_q;
@@ -475,6 +481,12 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             this.openDocuViewImpl(_docuRef, _showAlert);
+        }
+
+        [DebuggerHidden]
+        public void openDocuView(DocuRef _docuRef)
+        {
+            this.openDocuView(_docuRef, false);
         }
 
         public void openDocuViewImpl(DocuRef _docuRef, bool _showAlert = true)
@@ -1855,7 +1867,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private TagDefinition_E2 TagDefinition_E2
+        private global::Dynamics.AX.Application.TagDefinition_E2 TagDefinition_E2
         {
             get
             {
@@ -1864,9 +1876,9 @@ namespace Dynamics.AX.Application.Forms
                     var dataSource = this.dataSource("TagDefinition_E2");
                     if (dataSource == null)
                     {
-                        return new TagDefinition_E2();
+                        return new global::Dynamics.AX.Application.TagDefinition_E2();
                     }
-                    this._TagDefinition_E2 = dataSource.cursor() as TagDefinition_E2;
+                    this._TagDefinition_E2 = dataSource.cursor() as global::Dynamics.AX.Application.TagDefinition_E2;
                 }
                 return this._TagDefinition_E2;
             }
@@ -2196,15 +2208,15 @@ namespace Dynamics.AX.Application.Forms
                         {
                             tempId = tempLeafId;
                         }
-                        SysQuery.findOrCreateRange(this.form.TagDefinition_E2_ds.queryBuildDataSource(), TagDefinition_E2.__k_RefTableId_ID)
+                        SysQuery.findOrCreateRange(this.form.TagDefinition_E2_ds.queryBuildDataSource(), global::Dynamics.AX.Application.TagDefinition_E2.__k_RefTableId_ID)
                             .value(PredefinedFunctions.strfmt("%1, %2",
                                 SysQuery.value((object)this.form.callerDocCursor.TableId),
                                 SysQuery.value((object)tempId)));
-                        SysQuery.findOrCreateRange(this.form.TagDefinition_E2_ds.queryBuildDataSource(), TagDefinition_E2.__k_RefCompanyId_ID)
+                        SysQuery.findOrCreateRange(this.form.TagDefinition_E2_ds.queryBuildDataSource(), global::Dynamics.AX.Application.TagDefinition_E2.__k_RefCompanyId_ID)
                             .value(PredefinedFunctions.strfmt("%1, %2",
                                 SysQuery.value((object)this.form.callerDocCursor.dataAreaId),
                                 SysQuery.valueEmptyString()));
-                        SysQuery.findOrCreateRange(this.form.TagDefinition_E2_ds.queryBuildDataSource(), TagDefinition_E2.__k_RefRecId_ID)
+                        SysQuery.findOrCreateRange(this.form.TagDefinition_E2_ds.queryBuildDataSource(), global::Dynamics.AX.Application.TagDefinition_E2.__k_RefRecId_ID)
                             .value(PredefinedFunctions.strfmt("%1, %2",
                                 SysQuery.value((object)this.form.callerDocCursor.RecId),
                                 (object)0));

@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.Workspace;
     using System.Runtime.CompilerServices;
 
-    [ExtensionOfAttribute(@"DocuRef")]
+    [ExtensionOfAttribute(@"DocuView", @"DocuRef")]
     [CompilerType(CompilerElementType.CLASS)]
     public sealed class DocuView_DocuRef_ettachnotes_Extension : XppObjectBase
     {

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
 
         #region Fields
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        readonly static ConditionalWeakTable<DocuTypeRelation_E2, DocuTypeRelation_E2_Ixronex_Extension> __HostToExtensionMap__;
+        readonly static ConditionalWeakTable<Forms.DocuTypeRelation_E2, DocuTypeRelation_E2_Ixronex_Extension> __HostToExtensionMap__;
         #endregion
 
         #region Prepost Delegates
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                __HostToExtensionMap__ = new ConditionalWeakTable<DocuTypeRelation_E2, DocuTypeRelation_E2_Ixronex_Extension>();
+                __HostToExtensionMap__ = new ConditionalWeakTable<Forms.DocuTypeRelation_E2, DocuTypeRelation_E2_Ixronex_Extension>();
                 ReflectionCallHelper.InitializeXppType(@"DocuTypeRelation_E2_Ixronex_Extension");
                 __k_DocuTypeRelation_E2_Ixronex_ExtensionId = PredefinedFunctions.ClassName2Id(@"DocuTypeRelation_E2_Ixronex_Extension");
             }
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static DocuTypeRelation_E2_Ixronex_Extension __GetExtensionFromHost__(DocuTypeRelation_E2 e)
+        public static DocuTypeRelation_E2_Ixronex_Extension __GetExtensionFromHost__(Forms.DocuTypeRelation_E2 e)
         {
             return __HostToExtensionMap__.GetOrCreateValue(e);
         }
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         #region Instance Methods
 
         public static void init(
-            [In] DocuTypeRelation_E2 _this
+            [In] Forms.DocuTypeRelation_E2 _this
         )
         {
             bool xppManagedSessionStatePublisherScopeShouldLeave = false;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                         azi(xppPrePostArgs);
                     }
                 }
-                DocuTypeRelation_E2.DocuTypeRelation_E2CoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
+                Forms.DocuTypeRelation_E2.DocuTypeRelation_E2CoCHelper.runInitChain(_this);
                 bool isenter = (DragDropParameters_E2.find().getFunc(true) == DragDropLicenseType_E2.Ent);
                 FormControl _FormControl = _this.design().controlName(@"DocuTypeColumnRelation_E2");
                 if (TrueFalseHelper.TrueFalse(_FormControl))

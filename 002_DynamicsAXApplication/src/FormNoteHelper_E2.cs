@@ -115,7 +115,7 @@ public sealed class FormNoteHelper_E2 : XppObjectBase
                     }
                     if ( ! TrueFalseHelper.TrueFalse( ettachExtension ) )
                     {
-                        if ( TrueFalseHelper.TrueFalse( DragDropFormSetup_E2.findByFormName(_form.name(), DragDropDisableEnable_E2.Enabled) ) )
+                        if ( TrueFalseHelper.TrueFalse( DragDropFormSetup_E2.findByFormName(_form.name(), DragDropDisableEnable_E2.Enable) ) )
                         {
                             ettachExtension = "GenericForm_E2.ettachExtension";
                         }

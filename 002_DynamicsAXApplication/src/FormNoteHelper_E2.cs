@@ -151,7 +151,7 @@ public sealed class FormNoteHelper_E2 : XppObjectBase
                             {
                                 throw;
                             }
-                            ((Info)XppObjectBase.GetInfologVar()).add(Exception.Warning, SysLabel.labelId2String("@ApplicationPlatform:ProblemApplyingExtension") + _form.name() + ":" + exception_1.Message);
+                            ((Info)XppObjectBase.GetInfologVar()).add(Exception_.Warning, SysLabel.labelId2String("@ApplicationPlatform:ProblemApplyingExtension") + _form.name() + ":" + exception_1.Message);
                         }
                     }
                     finally

@@ -15,7 +15,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         static List<Type> extensionClasses;
 
         /// <summary>The loaded classes marked [ExtensionOf(target)].</summary>
-        public static IEnumerable<Type> ExtensionsOf(string target)
+        public static IEnumerable<Type> ExtensionsOf(string target) => ExtensionsOf(target, null);
+
+        /// <summary>The loaded classes marked [ExtensionOf(target, nested)]: a nested element (a form's data source) when given.</summary>
+        public static IEnumerable<Type> ExtensionsOf(string target, string nested)
         {
             if (extensionClasses == null)
             {
@@ -30,7 +33,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 extensionClasses = list.OrderBy(t => t.FullName, StringComparer.Ordinal).ToList();
             }
             return extensionClasses.Where(t => t.GetCustomAttributes(typeof(global::Dynamics.AX.Application.ExtensionOfAttribute), false)
-                .Cast<global::Dynamics.AX.Application.ExtensionOfAttribute>().Any(x => string.Equals(x.Target, target, StringComparison.OrdinalIgnoreCase)));
+                .Cast<global::Dynamics.AX.Application.ExtensionOfAttribute>().Any(x => string.Equals(x.Target, target, StringComparison.OrdinalIgnoreCase)
+                    && string.Equals(x.Nested1 ?? "", nested ?? "", StringComparison.OrdinalIgnoreCase)));
         }
 
         static ChainOfCommand()

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         private const int OperatorEqual = 18;
         private const int OperatorAnd = 13;
 
-        public void createVendTableRelations(VendTable _vendTable)
+        public void bes(VendTable _vendTable)
         {
             // The new tag's RecId is linked through this.cursor, not through _vendTable, so the
             // generator's cursor must already point at the record to link.
@@ -33,6 +33,32 @@ namespace Dynamics.AX.Application
         /// forced.
         /// </summary>
         public static void initializeBaseDocTags(bool _fromScratch = false, bool _docRef = false)
+        {
+            if (TagGenerator_E2CoCHelper.initializeBaseDocTagsList.Count > 0)
+            {
+                try
+                {
+                    if (bfu() == null)
+                    {
+                        bfv(new System.Collections.Generic.Stack<int>());
+                    }
+                    bfu().Push(0);
+                    TagGenerator_E2CoCHelper.cgl(null, _fromScratch, _docRef, false, false);
+                    return;
+                }
+                finally
+                {
+                    bfu().Pop();
+                    if (bfu().Count <= 0)
+                    {
+                        bfv(null);
+                    }
+                }
+            }
+            TagGenerator_E2.checkInitRelatedDocTags(_fromScratch);
+        }
+
+        public static void initializeBaseDocTagsOriginal(bool _fromScratch, bool _docRef, bool _useDefaultFromScratch, bool _useDefaultDocRef)
         {
             TagGenerator_E2.checkInitRelatedDocTags(_fromScratch);
         }

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
         /// concurrent callers from running the loop at the same moment. The result is a container
         /// holding one message string.
         /// </summary>
-        public static object[] createBaseTagsAsyncBody([In] object[] @params, [In] CancellationToken cancellationToken)
+        public static object[] bfe([In] object[] @params, [In] CancellationToken cancellationToken)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             Exception chainedException = null;
@@ -706,5 +706,69 @@ namespace Dynamics.AX.Application
                 return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TagGenerator_E2).TypeHandle.Value, 6));
             }
         }
+
+        private static Stack<int> calleeDepthStackAt(int _slot)
+        {
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TagGenerator_E2).TypeHandle.Value, _slot));
+        }
+
+        private static void calleeDepthStackAt(int _slot, Stack<int> _value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TagGenerator_E2).TypeHandle.Value, _slot), _value);
+        }
+
+        private static Stack<int> bfm() { return calleeDepthStack1; }
+        private static void bfn(Stack<int> _value) { calleeDepthStack1 = _value; }
+
+        private static Stack<int> bfo() { return calleeDepthStack2; }
+        private static void bfp(Stack<int> _value) { calleeDepthStack2 = _value; }
+
+        private static Stack<int> bfq() { return calleeDepthStack3; }
+        private static void bfr(Stack<int> _value) { calleeDepthStack3 = _value; }
+
+        private static Stack<int> bfs() { return calleeDepthStack4; }
+        private static void bft(Stack<int> _value) { calleeDepthStack4 = _value; }
+
+        private static Stack<int> bfu() { return calleeDepthStack5; }
+        private static void bfv(Stack<int> _value) { calleeDepthStack5 = _value; }
+
+        private static Stack<int> bfy() { return calleeDepthStackAt(7); }
+        private static void bfz(Stack<int> _value) { calleeDepthStackAt(7, _value); }
+
+        private static Stack<int> bga() { return calleeDepthStackAt(8); }
+        private static void bgb(Stack<int> _value) { calleeDepthStackAt(8, _value); }
+
+        private static Stack<int> bgc() { return calleeDepthStackAt(9); }
+        private static void bgd(Stack<int> _value) { calleeDepthStackAt(9, _value); }
+
+        private static Stack<int> bge() { return calleeDepthStackAt(10); }
+        private static void bgf(Stack<int> _value) { calleeDepthStackAt(10, _value); }
+
+        private static Stack<int> bgg() { return calleeDepthStackAt(11); }
+        private static void bgh(Stack<int> _value) { calleeDepthStackAt(11, _value); }
+
+        private static Stack<int> bgi() { return calleeDepthStackAt(12); }
+        private static void bgj(Stack<int> _value) { calleeDepthStackAt(12, _value); }
+
+        private static Stack<int> bgk() { return calleeDepthStackAt(13); }
+        private static void bgl(Stack<int> _value) { calleeDepthStackAt(13, _value); }
+
+        private static Stack<int> bgm() { return calleeDepthStackAt(14); }
+        private static void bgn(Stack<int> _value) { calleeDepthStackAt(14, _value); }
+
+        private static Stack<int> bgo() { return calleeDepthStackAt(15); }
+        private static void bgp(Stack<int> _value) { calleeDepthStackAt(15, _value); }
+
+        private static Stack<int> bgq() { return calleeDepthStackAt(16); }
+        private static void bgr(Stack<int> _value) { calleeDepthStackAt(16, _value); }
+
+        private static Stack<int> bgs() { return calleeDepthStackAt(17); }
+        private static void bgt(Stack<int> _value) { calleeDepthStackAt(17, _value); }
+
+        private static Stack<int> bgu() { return calleeDepthStackAt(18); }
+        private static void bgv(Stack<int> _value) { calleeDepthStackAt(18, _value); }
+
+        private Stack<int> bfk(string _methodName) { return this.getCalleeDepthStack(_methodName); }
+        private void bfl(string _methodName) { this.clearCalleeDepthStack(_methodName); }
     }
 }

@@ -792,5 +792,453 @@ namespace Dynamics.AX.Application
         public delegate void ProcessAsyncDataExecutionResultDelegate(AsyncTaskResult _taskResult);
         public delegate void RemoveCopiedDuplicatesDelegate(Microsoft.Dynamics.Ax.Xpp.Common _childRecord, bool _skipTextTags);
         public delegate bool RecordComparisonDelegate(Microsoft.Dynamics.Ax.Xpp.Common _first, Microsoft.Dynamics.Ax.Xpp.Common _second, bool _flag);
+
+        public partial class TagGenerator_E2CoCHelper
+        {
+            public static List<RecordComparisonDelegate> shouldPropagateTagList = new List<RecordComparisonDelegate>(4);
+            public static List<InstanceFlagPredicateDelegate> parmisDocuCopyList = new List<InstanceFlagPredicateDelegate>(4);
+            public static List<System.Type> parmisDocuCopyTypeList = new List<System.Type>(4);
+            public static List<RecordTransformDelegate> parmCursorList = new List<RecordTransformDelegate>(4);
+            public static List<System.Type> parmCursorTypeList = new List<System.Type>(4);
+            public static List<InstanceActionDelegate3> initCursorList = new List<InstanceActionDelegate3>(4);
+            public static List<System.Type> initCursorTypeList = new List<System.Type>(4);
+            public static List<InstancePredicateDelegate> isDocumentLinkList = new List<InstancePredicateDelegate>(4);
+            public static List<System.Type> isDocumentLinkTypeList = new List<System.Type>(4);
+            public static List<InstanceActionDelegate2> createRelationsList = new List<InstanceActionDelegate2>(4);
+            public static List<System.Type> createRelationsTypeList = new List<System.Type>(4);
+            public static List<InstanceActionDelegate> copyTagRelationsList = new List<InstanceActionDelegate>(4);
+            public static List<System.Type> copyTagRelationsTypeList = new List<System.Type>(4);
+            public static List<TagDefinitionTransformDelegate> parmTagDefinitionList = new List<TagDefinitionTransformDelegate>(4);
+            public static List<System.Type> parmTagDefinitionTypeList = new List<System.Type>(4);
+            public static List<GeneratorFactoryDelegate> constructList = new List<GeneratorFactoryDelegate>(4);
+            public static List<RecordTagCopyDelegate> GenerateTagsList = new List<RecordTagCopyDelegate>(4);
+            public static List<CopyTagsFromChildDelegate> CopyTagsFromChildList = new List<CopyTagsFromChildDelegate>(4);
+            public static List<CreateDocRelationsDelegate> createDocRelationsList = new List<CreateDocRelationsDelegate>(4);
+            public static List<System.Type> createDocRelationsTypeList = new List<System.Type>(4);
+            public static List<CreateCustTableRelationsDelegate> createCustTableRelationsList = new List<CreateCustTableRelationsDelegate>(4);
+            public static List<System.Type> createCustTableRelationsTypeList = new List<System.Type>(4);
+            public static List<CreateVendTableRelationsDelegate> createVendTableRelationsList = new List<CreateVendTableRelationsDelegate>(4);
+            public static List<System.Type> createVendTableRelationsTypeList = new List<System.Type>(4);
+            public static List<CreateProjTableRelationsDelegate> createProjTableRelationsList = new List<CreateProjTableRelationsDelegate>(4);
+            public static List<System.Type> createProjTableRelationsTypeList = new List<System.Type>(4);
+            public static List<InitializeBaseDocTagsDelegate> initializeBaseDocTagsList = new List<InitializeBaseDocTagsDelegate>(4);
+            public static List<InitializeCursorDocTagsDelegate> initializeCursorDocTagsList = new List<InitializeCursorDocTagsDelegate>(4);
+            public static List<CreateDocuRefTagsAsyncDelegate> createDocuRefTagsAsyncList = new List<CreateDocuRefTagsAsyncDelegate>(4);
+            public static List<GenerateDocRefTagsAsyncDelegate> generateDocRefTagsAsyncList = new List<GenerateDocRefTagsAsyncDelegate>(4);
+            public static List<GenerateDocuRefTagsAsyncSingleDelegate> generateDocuRefTagsAsyncSingleList = new List<GenerateDocuRefTagsAsyncSingleDelegate>(4);
+            public static List<ProcessAsyncDataExecutionResultDelegate> processAsyncDataExecutionResultList = new List<ProcessAsyncDataExecutionResultDelegate>(4);
+            public static List<CreateDocTagsAsyncDelegate> createDocTagsAsyncList = new List<CreateDocTagsAsyncDelegate>(4);
+            public static List<CreateDocTagsAsyncSingleDelegate> createDocTagsAsyncSingleList = new List<CreateDocTagsAsyncSingleDelegate>(4);
+            public static List<CreateChildDocTagsAsyncSingleDelegate> createChildDocTagsAsyncSingleList = new List<CreateChildDocTagsAsyncSingleDelegate>(4);
+            public static List<RemoveCopiedDuplicatesDelegate> removeCopiedDuplicatesList = new List<RemoveCopiedDuplicatesDelegate>(4);
+            public static List<CreateBaseTagsAsyncDelegate> createBaseTagsAsyncList = new List<CreateBaseTagsAsyncDelegate>(4);
+            public static List<BaseTableListDelegate> baseTableListList = new List<BaseTableListDelegate>(4);
+            public static List<DefaultFeaturesDelegate> defaultFeaturesList = new List<DefaultFeaturesDelegate>(4);
+            public static List<InitializeFeatureTableDelegate> initializeFeatureTableList = new List<InitializeFeatureTableDelegate>(4);
+            public static List<CreateInventTableRelationsDelegate> createInventTableRelationsList = new List<CreateInventTableRelationsDelegate>(4);
+            public static List<System.Type> createInventTableRelationsTypeList = new List<System.Type>(4);
+            public static List<CreateEcoResProductRelationsDelegate> createEcoResProductRelationsList = new List<CreateEcoResProductRelationsDelegate>(4);
+            public static List<System.Type> createEcoResProductRelationsTypeList = new List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static bool shouldPropagateTag(TagGenerator_E2 instance, Common _from, Common _to, bool _docuCopy)
+            {
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.bfm();
+                if (p_basicDelegateCallState != null && shouldPropagateTagList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < shouldPropagateTagList.Count)
+                    {
+                        RecordComparisonDelegate p_delegate = shouldPropagateTagList[p_index];
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(p_index + 1);
+                        return p_delegate.Invoke(_from, _to, _docuCopy);
+                    }
+                }
+                return TagGenerator_E2.bef(_from, _to, _docuCopy);
+            }
+
+            [DebuggerHidden]
+            public static bool parmisDocuCopy(TagGenerator_E2 instance, bool _isDocuCopy, bool _setIsDocuCopy)
+            {
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("parmisDocuCopy");
+                if (p_basicDelegateCallState != null && parmisDocuCopyList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < parmisDocuCopyList.Count)
+                    {
+                        int num = p_index;
+                        while (num < parmisDocuCopyTypeList.Count
+                            && !instance.GetType().Equals(parmisDocuCopyTypeList[num])
+                            && !instance.GetType().IsSubclassOf(parmisDocuCopyTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < parmisDocuCopyList.Count)
+                        {
+                            InstanceFlagPredicateDelegate p_delegate = parmisDocuCopyList[num];
+                            p_basicDelegateCallState.Pop();
+                            p_basicDelegateCallState.Push(num + 1);
+                            return p_delegate.Invoke(instance, _isDocuCopy);
+                        }
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(num);
+                    }
+                }
+                return instance.beg(_isDocuCopy, _setIsDocuCopy);
+            }
+
+            [DebuggerHidden]
+            public static Common parmCursor(TagGenerator_E2 instance, Common _cursor)
+            {
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("parmCursor");
+                if (p_basicDelegateCallState != null && parmCursorList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < parmCursorList.Count)
+                    {
+                        int num = p_index;
+                        while (num < parmCursorTypeList.Count
+                            && !instance.GetType().Equals(parmCursorTypeList[num])
+                            && !instance.GetType().IsSubclassOf(parmCursorTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < parmCursorList.Count)
+                        {
+                            RecordTransformDelegate p_delegate = parmCursorList[num];
+                            p_basicDelegateCallState.Pop();
+                            p_basicDelegateCallState.Push(num + 1);
+                            return p_delegate.Invoke(instance, _cursor);
+                        }
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(num);
+                    }
+                }
+                return instance.beh(_cursor);
+            }
+
+            [DebuggerHidden]
+            public static void initCursor(TagGenerator_E2 instance)
+            {
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("initCursor");
+                if (p_basicDelegateCallState != null && initCursorList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < initCursorList.Count)
+                    {
+                        int num = p_index;
+                        while (num < initCursorTypeList.Count
+                            && !instance.GetType().Equals(initCursorTypeList[num])
+                            && !instance.GetType().IsSubclassOf(initCursorTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < initCursorList.Count)
+                        {
+                            InstanceActionDelegate3 p_delegate = initCursorList[num];
+                            p_basicDelegateCallState.Pop();
+                            p_basicDelegateCallState.Push(num + 1);
+                            p_delegate.Invoke(instance);
+                            return;
+                        }
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(num);
+                    }
+                }
+                instance.bei();
+            }
+
+            [DebuggerHidden]
+            public static bool isDocumentLink(TagGenerator_E2 instance)
+            {
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("isDocumentLink");
+                if (p_basicDelegateCallState != null && isDocumentLinkList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < isDocumentLinkList.Count)
+                    {
+                        int num = p_index;
+                        while (num < isDocumentLinkTypeList.Count
+                            && !instance.GetType().Equals(isDocumentLinkTypeList[num])
+                            && !instance.GetType().IsSubclassOf(isDocumentLinkTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < isDocumentLinkList.Count)
+                        {
+                            InstancePredicateDelegate p_delegate = isDocumentLinkList[num];
+                            p_basicDelegateCallState.Pop();
+                            p_basicDelegateCallState.Push(num + 1);
+                            return p_delegate.Invoke(instance);
+                        }
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(num);
+                    }
+                }
+                return instance.bej();
+            }
+
+            [DebuggerHidden]
+            public static void createRelations(TagGenerator_E2 instance)
+            {
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("createRelations");
+                if (p_basicDelegateCallState != null && createRelationsList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < createRelationsList.Count)
+                    {
+                        int num = p_index;
+                        while (num < createRelationsTypeList.Count
+                            && !instance.GetType().Equals(createRelationsTypeList[num])
+                            && !instance.GetType().IsSubclassOf(createRelationsTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < createRelationsList.Count)
+                        {
+                            InstanceActionDelegate2 p_delegate = createRelationsList[num];
+                            p_basicDelegateCallState.Pop();
+                            p_basicDelegateCallState.Push(num + 1);
+                            p_delegate.Invoke(instance);
+                            return;
+                        }
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(num);
+                    }
+                }
+                instance.bek();
+            }
+
+            [DebuggerHidden]
+            public static void copyTagRelations(TagGenerator_E2 instance)
+            {
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("copyTagRelations");
+                if (p_basicDelegateCallState != null && copyTagRelationsList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < copyTagRelationsList.Count)
+                    {
+                        int num = p_index;
+                        while (num < copyTagRelationsTypeList.Count
+                            && !instance.GetType().Equals(copyTagRelationsTypeList[num])
+                            && !instance.GetType().IsSubclassOf(copyTagRelationsTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < copyTagRelationsList.Count)
+                        {
+                            InstanceActionDelegate p_delegate = copyTagRelationsList[num];
+                            p_basicDelegateCallState.Pop();
+                            p_basicDelegateCallState.Push(num + 1);
+                            p_delegate.Invoke(instance);
+                            return;
+                        }
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(num);
+                    }
+                }
+                instance.bel();
+            }
+
+            [DebuggerHidden]
+            public static TagDefinition_E2 parmTagDefinition(TagGenerator_E2 instance, TagDefinition_E2 _tagDefinition, bool _useDefaultTagDefinition)
+            {
+                Stack<int> p_basicDelegateCallState = instance._basicDelegateCallState("parmTagDefinition");
+                if (p_basicDelegateCallState != null && parmTagDefinitionList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < parmTagDefinitionList.Count)
+                    {
+                        int num = p_index;
+                        while (num < parmTagDefinitionTypeList.Count
+                            && !instance.GetType().Equals(parmTagDefinitionTypeList[num])
+                            && !instance.GetType().IsSubclassOf(parmTagDefinitionTypeList[num]))
+                        {
+                            num++;
+                        }
+                        if (num < parmTagDefinitionList.Count)
+                        {
+                            TagDefinitionTransformDelegate p_delegate = parmTagDefinitionList[num];
+                            p_basicDelegateCallState.Pop();
+                            p_basicDelegateCallState.Push(num + 1);
+                            return p_delegate.Invoke(instance, _tagDefinition);
+                        }
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(num);
+                    }
+                }
+                return instance.parmTagDefinitionImpl(_tagDefinition, _useDefaultTagDefinition);
+            }
+
+            [DebuggerHidden]
+            public static TagGenerator_E2 construct(TagGenerator_E2 instance, Common _cursor, bool _isDocuCopy, bool _useDefaultIsDocuCopy)
+            {
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.bfo();
+                if (p_basicDelegateCallState != null && constructList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < constructList.Count)
+                    {
+                        GeneratorFactoryDelegate p_delegate = constructList[p_index];
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(p_index + 1);
+                        return p_delegate.Invoke(_cursor, _isDocuCopy);
+                    }
+                }
+                return TagGenerator_E2.constructImpl(_cursor, _isDocuCopy, _useDefaultIsDocuCopy);
+            }
+
+            [DebuggerHidden]
+            public static void GenerateTags(TagGenerator_E2 instance, Common _cursor, bool _isDocuCopy, bool _skipUpdate, bool _useDefaultIsDocuCopy, bool _useDefaultSkipUpdate)
+            {
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.bfq();
+                if (p_basicDelegateCallState != null && GenerateTagsList != null && p_basicDelegateCallState.Count != 0)
+                {
+                    int p_index = p_basicDelegateCallState.Peek();
+                    if (p_index < GenerateTagsList.Count)
+                    {
+                        RecordTagCopyDelegate p_delegate = GenerateTagsList[p_index];
+                        p_basicDelegateCallState.Pop();
+                        p_basicDelegateCallState.Push(p_index + 1);
+                        p_delegate.Invoke(_cursor, _isDocuCopy, _skipUpdate);
+                        return;
+                    }
+                }
+                TagGenerator_E2.GenerateTagsImpl(_cursor, _isDocuCopy, _skipUpdate, _useDefaultIsDocuCopy, _useDefaultSkipUpdate);
+            }
+
+            [DebuggerHidden]
+            public static bool cfw(TagGenerator_E2 instance, Common a0, Common a1, bool a2) { return shouldPropagateTag(instance, a0, a1, a2); }
+
+            [DebuggerHidden]
+            public static bool cfx(TagGenerator_E2 instance, bool a0, bool a1) { return parmisDocuCopy(instance, a0, a1); }
+
+            [DebuggerHidden]
+            public static Common cfy(TagGenerator_E2 instance, Common a0) { return parmCursor(instance, a0); }
+
+            [DebuggerHidden]
+            public static void cfz(TagGenerator_E2 instance) { initCursor(instance); }
+
+            [DebuggerHidden]
+            public static bool cga(TagGenerator_E2 instance) { return isDocumentLink(instance); }
+
+            [DebuggerHidden]
+            public static void cgb(TagGenerator_E2 instance) { createRelations(instance); }
+
+            [DebuggerHidden]
+            public static void cgc(TagGenerator_E2 instance) { copyTagRelations(instance); }
+
+            [DebuggerHidden]
+            public static TagDefinition_E2 cgd(TagGenerator_E2 instance, TagDefinition_E2 a0, bool a1) { return parmTagDefinition(instance, a0, a1); }
+
+            [DebuggerHidden]
+            public static TagGenerator_E2 cge(TagGenerator_E2 instance, Common a0, bool a1, bool a2) { return construct(instance, a0, a1, a2); }
+
+            [DebuggerHidden]
+            public static void cgf(TagGenerator_E2 instance, Common a0, bool a1, bool a2, bool a3, bool a4) { GenerateTags(instance, a0, a1, a2, a3, a4); }
+
+            [DebuggerHidden]
+            public static void cgg(TagGenerator_E2 instance, Common a0) { CopyTagsFromChild(instance, a0); }
+
+            [DebuggerHidden]
+            public static void cgh(TagGenerator_E2 instance) { createDocRelations(instance); }
+
+            [DebuggerHidden]
+            public static void cgi(TagGenerator_E2 instance, CustTable a0) { createCustTableRelations(instance, a0); }
+
+            [DebuggerHidden]
+            public static void cgj(TagGenerator_E2 instance, VendTable a0) { createVendTableRelations(instance, a0); }
+
+            [DebuggerHidden]
+            public static void cgl(TagGenerator_E2 instance, bool a0, bool a1, bool a2, bool a3) { initializeBaseDocTags(instance, a0, a1, a2, a3); }
+
+            [DebuggerHidden]
+            public static void cgn(TagGenerator_E2 instance, object[] a0, string a1, bool a2, bool a3) { createDocuRefTagsAsync(instance, a0, a1, a2, a3); }
+
+            [DebuggerHidden]
+            public static void cgo(TagGenerator_E2 instance, object[] a0, string a1, bool a2, bool a3) { generateDocRefTagsAsync(instance, a0, a1, a2, a3); }
+
+            [DebuggerHidden]
+            public static object[] cgp(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return generateDocuRefTagsAsyncSingle(instance, a0, a1); }
+
+            [DebuggerHidden]
+            public static void cgq(TagGenerator_E2 instance, AsyncTaskResult a0) { processAsyncDataExecutionResult(instance, a0); }
+
+            [DebuggerHidden]
+            public static object[] cgr(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createDocTagsAsync(instance, a0, a1); }
+
+            [DebuggerHidden]
+            public static object[] cgs(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createDocTagsAsyncSingle(instance, a0, a1); }
+
+            [DebuggerHidden]
+            public static object[] cgt(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createChildDocTagsAsyncSingle(instance, a0, a1); }
+
+            [DebuggerHidden]
+            public static void cgu(TagGenerator_E2 instance, Common a0, bool a1, bool a2) { removeCopiedDuplicates(instance, a0, a1, a2); }
+
+            [DebuggerHidden]
+            public static object[] cgv(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createBaseTagsAsync(instance, a0, a1); }
+
+            [DebuggerHidden]
+            public static List cgw(TagGenerator_E2 instance) { return baseTableList(instance); }
+
+            [DebuggerHidden]
+            public static List baseTableListCoC(TagGenerator_E2 instance) { return baseTableList(instance); }
+
+            [DebuggerHidden]
+            public static Map cgx(TagGenerator_E2 instance) { return defaultFeatures(instance); }
+
+            [DebuggerHidden]
+            public static Map defaultFeaturesCoC(TagGenerator_E2 instance) { return defaultFeatures(instance); }
+
+            [DebuggerHidden]
+            public static void cgy(TagGenerator_E2 instance) { initializeFeatureTable(instance); }
+
+            [DebuggerHidden]
+            public static void cgz(TagGenerator_E2 instance, InventTable a0) { createInventTableRelations(instance, a0); }
+
+            [DebuggerHidden]
+            public static void cha(TagGenerator_E2 instance, EcoResProduct a0) { createEcoResProductRelations(instance, a0); }
+        }
+
+        private Stack<int> _basicDelegateCallState(string _methodName) { return this.getCalleeDepthStack(_methodName); }
+
+        private static Stack<int> CopyTagsFromChildCallState() { return bfs(); }
+        private static Stack<int> initializeBaseDocTagsCallState() { return bfu(); }
+        private static Stack<int> initializeCursorDocTagsCallState() { return calleeDepthStack6; }
+        private static Stack<int> createDocuRefTagsAsyncCallState() { return bfy(); }
+        private static Stack<int> generateDocRefTagsAsyncCallState() { return bga(); }
+        private static Stack<int> generateDocuRefTagsAsyncSingleCallState() { return bgc(); }
+        private static Stack<int> processAsyncDataExecutionResultCallState() { return bge(); }
+        private static Stack<int> createDocTagsAsyncCallState() { return bgg(); }
+        private static Stack<int> createDocTagsAsyncSingleCallState() { return bgi(); }
+        private static Stack<int> createChildDocTagsAsyncSingleCallState() { return bgk(); }
+        private static Stack<int> removeCopiedDuplicatesCallState() { return bgm(); }
+        private static Stack<int> createBaseTagsAsyncCallState() { return bgo(); }
+        private static Stack<int> baseTableListCallState() { return bgq(); }
+        private static Stack<int> defaultFeaturesCallState() { return bgs(); }
+        private static Stack<int> initializeFeatureTableCallState() { return bgu(); }
+
+        private static void CopyTagsFromChildOriginal(Common _cursor) { CopyTagsFromChildImpl(_cursor); }
+        private void createDocRelationsOriginal() { this.createDocRelationsImpl(); }
+        private void createCustTableRelationsOriginal(CustTable _custTable) { this.createCustTableRelationsImpl(_custTable); }
+        private void createVendTableRelationsOriginal(VendTable _vendTable) { this.bes(_vendTable); }
+        private void createProjTableRelationsOriginal(ProjTable _projTable) { this.createProjTableRelations(_projTable); }
+        private static void initializeCursorDocTagsOriginal(Common _cursor) { initializeCursorDocTags(_cursor); }
+        private static void createDocuRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool e, bool i) { bew(@params, _cacheKey, e, i); }
+        private static void generateDocRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool e, bool i) { bex(@params, _cacheKey, e, i); }
+        private static object[] generateDocuRefTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return generateDocuRefTagsAsyncSingleCore(@params, cancellationToken); }
+        private static void processAsyncDataExecutionResultOriginal(AsyncTaskResult taskResult) { processAsyncDataExecutionResultCore(taskResult); }
+        private static object[] createDocTagsAsyncOriginal(object[] @params, CancellationToken cancellationToken) { return createDocTagsAsyncCore(@params, cancellationToken); }
+        private static object[] createDocTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return createDocTagsAsyncSingleCore(@params, cancellationToken); }
+        private static object[] createChildDocTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return bfc(@params, cancellationToken); }
+        private static void removeCopiedDuplicatesOriginal(Common _cursor, bool _isCopy, bool e) { bfd(_cursor, _isCopy, e); }
+        private static object[] createBaseTagsAsyncOriginal(object[] @params, CancellationToken cancellationToken) { return bfe(@params, cancellationToken); }
+        private static List baseTableListOriginal() { return baseTableListBody(); }
+        private static Map defaultFeaturesOriginal() { return defaultFeaturesBody(); }
+        private static void initializeFeatureTableOriginal() { initializeFeatureTableBody(); }
+        private void createInventTableRelationsOriginal(InventTable _inventTable) { this.createInventTableRelationsBody(_inventTable); }
+        private void createEcoResProductRelationsOriginal(EcoResProduct _ecoresProduct) { this.createEcoResProductRelationsBody(_ecoresProduct); }
     }
 }

@@ -259,6 +259,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public bool parmisDocuCopy([In] bool _isDocuCopy)
+        {
+            return this.parmisDocuCopy(_isDocuCopy, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool beg([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _setIsDocuCopy)
         {

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
             return emptyRecord;
         }
 
-        public static void createPurchReqTableRelationsCore(
+        public static void __Original__createPurchReqTableRelations(
                     [In] TagGenerator_E2 @this,
                     [In] PurchReqTable _purchReqTable)
         {

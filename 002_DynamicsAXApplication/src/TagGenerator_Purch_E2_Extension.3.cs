@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// <param name = "_packslipJour">
         /// A <c>VendPackSlipJour</c> record in which a relation should be created.
         /// </param>
-        public static void createVendPackSlipJourRelations(TagGenerator_E2 _this, VendPackingSlipJour _packslipJour)
+        public static void awp(TagGenerator_E2 _this, VendPackingSlipJour _packslipJour)
         {
             // Pre/post arguments are built only when a before or after handler is registered;
             // otherwise no argument object is allocated.
@@ -172,21 +172,5 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private static T recordFromArg<T>(object _arg) where T : Common, new()
-        {
-            Common record = CastHelper.ObjectToCommon(_arg) as Common;
-            // A record typed as the bare Common map is not a concrete table, so it falls through
-            // to the empty-record path.
-            if (record != null && record.GetType() != typeof(Common))
-            {
-                return (T)(object)record.GetMapTable();
-            }
-
-            // A missing or unusable argument yields an empty record with a null cursor instead of
-            // null.
-            T emptyRecord = new T();
-            emptyRecord.SetNullCursor();
-            return emptyRecord;
-        }
     }
 }

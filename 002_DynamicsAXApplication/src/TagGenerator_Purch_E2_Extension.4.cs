@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
 	public sealed partial class TagGenerator_Purch_E2_Extension : XppObjectBase
 	{
-		public static void copyToPurchLine([In] TagGenerator_E2 @this, [In] PurchLine _purchLine)
+		public static void copyToPurchLine_Wrapper([In] TagGenerator_E2 @this, [In] PurchLine _purchLine)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			bool prePostNeeded = false;

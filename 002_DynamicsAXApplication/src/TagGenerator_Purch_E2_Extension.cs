@@ -63,6 +63,46 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate __CoC_Body_39__;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __CoC_Execution_CallCount__;
+        public static XppPrePostDelegate auz;
+        public static XppPrePostDelegate ava;
+        public static XppPrePostDelegate avb;
+        public static XppPrePostDelegate avc;
+        public static XppPrePostDelegate avd;
+        public static XppPrePostDelegate ave;
+        public static XppPrePostDelegate avf;
+        public static XppPrePostDelegate avg;
+        public static XppPrePostDelegate avh;
+        public static XppPrePostDelegate avi;
+        public static XppPrePostDelegate avj;
+        public static XppPrePostDelegate avk;
+        public static XppPrePostDelegate avl;
+        public static XppPrePostDelegate avm;
+        public static XppPrePostDelegate avn;
+        public static XppPrePostDelegate avo;
+        public static XppPrePostDelegate avp;
+        public static XppPrePostDelegate avq;
+        public static XppPrePostDelegate avt;
+        public static XppPrePostDelegate avu;
+        public static XppPrePostDelegate avv;
+        public static XppPrePostDelegate avw;
+        public static XppPrePostDelegate avx;
+        public static XppPrePostDelegate avy;
+        public static XppPrePostDelegate avz;
+        public static XppPrePostDelegate awa;
+        public static XppPrePostDelegate awb;
+        public static XppPrePostDelegate awc;
+        public static XppPrePostDelegate awd;
+        public static XppPrePostDelegate awe;
+        public static XppPrePostDelegate awf;
+        public static XppPrePostDelegate awg;
+        public static XppPrePostDelegate copyToPurchTable_Pre_EventHandler;
+        public static XppPrePostDelegate copyToPurchTable_Post_EventHandler;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> awh
+        {
+            get { return this.__CoC_Execution_CallCount__; }
+            set { this.__CoC_Execution_CallCount__ = value; }
+        }
 
         [DebuggerHidden]
         public TagGenerator_Purch_E2_Extension()
@@ -96,6 +136,13 @@ namespace Dynamics.AX.Application
         {
             return __HostToExtensionMap__.GetOrCreateValue(@this);
         }
+
+        private Stack<int> __CoC_Execution_CallCount_Get__(string _methodName) { return this.ExtensionCoC_GetExtensionCoCCascadeStack(_methodName); }
+        private void __CoC_Execution_CallCount_Reset__(string _methodName) { this.ExtensionCoC_DropExtensionCoCCascadeStack(_methodName); }
+        private Stack<int> awy(string _methodName) { return this.ExtensionCoC_GetExtensionCoCCascadeStack(_methodName); }
+        private void awz(string _methodName) { this.ExtensionCoC_DropExtensionCoCCascadeStack(_methodName); }
+        private Stack<int> getChainOfCommandStack(string _methodName) { return this.ExtensionCoC_GetExtensionCoCCascadeStack(_methodName); }
+        private void clearChainOfCommandStack(string _methodName) { this.ExtensionCoC_DropExtensionCoCCascadeStack(_methodName); }
 
         private static T castCursor<T>(Common _cursor) where T : Common, new()
         {

@@ -373,6 +373,19 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmDocuRefId()
+        {
+            long _docuRefId = 0L;
+            return this.parmDocuRefId(_docuRefId, true);
+        }
+
+        [DebuggerHidden]
+        public long parmDocuRefId([In] long _docuRefId)
+        {
+            return this.parmDocuRefId(_docuRefId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long parmDocuRefIdImpl([In] long _docuRefId, [In, DefaultParameterValue(true)] bool _set)
         {

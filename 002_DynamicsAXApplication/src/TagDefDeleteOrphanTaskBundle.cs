@@ -150,6 +150,12 @@ namespace Dynamics.AX.Application
             return this.parmRecordCountFromOriginalClass(_recordCount, _set);
         }
 
+        [DebuggerHidden]
+        public int parmRecordCount([In] int _recordCount)
+        {
+            return this.parmRecordCount(_recordCount, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmRecordCountFromOriginalClass([In] int _recordCount, [In, DefaultParameterValue(true)] bool _set)
         {

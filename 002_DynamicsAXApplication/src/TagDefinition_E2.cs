@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
                             newTag.RefTableId = _record.TableId;
                             newTag.RefCompanyId = EdtHelper.GetEdtStringTruncated(_record.dataAreaId, "SelectableDataArea");
                             newTag.BaseDocTag = baseDocTag;
-                            newTag.RecordIdentifiers_E2 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { DragDropRecordID_E2.construct(_record).getConcatenatedIdentifiers(1) }), "FileDetails_E2");
+                            newTag.RecordIdentifiers_E2 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { DragDropRecordID_E2.construct(_record).getConcatenatedIdentifiers(1, false) }), "FileDetails_E2");
                             Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(newTag.RefTableId).VerifyKernelClass();
                             if (TrueFalseHelper.TrueFalse(dictTable))
                             {

@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    using DocuRef = global::Dynamics.AX.Application.DocuRef;
 
     public partial class TagGenerator_E2 : XppObjectBase
     {

@@ -1529,6 +1529,52 @@ namespace Dynamics.AX.Application
 
         }
 
+        public void deleteBatchRecordsImpl([In] int _batchClassId)
+        {
+            bool inScope = false;
+            XppPrePostArgs prePostArgs = null;
+            try
+            {
+                inScope = ManagedSessionState.EnterPublisherScope("class:TagGenerator_PeriodicCleanup_E2.deleteBatchRecords", 1, "Fenvaza");
+                if (deleteBatchRecordsPre != null || deleteBatchRecordsPost != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (deleteBatchRecordsPre != null)
+                    {
+                        prePostArgs.addArg("_batchClassId", _batchClassId);
+                        deleteBatchRecordsPre(prePostArgs);
+                        _batchClassId = CastHelper.ObjectToInt(prePostArgs.getArg("_batchClassId"));
+                    }
+
+                }
+
+                // findBatchJob calls this when no batch job holds a task of the class: the task rows left of it are removed.
+                Batch batch = new Batch();
+                PredefinedFunctions.ttsbegin();
+                batch.Find(batch.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(batch, Batch.__k_ClassNumber_ID), new valueNode(_batchClassId), 18), batch);
+                batch.DeleteAll();
+                PredefinedFunctions.ttscommit();
+
+                if (deleteBatchRecordsPost != null)
+                {
+                    prePostArgs.setArg("_batchClassId", _batchClassId);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    deleteBatchRecordsPost(prePostArgs);
+                }
+
+            }
+            finally
+            {
+                if (inScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:TagGenerator_PeriodicCleanup_E2.deleteBatchRecords", 1, "Fenvaza");
+                }
+
+            }
+
+        }
+
         private string findBatchJobDescription([In] int _batchClassId)
         {
             string description;

@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_docuMDTable, PredefinedFunctions.Fieldname2id(_docuMDTable.__tablehandle(), @"CreatedDateTime")), new valueNode(_fromTime), 16), _docuMDTable);
                 _docuMDTable.EndFind();
                 long _maxRecIdBeforeInsert = _docuMDTable.RecId;
-                long _batches = _docuMDTable.RecId / 100;
+                long _batches = (_docuMDTable.RecId + 99) / 100;
                 int _batchCounter = 0;
                 do
                 {

@@ -87,11 +87,10 @@ namespace Dynamics.AX.Application
 
                         if (!populationRunning)
                         {
-                            // Stores true under TagDocPopulationKey, but the guard above and the
-                            // check after the try read TagBasePopulationKey. The later clear()
-                            // empties the whole scope, so both keys are dropped once the loop
+                            // Stores true under the key the guard above and the check after the
+                            // try read. The later clear() empties the whole scope once the loop
                             // finishes.
-                            cache.insert(TagConstants_E2.TagBasePopulationGlobalCacheScope, new object[] {PredefinedFunctions.ContainerPack(TagConstants_E2.TagDocPopulationKey)}, new object[] {true});
+                            cache.insert(TagConstants_E2.TagBasePopulationGlobalCacheScope, new object[] {PredefinedFunctions.ContainerPack(TagConstants_E2.TagBasePopulationKey)}, new object[] {true});
                             TagDefinition_E2 tagDef = new TagDefinition_E2();
                             List baseTables = baseTableList();
                             ListEnumerator baseTable_enumerator = baseTables.getEnumerator();

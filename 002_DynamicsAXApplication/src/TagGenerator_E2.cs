@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    using DocuRef = global::Dynamics.AX.Application.DocuRef;
 
     public partial class TagGenerator_E2 : XppObjectBase
     {
@@ -257,6 +256,12 @@ namespace Dynamics.AX.Application
                 eventCallCounter.Pop();
                 if (eventCallCounter.Count <= 0) bfl("parmisDocuCopy");
             }
+        }
+
+        [DebuggerHidden]
+        public bool parmisDocuCopy([In] bool _isDocuCopy)
+        {
+            return this.parmisDocuCopy(_isDocuCopy, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]

@@ -159,7 +159,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public object Find(int tableHandle) { Begin(); return null; }
 
-        public void Search(int tableHandle) { Begin(); }
+        public object Search(int tableHandle) { Begin(); return null; }
 
         void Begin()
         {

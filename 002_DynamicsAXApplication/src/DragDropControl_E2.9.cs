@@ -145,6 +145,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [System.Diagnostics.DebuggerHidden]
+        public string parmFormName([System.Runtime.InteropServices.In] string _value)
+        {
+            return this.parmFormName(_value, false);
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        public string parmFormName()
+        {
+            return this.parmFormName("", true);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmFormNameCore([System.Runtime.InteropServices.In] string _value, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool __proceed)
@@ -224,6 +236,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [System.Diagnostics.DebuggerHidden]
+        public int parmDocCursorEnabled([System.Runtime.InteropServices.In] int _cursorEnabled)
+        {
+            return this.parmDocCursorEnabled(_cursorEnabled, false);
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        public int parmDocCursorEnabled()
+        {
+            return this.parmDocCursorEnabled(0, true);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public int parmDocCursorEnabledCore([System.Runtime.InteropServices.In] int _cursorEnabled, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool __proceed)
@@ -301,6 +325,18 @@ namespace Dynamics.AX.Application
             {
                 return this.parmColumnDropEnabledCore(_dropEnabled, __proceed);
             }
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        public int parmColumnDropEnabled([System.Runtime.InteropServices.In] int _dropEnabled)
+        {
+            return this.parmColumnDropEnabled(_dropEnabled, false);
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        public int parmColumnDropEnabled()
+        {
+            return this.parmColumnDropEnabled(0, true);
         }
 
         [OptionalParameterGeneratedMethodAttribute]
@@ -1424,6 +1460,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [System.Diagnostics.DebuggerHidden]
+        public void attachDocument([System.Runtime.InteropServices.In] System.IO.Stream _stream, [System.Runtime.InteropServices.In] string _fileName)
+        {
+            this.attachDocument(_stream, _fileName, "", "", true, true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public void attachDocumentCore([System.Runtime.InteropServices.In] System.IO.Stream _stream, [System.Runtime.InteropServices.In] string _fileName, [System.Runtime.InteropServices.In] string _controlName, [System.Runtime.InteropServices.In] string _uniqueId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool __controlName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool __uniqueId)
@@ -1932,6 +1974,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [System.Diagnostics.DebuggerHidden]
+        public DocuRef createDocuRefFromCommon([System.Runtime.InteropServices.In] Common record, [System.Runtime.InteropServices.In] string _fileName)
+        {
+            return this.createDocuRefFromCommon(record, _fileName, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public DocuRef createDocuRefFromCommonCore([System.Runtime.InteropServices.In] Common record, [System.Runtime.InteropServices.In] string _fileName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool __fileName)
@@ -2361,6 +2409,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [System.Diagnostics.DebuggerHidden]
+        public string fileNameE2([System.Runtime.InteropServices.In] object _value)
+        {
+            return this.fileNameE2(_value, false);
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        public string fileNameE2()
+        {
+            return this.fileNameE2(null, true);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string fileNameE2Core([System.Runtime.InteropServices.In] object _value, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool __proceed)
@@ -2456,6 +2516,18 @@ namespace Dynamics.AX.Application
             {
                 return this.fileUploadResultE2Core(_value, __proceed);
             }
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        public string fileUploadResultE2([System.Runtime.InteropServices.In] object _value)
+        {
+            return this.fileUploadResultE2(_value, false);
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        public string fileUploadResultE2()
+        {
+            return this.fileUploadResultE2(null, true);
         }
 
         [OptionalParameterGeneratedMethodAttribute]
@@ -2823,6 +2895,12 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [System.Diagnostics.DebuggerHidden]
+            public static System.String DragDropControl_E2_2_overrideDocuType(DragDropControl_E2 instance, System.String arg0)
+            {
+                return __interceptoverrideDocuType(instance, arg0);
+            }
+
             public static System.Collections.Generic.List<createDocuRefFromDataSourceDelegate> createDocuRefFromDataSourceList = new System.Collections.Generic.List<createDocuRefFromDataSourceDelegate>(4);
             public static System.Collections.Generic.List<System.Type> createDocuRefFromDataSourceTypeList = new System.Collections.Generic.List<System.Type>(4);
 
@@ -2913,6 +2991,12 @@ namespace Dynamics.AX.Application
                 {
                     return instance.createDocuRefFromCommonCore(arg0, arg1, arg2);
                 }
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static DocuRef DragDropControl_E2_2_createDocuRefFromCommon(DragDropControl_E2 instance, Common arg0, System.String arg1, System.Boolean arg2)
+            {
+                return __interceptcreateDocuRefFromCommon(instance, arg0, arg1, arg2);
             }
 
             public static System.Collections.Generic.List<finalizeDelegate> finalizeList = new System.Collections.Generic.List<finalizeDelegate>(4);

@@ -27,6 +27,8 @@ namespace Dynamics.AX.Application.Forms
 		public DocuRef receiptRef;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private DocuRef _DocuRef;
+
+		public FormDataSource DocuRef_ds;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _DocuRef_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -439,6 +441,12 @@ namespace Dynamics.AX.Application.Forms
 					this.removeChainStack("getDocuRef");
 				}
 			}
+		}
+
+		[DebuggerHidden]
+		public Common getDocuRef([In] bool _select)
+		{
+			return this.getDocuRef(_select, false);
 		}
 
 		public Common getDocuRefCore([In] bool _select, [In] [DefaultParameterValue(true)] bool useDefaults)

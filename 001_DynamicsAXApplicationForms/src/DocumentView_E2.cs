@@ -37,6 +37,7 @@ public partial class DocumentView_E2 : FormRun
     public QueryBuildRange tagRange;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private DocuRef _DocuRef;
+    public FormDataSource DocuRef_ds;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _DocuRef_q;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -50,6 +51,7 @@ public partial class DocumentView_E2 : FormRun
     private QueryRun _DocuValue_qr;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private DocuRef _DocuRef_Rel;
+    public FormDataSource DocuRef_Rel_ds;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _DocuRef_Rel_q;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -59,12 +61,18 @@ public partial class DocumentView_E2 : FormRun
     public FormGridControl Documents;
     public TagItControl_E2 TagItControl_E21;
     public FormGroupControl TagGroup;
+    public FormStringControl tableLookupControl;
+    public FormInt64Control tableIdentifierControl;
+    public FormStringControl recordLookupControl;
+    public FormInt64Control recordIdentifierControl;
+    public FormStringControl addTagControl;
     public FormTabControl ViewerTab;
     public FormCommandButtonControl PreviousRecord;
     public DocuViewerContainer_ettach DocuViewerContainer1;
     public FormGroupControl AttachmentsGrp;
     public FormGridControl RefAttachmentsList;
     public FormStringControl DocuValue_FileName;
+    public FormButtonControl viewAttachmentsControl;
     public FormCommandButtonControl NextRecord;
 
     public Form form;
@@ -1979,7 +1987,7 @@ public partial class DocumentView_E2 : FormRun
             try
             {
                 scopeEntered = ManagedSessionState.EnterPublisherScope("form:DocumentView_E2.lookup",(int) Microsoft.Dynamics.Ax.Xpp.XppRuleType.PublisherBefore,"Fenvaza");
-                DocuTypeRelation_E2.lookupTableId(this,Microsoft.Dynamics.Ax.Xpp.TableGroup.Main,true,true);
+                global::Dynamics.AX.Application.DocuTypeRelation_E2.lookupTableId(this,Microsoft.Dynamics.Ax.Xpp.TableGroup.Main,true,true);
             }
             finally 
             {
@@ -2023,7 +2031,7 @@ public partial class DocumentView_E2 : FormRun
             try
             {
                 scopeEntered = ManagedSessionState.EnterPublisherScope("form:DocumentView_E2.lookup",(int) Microsoft.Dynamics.Ax.Xpp.XppRuleType.PublisherBefore,"Fenvaza");
-                DocuTypeRelation_E2.lookupTableId(this,Microsoft.Dynamics.Ax.Xpp.TableGroup.Main,true,true);
+                global::Dynamics.AX.Application.DocuTypeRelation_E2.lookupTableId(this,Microsoft.Dynamics.Ax.Xpp.TableGroup.Main,true,true);
             }
             finally 
             {
@@ -2088,7 +2096,7 @@ public partial class DocumentView_E2 : FormRun
             try
             {
                 scopeEntered = ManagedSessionState.EnterPublisherScope("form:DocumentView_E2.lookup",(int) Microsoft.Dynamics.Ax.Xpp.XppRuleType.PublisherBefore,"Fenvaza");
-                DocuTypeRelation_E2.lookupTableRecord(this,form.tagTableId,this);
+                global::Dynamics.AX.Application.DocuTypeRelation_E2.lookupTableRecord(this,form.tagTableId,this);
             }
             finally 
             {
@@ -2153,7 +2161,7 @@ public partial class DocumentView_E2 : FormRun
             try
             {
                 scopeEntered = ManagedSessionState.EnterPublisherScope("form:DocumentView_E2.lookup",(int) Microsoft.Dynamics.Ax.Xpp.XppRuleType.PublisherBefore,"Fenvaza");
-                DocuTypeRelation_E2.lookupTableRecord(form.recordLookupControl,form.tagTableId,this);
+                global::Dynamics.AX.Application.DocuTypeRelation_E2.lookupTableRecord(form.recordLookupControl,form.tagTableId,this);
             }
             finally 
             {

@@ -88,6 +88,8 @@ namespace Dynamics.AX.Application.Forms {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Microsoft.Dynamics.Ax.Xpp.Common _Common;
+
+        public FormDataSource Common_ds;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _Common_q;
@@ -97,6 +99,8 @@ namespace Dynamics.AX.Application.Forms {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private DocuRef _DocuRef;
+
+        public FormDataSource DocuRef_ds;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _DocuRef_q;
@@ -117,6 +121,8 @@ namespace Dynamics.AX.Application.Forms {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private TagRef_E2 _TagRef_E2;
+
+        public FormDataSource TagRef_E2_ds;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _TagRef_E2_q;
@@ -126,6 +132,8 @@ namespace Dynamics.AX.Application.Forms {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.TagDefinition_E2 _TagDefinition_E2;
+
+        public FormDataSource TagDefinition_E2_ds;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _TagDefinition_E2_q;
@@ -135,11 +143,17 @@ namespace Dynamics.AX.Application.Forms {
         
         public DragDropControl_E2 DragDropControl_E21;
         
+        public FormComboBoxControl docCursorSelection;
+        
         public FormGridControl Documents;
         
         public FormGroupControl DocuRecord;
         
         public FormStringControl DocuValue_FileName;
+        
+        public FormButtonControl viewAttachments;
+        
+        public FormButtonControl aboutEttach;
         
         public Form form;
         

@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application.Forms
     using Microsoft.Dynamics.Ax.Xpp;
     using Dynamics.AX.Application;
 
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class NotePreview_E2 : FormRun
     {
         private const int RecIdFieldId = 65534;
@@ -25,6 +26,7 @@ namespace Dynamics.AX.Application.Forms
         public DocuRef receiptRef;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private DocuRef _DocuRef;
+        public FormDataSource DocuRef_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DocuRef_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -92,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
         {
             // Reads the licensed drag-and-drop mode each time it is called; nothing here caches
             // the parameter record.
-            DragDropLicenseType_E2 dragDropParameters = DragDropParameters_E2.find().getFunc();
+            DragDropLicenseType_E2 dragDropParameters = global::Dynamics.AX.Application.DragDropParameters_E2.find().getFunc();
             // Returns false for the Remove_E2, LimitedClean_E2 and FullClean_E2 modes and true for
             // every other mode. updateButtonVisibilities hides DocumentActions only when this
             // returns true, so the action group stays visible under exactly these three modes.

@@ -766,7 +766,7 @@ public class FileUploadStorageResult_E2 : FileUploadResultBase ,  FileUploadIRes
                 }
             }
             string ___return = null;
-            if (uploadStatus())
+            if (this.uploadStatus)
             {
                 SharedServiceUnitNotFoundException exception = null;
                 var storageLib = new SharedServiceUnitStorage(SharedServiceUnitStorage.GetDefaultStorageContext());
@@ -795,7 +795,7 @@ public class FileUploadStorageResult_E2 : FileUploadResultBase ,  FileUploadIRes
                         }
                         if (TrueFalseHelper.TrueFalse((object) exception.Id) && TrueFalseHelper.TrueFalse((object) exception.Name))
                         {
-                            throw XppExceptions.Throw((int) Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "FileUploadFileExpiredMessage"), new object[]{ (object) this.fileName(), (object) exception.ExpirationDate.ToLocalTime().ToString() })));
+                            throw XppExceptions.Throw((int) Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "FileUploadFileExpiredMessage"), new object[]{ (object) this.fileName, (object) exception.ExpirationDate.ToLocalTime().ToString() })));
                         }
                         throw XppExceptions.Throw((int) Global.error(exception.Message));
                     }
@@ -930,12 +930,12 @@ public class FileUploadStorageResult_E2 : FileUploadResultBase ,  FileUploadIRes
                     __k_deleteResultPrefixDelegate(__xppPrePostArgsInternal);
                 }
             }
-            if (uploadStatus())
+            if (this.uploadStatus)
             {
                 var storageLib = new SharedServiceUnitStorage(SharedServiceUnitStorage.GetDefaultStorageContext());
                 storageLib.DeleteData(this.fileId(), FileUploadStorageStrategy_E2.AzureStorageCategory);
-                uploadStatus(false);
-                logMessage(LabelHelper.GetLabel("ApplicationPlatform", "FileUpload_FileDeleted"));
+                this.uploadStatus = false;
+                this.logMessage = LabelHelper.GetLabel("ApplicationPlatform", "FileUpload_FileDeleted");
             }
             if (__k_deleteResultPostfixDelegate != null)
             {

@@ -282,6 +282,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [System.Diagnostics.DebuggerHidden]
+        public FileUploadResultBase uploadFile(System.IO.Stream _stream, System.String _fileName)
+        {
+            return this.uploadFile(_stream, _fileName, null, null, null, true, true, true);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public FileUploadResultBase uploadFileBody(System.IO.Stream _stream, System.String _fileName, System.String _contentType, System.String _fileExtension, System.String _metaData, System.Boolean _isContentTypeStringNull = true, System.Boolean _isFileExtensionStringNull = true, System.Boolean _isMetaDataStringNull = true)
@@ -608,6 +614,11 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/Ixronex\AxClass_FileUploadStorageStrategy_E2.xpp", @"Dynamics.AX.Application.FileUploadStorageStrategy_E2::completeUpload", 222u);
             }
             return ret;
+        }
+
+        private FileUploadResultBase completeUpload(System.Boolean _blobAlreadyExists, System.String _uniqueFileName, System.String _originalFilename, System.String _fileId, System.IO.Stream _stream, System.String _contentType)
+        {
+            return this.completeUpload(_blobAlreadyExists, _uniqueFileName, _originalFilename, _fileId, _stream, _contentType, false);
         }
 
         private Microsoft.DynamicsOnline.Infrastructure.Components.SharedServiceUnitStorage.SharedServiceUnitStorageData buildStorageMetadata(System.String _uniqueFileName, System.String _fileId)

@@ -527,6 +527,66 @@ namespace Dynamics.AX.Application
             return _recordIdentifiers;
         }
 
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [Xpp.OptionalParameterGeneratedMethod]
+        public static void updateTableLabel_E2(Xpp.Common _cursor, System.Boolean _isCopy, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean _isCopyDefaulted)
+        {
+            Xpp.XppPrePostArgs prePostArgs = null;
+
+            if (_isCopyDefaulted)
+            {
+                _isCopy = false;
+            }
+
+            if (updateTableLabelPreHandler != null || updateTableLabelPostHandler != null)
+            {
+                prePostArgs = new Xpp.XppPrePostArgs(null);
+                if (updateTableLabelPreHandler != null)
+                {
+                    prePostArgs.addArg("_cursor", _cursor);
+                    prePostArgs.addArg("_isCopy", _isCopy);
+                    updateTableLabelPreHandler.Invoke(prePostArgs);
+                    _cursor = Xpp.CastHelper.ObjectToCommon(prePostArgs.getArg("_cursor"));
+                    if (_cursor == null)
+                    {
+                        _cursor = new Xpp.Common();
+                        _cursor.SetNullCursor();
+                    }
+                    _isCopy = Xpp.CastHelper.ToBoolean(prePostArgs.getArg("_isCopy"));
+                }
+            }
+
+            // The stored DocuRef row of the cursor gets the table label and the record
+            // identifiers that update fills, and the copy flag that the tag generation decided.
+            Xpp.PredefinedFunctions.ttsbegin();
+            DocuRef docuRef = new DocuRef();
+            docuRef.selectForUpdate(true);
+            docuRef.Find(docuRef.__tablehandle());
+            Xpp.PredefinedFunctions.Where(
+                Xpp.PredefinedFunctions.newBinNode(
+                    Xpp.PredefinedFunctions.newFieldExpr(docuRef, Xpp.PredefinedFunctions.Fieldname2id(docuRef.__tablehandle(), "RecId")),
+                    new Xpp.valueNode(_cursor.RecId),
+                    RelOpEqual),
+                docuRef);
+            docuRef.EndFind();
+            if (Xpp.TrueFalseHelper.TrueFalse(docuRef))
+            {
+                docuRef.setFieldValue("TableLabel_E2", Xpp.EdtHelper.GetEdtStringTruncated(tableLabelE2(docuRef), "TableLabel"));
+                docuRef.setFieldValue("RecordIdentifiers_E2", Xpp.EdtHelper.GetEdtStringTruncated(recordIdentifiers_E2(docuRef), "FileDetails_E2"));
+                docuRef.setFieldValue("isCopy_E2", _isCopy ? Xpp.NoYes.Yes : Xpp.NoYes.No);
+                docuRef.doUpdate();
+            }
+            Xpp.PredefinedFunctions.ttscommit();
+
+            if (updateTableLabelPostHandler != null)
+            {
+                prePostArgs.setArg("_cursor", _cursor);
+                prePostArgs.setArg("_isCopy", _isCopy);
+                prePostArgs.setCalledWhen(Xpp.XppEventHandlerCalledWhen.Post);
+                updateTableLabelPostHandler.Invoke(prePostArgs);
+            }
+        }
+
         [System.Diagnostics.DebuggerHidden]
         public static void updateTableLabel_E2(Xpp.Common _cursor)
         {

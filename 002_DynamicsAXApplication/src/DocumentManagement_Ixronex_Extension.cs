@@ -14,6 +14,14 @@ namespace Dynamics.AX.Application
         private const int EqualOperator = 18;
 
         public DocuRef emailDocuref = new DocuRef();
+
+        private static System.Runtime.CompilerServices.ConditionalWeakTable<DocumentManagement, DocumentManagement_Ixronex_Extension> __HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<DocumentManagement, DocumentManagement_Ixronex_Extension>();
+
+        [System.Diagnostics.DebuggerHidden]
+        public static DocumentManagement_Ixronex_Extension __GetExtensionFromHost__(DocumentManagement _host)
+        {
+            return __HostToExtensionMap__.GetOrCreateValue(_host);
+        }
         /// <summary>
         /// Retrieves a URL to be opened in the browser.
         /// </summary>
@@ -114,7 +122,7 @@ namespace Dynamics.AX.Application
         public static FileUploadStorageResult_E2 SendFileToUploadStore_GetResult(
             System.IO.Stream             stream,
             string                       fileName,
-            string                       fileUploadStrategyClassName = "FileUploadStorageResult_E2",
+            string                       fileUploadStrategyClassName = "FileUploadStorageStrategy_E2",
             bool                         _downloadOnly = false
             )
         {

@@ -105,6 +105,16 @@ namespace Dynamics.AX.Application
                 throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel("ImageAnnotator", "ImageAnnotatorControllerClassNameMissing")));
             }
         }
+
+        public static DocuViewerContainerBuild_ettach __createFormBuildControl(FormContainer _container, Form _form)
+        {
+            return new DocuViewerContainerBuild_ettach(_container);
+        }
+
+        public static DocuViewerContainer_ettach __createFormControl(FormBuildControl _build, FormRun _formRun)
+        {
+            return new DocuViewerContainer_ettach((DocuViewerContainerBuild)(object)_build, _formRun);
+        }
         #endregion
 
         #region Private/Protected Methods
@@ -1198,7 +1208,7 @@ namespace Dynamics.AX.Application
                         // Add labelControl
                         if (fileNameControl == null)
                         {
-                            fileNameControl = (FormButtonControl)actionPaneTabControl.addControl(FormControlType.Label, FileNameName, (FormControl)nextButtonControl);
+                            fileNameControl = (FormButtonControl)actionPaneTabControl.addControl(FormControlType.Button, FileNameName, (FormControl)nextButtonControl);
                         }
 
                         // Add nextBtnCtrl

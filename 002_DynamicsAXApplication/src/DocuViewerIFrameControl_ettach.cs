@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
         {
             return source(
             _source,
-            true);
+            false);
         }
         
         #endregion
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
         {
             return sourceImpl(
             _source,
-            true);
+            false);
         }
         
         #endregion
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
         {
             return title(
             _title,
-            true);
+            false);
         }
         
         #endregion
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
         {
             return titleImpl(
             _title,
-            true);
+            false);
         }
         
         #endregion

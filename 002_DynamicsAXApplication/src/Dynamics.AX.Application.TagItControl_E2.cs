@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    _result_ = @"";
+                    _result_ = (string)CastHelper.ObjectToString(_tagsField);
                 }
                 if (__xppCoC_del_post_parmTags_9d6f2147 != null)
                 {

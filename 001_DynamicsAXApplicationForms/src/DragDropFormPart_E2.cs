@@ -1,3 +1,5 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
 namespace Dynamics.AX.Application.Forms {
     
     

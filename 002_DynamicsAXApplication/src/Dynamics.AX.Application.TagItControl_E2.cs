@@ -775,6 +775,12 @@ namespace Dynamics.AX.Application
             return this.__xppCoCorigParmTags(_tagsField, __optional);
         }
 
+        [DebuggerHidden]
+        public string parmTags([In] object _tagsField)
+        {
+            return this.parmTags(_tagsField, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public string __xppCoCorigParmTags([In] object _tagsField = null, [In] bool __optional = true)

@@ -608,6 +608,12 @@ public class FileUploadStorageResult_E2 : FileUploadResultBase ,  FileUploadIRes
         return this.parmFileUploadStrategy_PostHandler(_fileUploadStrategy, __setflag_fileUploadStrategy);
     }
 
+    [DebuggerHidden]
+    public FileUploadIStrategy parmFileUploadStrategy(FileUploadIStrategy _fileUploadStrategy)
+    {
+        return this.parmFileUploadStrategy(_fileUploadStrategy, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     public FileUploadIStrategy parmFileUploadStrategy_PostHandler(FileUploadIStrategy _fileUploadStrategy = null, bool __setflag_fileUploadStrategy = true)

@@ -775,6 +775,12 @@ namespace Dynamics.AX.Application
             return this.__xppCoCorigParmTags(_tagsField, __optional);
         }
 
+        [DebuggerHidden]
+        public string parmTags([In] object _tagsField)
+        {
+            return this.parmTags(_tagsField, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public string __xppCoCorigParmTags([In] object _tagsField = null, [In] bool __optional = true)
@@ -803,7 +809,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    _result_ = @"";
+                    _result_ = (string)CastHelper.ObjectToString(_tagsField);
                 }
                 if (__xppCoC_del_post_parmTags_9d6f2147 != null)
                 {

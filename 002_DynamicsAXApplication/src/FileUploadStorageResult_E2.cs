@@ -608,6 +608,12 @@ public class FileUploadStorageResult_E2 : FileUploadResultBase ,  FileUploadIRes
         return this.parmFileUploadStrategy_PostHandler(_fileUploadStrategy, __setflag_fileUploadStrategy);
     }
 
+    [DebuggerHidden]
+    public FileUploadIStrategy parmFileUploadStrategy(FileUploadIStrategy _fileUploadStrategy)
+    {
+        return this.parmFileUploadStrategy(_fileUploadStrategy, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     public FileUploadIStrategy parmFileUploadStrategy_PostHandler(FileUploadIStrategy _fileUploadStrategy = null, bool __setflag_fileUploadStrategy = true)
@@ -766,7 +772,7 @@ public class FileUploadStorageResult_E2 : FileUploadResultBase ,  FileUploadIRes
                 }
             }
             string ___return = null;
-            if (uploadStatus())
+            if (this.uploadStatus)
             {
                 SharedServiceUnitNotFoundException exception = null;
                 var storageLib = new SharedServiceUnitStorage(SharedServiceUnitStorage.GetDefaultStorageContext());
@@ -795,7 +801,7 @@ public class FileUploadStorageResult_E2 : FileUploadResultBase ,  FileUploadIRes
                         }
                         if (TrueFalseHelper.TrueFalse((object) exception.Id) && TrueFalseHelper.TrueFalse((object) exception.Name))
                         {
-                            throw XppExceptions.Throw((int) Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "FileUploadFileExpiredMessage"), new object[]{ (object) this.fileName(), (object) exception.ExpirationDate.ToLocalTime().ToString() })));
+                            throw XppExceptions.Throw((int) Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "FileUploadFileExpiredMessage"), new object[]{ (object) this.fileName, (object) exception.ExpirationDate.ToLocalTime().ToString() })));
                         }
                         throw XppExceptions.Throw((int) Global.error(exception.Message));
                     }
@@ -930,12 +936,12 @@ public class FileUploadStorageResult_E2 : FileUploadResultBase ,  FileUploadIRes
                     __k_deleteResultPrefixDelegate(__xppPrePostArgsInternal);
                 }
             }
-            if (uploadStatus())
+            if (this.uploadStatus)
             {
                 var storageLib = new SharedServiceUnitStorage(SharedServiceUnitStorage.GetDefaultStorageContext());
                 storageLib.DeleteData(this.fileId(), FileUploadStorageStrategy_E2.AzureStorageCategory);
-                uploadStatus(false);
-                logMessage(LabelHelper.GetLabel("ApplicationPlatform", "FileUpload_FileDeleted"));
+                this.uploadStatus = false;
+                this.logMessage = LabelHelper.GetLabel("ApplicationPlatform", "FileUpload_FileDeleted");
             }
             if (__k_deleteResultPostfixDelegate != null)
             {

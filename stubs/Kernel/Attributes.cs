@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application.Attributes
     public partial class DataEventHandlerAttribute : Attribute { public readonly string Table; public readonly DataEventType Event; public DataEventHandlerAttribute(string table, DataEventType type) { Table = table; Event = type; } }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public partial class FormCommandAttribute : Attribute { public readonly string Name; public FormCommandAttribute(string name, bool value = true) { Name = name; } }
+    public partial class FormCommandAttribute : Attribute { public readonly string Name; public FormCommandAttribute(string name, bool value = true, bool other = false) { Name = name; } }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public partial class FormControlAttribute : Attribute

@@ -110,8 +110,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         /// <summary>Runs a host method through its chain: the first wrapper, or the original when there is none.</summary>
         public static object Run(object self, string method, object[] args, Func<object[], object> original)
+            => Run(self, self?.GetType(), method, args, original);
+
+        /// <summary>Runs a static host method of a type through its chain.</summary>
+        public static object RunStatic(Type type, string method, object[] args, Func<object[], object> original)
+            => Run(null, type, method, args, original);
+
+        static object Run(object self, Type type, string method, object[] args, Func<object[], object> original)
         {
-            var wrappers = WrappersFor(self, self?.GetType(), method);
+            var wrappers = WrappersFor(self, type, method);
             if (wrappers.Count == 0) return original(args);
             frames = frames ?? new List<Frame>();
             var frame = new Frame { Self = self, Method = method, Wrappers = wrappers, Index = 0, Original = original };

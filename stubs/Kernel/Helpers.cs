@@ -103,6 +103,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static partial class PlusHelper
     {
+        public static string Plus(string a, string b) => (a ?? "") + (b ?? "");
         public static object Plus(object a, object b)
         {
             if (a is string || b is string) return CastHelper.ObjectToString(a) + CastHelper.ObjectToString(b);

@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     initCallIndexStack.Push(0);
-                    DocuTypeRelation_E2CoCHelper.runInitChain(this);
+                    DocuTypeRelation_E2CoCHelper.__nedf5550e2b3a412e32b4d4bc(this);
                     return;
                 }
                 finally
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application.Forms
             }
             this.element = this;
             this.@new(this.xArgs);
-            this.form = this.form();
+            this.form = base.form();
             this.RegisterXppILImplementation(@"Forms.DocuTypeRelation_E2");
         }
 
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<Type> initTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void runInitChain(DocuTypeRelation_E2 instance)
+            public static void __nedf5550e2b3a412e32b4d4bc(DocuTypeRelation_E2 instance)
             {
                 Stack<int> callIndexStack = instance.getCallIndexStack("init");
                 if (callIndexStack != null && initList != null && callIndexStack.Count != 0)

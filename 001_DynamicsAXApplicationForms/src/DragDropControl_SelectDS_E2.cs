@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override void setdsSelector(FormDataSourceSelector_E2 _dsSelector)
+    public void setdsSelector(FormDataSourceSelector_E2 _dsSelector)
     {
       if (DragDropControl_SelectDS_E2CoCHelper.setdsSelectorList.Count <= 0)
       {
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override void setdsMap(Map _dsMap)
+    public void setdsMap(Map _dsMap)
     {
       if (DragDropControl_SelectDS_E2CoCHelper.setdsMapList.Count <= 0)
       {
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override void setFieldMap(Map _fieldMap)
+    public void setFieldMap(Map _fieldMap)
     {
       if (DragDropControl_SelectDS_E2CoCHelper.setFieldMapList.Count <= 0)
       {
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override Map getFieldMap()
+    public Map getFieldMap()
     {
       if (DragDropControl_SelectDS_E2CoCHelper.getFieldMapList.Count <= 0)
       {
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override void initDSSelector()
+    public void initDSSelector()
     {
       if (DragDropControl_SelectDS_E2CoCHelper.initDSSelectorList.Count <= 0)
       {
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override void showRecords()
+    public void showRecords()
     {
       if (DragDropControl_SelectDS_E2CoCHelper.showRecordsList.Count <= 0)
       {

@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application.Forms
             }
             this.element = this;
             this.@new(this.xArgs);
-            this.form = this.form();
+            this.form = base.form();
             this.RegisterXppILImplementation(@"Forms.DragDropFeature_E2");
         }
 

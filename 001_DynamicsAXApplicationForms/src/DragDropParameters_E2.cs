@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application.Forms
         /// Initialisiert die zulässigen Aufzählungswerte von DragDropFunctionalityType_E2.
         /// </summary>
         [DebuggerHidden]
-        public override void updateEnumValues()
+        public void updateEnumValues()
         {
             if ((DragDropParameters_E2.DragDropParameters_E2CoCHelper.updateEnumValuesList.Count <= 0)) {
                 this.updateEnumValuesCore();

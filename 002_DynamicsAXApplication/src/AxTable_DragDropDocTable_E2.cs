@@ -444,7 +444,7 @@ if(__cleanPublices==true) ManagedSessionState.LeavePublisherScope("table:DragDro
 }
 }
 [System.Diagnostics.DebuggerHidden]
-public override void updateDocuRefValues( Common _formRecord)
+public virtual void updateDocuRefValues( Common _formRecord)
 {
 if(DragDropDocTable_E2CoCHelper.updateDocuRefValuesList.Count == 0)
 {
@@ -566,7 +566,7 @@ if(__cleanPublices==true) ManagedSessionState.LeavePublisherScope("table:DragDro
 }
 }
 [System.Diagnostics.DebuggerHidden]
-public override DocuRef moveDocuType( DocuRef _docuRef ,  Common _formRecord ,  string _typeId)
+public virtual DocuRef moveDocuType( DocuRef _docuRef ,  Common _formRecord ,  string _typeId)
 {
 if(DragDropDocTable_E2CoCHelper.moveDocuTypeList.Count == 0)
 {
@@ -862,7 +862,7 @@ if(__cleanPublices==true) ManagedSessionState.LeavePublisherScope("table:DragDro
 return createDocuRefFromCommon;
 }
 [System.Diagnostics.DebuggerHidden]
-public override bool skipTagGeneration()
+public virtual bool skipTagGeneration()
 {
 if(DragDropDocTable_E2CoCHelper.skipTagGenerationList.Count == 0)
 {

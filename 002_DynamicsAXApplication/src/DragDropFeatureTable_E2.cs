@@ -695,6 +695,13 @@ namespace Dynamics.AX.Application {
             }
         } 
 
+        [DebuggerHidden]
+        private object[] funcData([In] bool _newVal)
+        {
+            bool _verbose = default;
+            return this.funcData(_newVal,_verbose,false,true);
+        }
+
         /// <param name = "_licenseOnly">
         ///     A bool parameter.
         /// </param>
@@ -708,7 +715,7 @@ namespace Dynamics.AX.Application {
         [OptionalParameterGeneratedMethod]
         [WrappableAttribute(false)]
         [HookableAttribute(false)]
-        public override DragDropLicenseType_E2 getFunc([In] bool _licenseOnly, [In] [DefaultParameterValue(true)] bool _licenseOnlyIsDefault)
+        public virtual DragDropLicenseType_E2 getFunc([In] bool _licenseOnly, [In] [DefaultParameterValue(true)] bool _licenseOnlyIsDefault)
         {
             bool callXppHandler = false;
             
@@ -936,7 +943,7 @@ namespace Dynamics.AX.Application {
         } 
 
         [DebuggerHidden]
-        public override void initFeatures()
+        public virtual void initFeatures()
         {
             if (DragDropFeatureTable_E2CoCHelper.initFeaturesList.Count <= 0)
             {

@@ -17,9 +17,9 @@ namespace Dynamics.AX.Application
             /// of itself. For example, with two subscribers and a position of 0, the first call
             /// runs subscriber 0 and leaves the position at 1.
             /// </summary>
-            public static FormBuildControl getControlFromName(DragDropHelper_E2 _instance, FormBuildControl _setupNode, string _name)
+            public static FormBuildControl getControlFromNameParentOrigCall(DragDropHelper_E2 _instance, FormBuildControl _setupNode, string _name)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.getControlFromNameChainPosition();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackGetControlFromNameParent();
                 // With no position stack, no subscriber list or an empty stack, the call goes
                 // straight to the base implementation.
                 if (chainPosition != null && getControlFromNameParentList != null && chainPosition.Count != 0)
@@ -36,16 +36,16 @@ namespace Dynamics.AX.Application
                         return getControlFromNameParentList[next](_setupNode, _name);
                     }
                 }
-                return DragDropHelper_E2.getControlFromNameImpl(_setupNode, _name);
+                return DragDropHelper_E2.getControlFromNameParentImpl(_setupNode, _name);
             }
 
             /// <summary>
             /// This follows the same chain rule as getControlFromName, but the subscribers return
             /// nothing, so the method returns right after the subscriber runs.
             /// </summary>
-            public static void docu_reSearch(DragDropHelper_E2 _instance, FormRun _element)
+            public static void docu_reSearchSubscriberOrigCall(DragDropHelper_E2 _instance, FormRun _element)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.docu_reSearchChainPosition();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackDocu_reSearchSubscriber();
                 if (chainPosition != null && docu_reSearchSubscriberList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -57,16 +57,16 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                DragDropHelper_E2.docu_reSearchImpl(_element);
+                DragDropHelper_E2.docu_reSearchSubscriberImpl(_element);
             }
 
             /// <summary>
             /// This follows the same chain rule as getControlFromName: each call runs the next
             /// subscriber, or the base implementation once the list is used up.
             /// </summary>
-            public static bool isDocuFormMD(DragDropHelper_E2 _instance, MetaModel.AxForm _form)
+            public static bool isDocuFormMDOrigCall(DragDropHelper_E2 _instance, MetaModel.AxForm _form)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.isDocuFormMDChainPosition();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackIsDocuFormMD();
                 if (chainPosition != null && isDocuFormMDList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -84,9 +84,9 @@ namespace Dynamics.AX.Application
             /// This follows the same chain rule as getControlFromName: each call runs the next
             /// subscriber, or the base implementation once the list is used up.
             /// </summary>
-            public static bool isDocuForm(DragDropHelper_E2 _instance, Form _form)
+            public static bool isDocuFormOrigCall(DragDropHelper_E2 _instance, Form _form)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.isDocuFormChainPosition();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackIsDocuForm();
                 if (chainPosition != null && isDocuFormList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -119,7 +119,795 @@ namespace Dynamics.AX.Application
                 }
                 return DragDropHelper_E2.excludeTableFromLookupImpl(_tableId);
             }
+
+            public static List<EttachEndpointDelegate> ettachEndpointList = new List<EttachEndpointDelegate>(4);
+            public static List<GetMimeTypeFromExtDelegate> getMimeTypeFromExtList = new List<GetMimeTypeFromExtDelegate>(4);
+            public static List<TnCallBackDelegate> tnCallBackList = new List<TnCallBackDelegate>(4);
+            public static List<GetThumbnailFromImageDelegate> getThumbnailFromImageList = new List<GetThumbnailFromImageDelegate>(4);
+            public static List<GetThumbnailDelegate> getThumbnailList = new List<GetThumbnailDelegate>(4);
+            public static List<IsImageDelegate> isImageList = new List<IsImageDelegate>(4);
+            public static List<GetDocuStreamString64Delegate> getDocuStreamString64List = new List<GetDocuStreamString64Delegate>(4);
+            public static List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
+            public static List<PopulateTempStoreFromDSWSDelegate> populateTempStoreFromDSWSList = new List<PopulateTempStoreFromDSWSDelegate>(4);
+            public static List<PopulateTempStoreFromDSDelegate> populateTempStoreFromDSList = new List<PopulateTempStoreFromDSDelegate>(4);
+            public static List<GetRecordFromFormDelegate> getRecordFromFormList = new List<GetRecordFromFormDelegate>(4);
+            public static List<PostInitDelegate> postInitList = new List<PostInitDelegate>(4);
+            public static List<ShouldExpandFactPaneDelegate> shouldExpandFactPaneList = new List<ShouldExpandFactPaneDelegate>(4);
+            public static List<GetControlFromNameDelegate> getControlFromNameList = new List<GetControlFromNameDelegate>(4);
+            public static List<CheckForUpdatedLicenseDelegate> checkForUpdatedLicenseList = new List<CheckForUpdatedLicenseDelegate>(4);
+            public static List<GetControlFromNameParentDelegate> getControlFromNameParentList = new List<GetControlFromNameParentDelegate>(4);
+            public static List<Docu_reSearchSubscriberDelegate> docu_reSearchSubscriberList = new List<Docu_reSearchSubscriberDelegate>(4);
+            public static List<IsDocuFormMDDelegate> isDocuFormMDList = new List<IsDocuFormMDDelegate>(4);
+            public static List<IsDocuFormDelegate> isDocuFormList = new List<IsDocuFormDelegate>(4);
+            public static List<ExcludeTableFromLookupDelegate> excludeTableFromLookupList = new List<ExcludeTableFromLookupDelegate>(4);
+            public static List<GetfdsSelectorDelegate> getfdsSelectorList = new List<GetfdsSelectorDelegate>(4);
+            public static List<System.Type> getfdsSelectorTypeList = new List<System.Type>(4);
+            public static List<GetfdsMapDelegate> getfdsMapList = new List<GetfdsMapDelegate>(4);
+            public static List<System.Type> getfdsMapTypeList = new List<System.Type>(4);
+            public static List<GetfieldMapDelegate> getfieldMapList = new List<GetfieldMapDelegate>(4);
+            public static List<System.Type> getfieldMapTypeList = new List<System.Type>(4);
+            public static List<ParmRecordDelegate> parmRecordList = new List<ParmRecordDelegate>(4);
+            public static List<System.Type> parmRecordTypeList = new List<System.Type>(4);
+            public static List<GetcallerFormDelegate> getcallerFormList = new List<GetcallerFormDelegate>(4);
+            public static List<System.Type> getcallerFormTypeList = new List<System.Type>(4);
+            public static List<ThumbnailCallbackDelegate> ThumbnailCallbackList = new List<ThumbnailCallbackDelegate>(4);
+            public static List<System.Type> ThumbnailCallbackTypeList = new List<System.Type>(4);
+
+            [System.Diagnostics.DebuggerHidden]
+            public static string byj(DragDropHelper_E2 instance)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.yr();
+                if (chainPosition != null && ettachEndpointList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < ettachEndpointList.Count)
+                    {
+                        EttachEndpointDelegate funcPtr = ettachEndpointList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr();
+                    }
+                }
+                return DragDropHelper_E2.xp();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static string byk(DragDropHelper_E2 instance, string arg0)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.yt();
+                if (chainPosition != null && getMimeTypeFromExtList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < getMimeTypeFromExtList.Count)
+                    {
+                        GetMimeTypeFromExtDelegate funcPtr = getMimeTypeFromExtList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr(arg0);
+                    }
+                }
+                return DragDropHelper_E2.xq(arg0);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool byq(DragDropHelper_E2 instance)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.yv();
+                if (chainPosition != null && tnCallBackList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < tnCallBackList.Count)
+                    {
+                        TnCallBackDelegate funcPtr = tnCallBackList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr();
+                    }
+                }
+                return DragDropHelper_E2.xw();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static System.Drawing.Image bys(DragDropHelper_E2 instance, System.Drawing.Image arg0)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.yx();
+                if (chainPosition != null && getThumbnailFromImageList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < getThumbnailFromImageList.Count)
+                    {
+                        GetThumbnailFromImageDelegate funcPtr = getThumbnailFromImageList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr(arg0);
+                    }
+                }
+                return DragDropHelper_E2.xy(arg0);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static object[] getThumbnail(DragDropHelper_E2 instance, DocuRef arg0)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.getThumbnailchoCoCStack();
+                if (chainPosition != null && getThumbnailList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < getThumbnailList.Count)
+                    {
+                        GetThumbnailDelegate funcPtr = getThumbnailList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr(arg0);
+                    }
+                }
+                return DragDropHelper_E2.getThumbnail_Extension(arg0);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool isImage(DragDropHelper_E2 instance, string arg0)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.isImagechoCoCStack();
+                if (chainPosition != null && isImageList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < isImageList.Count)
+                    {
+                        IsImageDelegate funcPtr = isImageList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr(arg0);
+                    }
+                }
+                return DragDropHelper_E2.isImage_Extension(arg0);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static string getDocuStreamString64(DragDropHelper_E2 instance, DocuRef arg0)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.getDocuStreamString64chocoCStack();
+                if (chainPosition != null && getDocuStreamString64List != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < getDocuStreamString64List.Count)
+                    {
+                        GetDocuStreamString64Delegate funcPtr = getDocuStreamString64List[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr(arg0);
+                    }
+                }
+                return DragDropHelper_E2.getDocuStreamString64_Extension(arg0);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static DragDropHelper_E2 construct(DragDropHelper_E2 instance, FormRun arg0, FormDataSourceSelector_E2 arg1, Xpp.Map arg2, Xpp.Map arg3, bool arg4)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.constructchoCoCStack();
+                if (chainPosition != null && constructList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < constructList.Count)
+                    {
+                        ConstructDelegate funcPtr = constructList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr(arg0, arg1, arg2, arg3);
+                    }
+                }
+                return DragDropHelper_E2.construct_Extension(arg0, arg1, arg2, arg3, arg4);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static void byx(DragDropHelper_E2 instance, FormDataSource arg0, FormDataRecordSelectorStore_E2 arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.zh();
+                if (chainPosition != null && populateTempStoreFromDSWSList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < populateTempStoreFromDSWSList.Count)
+                    {
+                        PopulateTempStoreFromDSWSDelegate funcPtr = populateTempStoreFromDSWSList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        funcPtr(arg0, arg1, arg2, arg3);
+                        return;
+                    }
+                }
+                DragDropHelper_E2.populateTempStoreFromDSWSCore(arg0, arg1, arg2, arg3, arg4, arg5);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static void byy(DragDropHelper_E2 instance, FormDataSource arg0, FormDataRecordSelectorStore_E2 arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.zj();
+                if (chainPosition != null && populateTempStoreFromDSList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < populateTempStoreFromDSList.Count)
+                    {
+                        PopulateTempStoreFromDSDelegate funcPtr = populateTempStoreFromDSList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        funcPtr(arg0, arg1, arg2, arg3);
+                        return;
+                    }
+                }
+                DragDropHelper_E2.populateTempStoreFromDSCore(arg0, arg1, arg2, arg3, arg4, arg5);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static Xpp.Common byz(DragDropHelper_E2 instance, FormRun arg0, FormDataSource arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5, bool arg6)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.zl();
+                if (chainPosition != null && getRecordFromFormList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < getRecordFromFormList.Count)
+                    {
+                        GetRecordFromFormDelegate funcPtr = getRecordFromFormList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr(arg0, arg1, arg2, arg3);
+                    }
+                }
+                return DragDropHelper_E2.getRecordFromFormCore(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static void bzb(DragDropHelper_E2 instance, Xpp.XppPrePostArgs arg0)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.zp();
+                if (chainPosition != null && postInitList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < postInitList.Count)
+                    {
+                        PostInitDelegate funcPtr = postInitList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        funcPtr(arg0);
+                        return;
+                    }
+                }
+                DragDropHelper_E2.yh(arg0);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool bzc(DragDropHelper_E2 instance)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.zr();
+                if (chainPosition != null && shouldExpandFactPaneList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < shouldExpandFactPaneList.Count)
+                    {
+                        ShouldExpandFactPaneDelegate funcPtr = shouldExpandFactPaneList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr();
+                    }
+                }
+                return DragDropHelper_E2.yi();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static FormBuildControl getControlFromNameOrigCall(DragDropHelper_E2 instance, Form arg0, string arg1)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.callStackGetControlFromName();
+                if (chainPosition != null && getControlFromNameList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < getControlFromNameList.Count)
+                    {
+                        GetControlFromNameDelegate funcPtr = getControlFromNameList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        return funcPtr(arg0, arg1);
+                    }
+                }
+                return DragDropHelper_E2.getControlFromNameImpl(arg0, arg1);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static void callCheckForUpdatedLicense(DragDropHelper_E2 instance)
+            {
+                Stack<int> chainPosition = DragDropHelper_E2.checkForUpdatedLicenseCallStack();
+                if (chainPosition != null && checkForUpdatedLicenseList != null && chainPosition.Count != 0)
+                {
+                    int next = chainPosition.Peek();
+                    if (next < checkForUpdatedLicenseList.Count)
+                    {
+                        CheckForUpdatedLicenseDelegate funcPtr = checkForUpdatedLicenseList[next];
+                        chainPosition.Pop();
+                        chainPosition.Push(next + 1);
+                        funcPtr();
+                        return;
+                    }
+                }
+                DragDropHelper_E2.checkForUpdatedLicense_Wrapper();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static FormDataSourceSelector_E2 byl(DragDropHelper_E2 instance)
+            {
+                Stack<int> stack = instance.yp("getfdsSelector");
+                if (stack != null && getfdsSelectorList != null && stack.Count != 0)
+                {
+                    int depth = stack.Peek();
+                    if (depth < getfdsSelectorList.Count)
+                    {
+                        while (depth < getfdsSelectorTypeList.Count
+                            && !(instance.GetType().Equals(getfdsSelectorTypeList[depth]) || instance.GetType().IsSubclassOf(getfdsSelectorTypeList[depth])))
+                        {
+                            depth++;
+                        }
+                        if (depth < getfdsSelectorList.Count)
+                        {
+                            GetfdsSelectorDelegate funcPtr = getfdsSelectorList[depth];
+                            stack.Pop();
+                            stack.Push(depth + 1);
+                            return funcPtr(instance);
+                        }
+                        stack.Pop();
+                        stack.Push(depth);
+                    }
+                }
+                return instance.xr();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static Xpp.Map bym(DragDropHelper_E2 instance)
+            {
+                Stack<int> stack = instance.yp("getfdsMap");
+                if (stack != null && getfdsMapList != null && stack.Count != 0)
+                {
+                    int depth = stack.Peek();
+                    if (depth < getfdsMapList.Count)
+                    {
+                        while (depth < getfdsMapTypeList.Count
+                            && !(instance.GetType().Equals(getfdsMapTypeList[depth]) || instance.GetType().IsSubclassOf(getfdsMapTypeList[depth])))
+                        {
+                            depth++;
+                        }
+                        if (depth < getfdsMapList.Count)
+                        {
+                            GetfdsMapDelegate funcPtr = getfdsMapList[depth];
+                            stack.Pop();
+                            stack.Push(depth + 1);
+                            return funcPtr(instance);
+                        }
+                        stack.Pop();
+                        stack.Push(depth);
+                    }
+                }
+                return instance.xs();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static Xpp.Map byn(DragDropHelper_E2 instance)
+            {
+                Stack<int> stack = instance.yp("getfieldMap");
+                if (stack != null && getfieldMapList != null && stack.Count != 0)
+                {
+                    int depth = stack.Peek();
+                    if (depth < getfieldMapList.Count)
+                    {
+                        while (depth < getfieldMapTypeList.Count
+                            && !(instance.GetType().Equals(getfieldMapTypeList[depth]) || instance.GetType().IsSubclassOf(getfieldMapTypeList[depth])))
+                        {
+                            depth++;
+                        }
+                        if (depth < getfieldMapList.Count)
+                        {
+                            GetfieldMapDelegate funcPtr = getfieldMapList[depth];
+                            stack.Pop();
+                            stack.Push(depth + 1);
+                            return funcPtr(instance);
+                        }
+                        stack.Pop();
+                        stack.Push(depth);
+                    }
+                }
+                return instance.xt();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static Xpp.Common byo(DragDropHelper_E2 instance, Xpp.Common arg0, bool arg1)
+            {
+                Stack<int> stack = instance.yp("parmRecord");
+                if (stack != null && parmRecordList != null && stack.Count != 0)
+                {
+                    int depth = stack.Peek();
+                    if (depth < parmRecordList.Count)
+                    {
+                        while (depth < parmRecordTypeList.Count
+                            && !(instance.GetType().Equals(parmRecordTypeList[depth]) || instance.GetType().IsSubclassOf(parmRecordTypeList[depth])))
+                        {
+                            depth++;
+                        }
+                        if (depth < parmRecordList.Count)
+                        {
+                            ParmRecordDelegate funcPtr = parmRecordList[depth];
+                            stack.Pop();
+                            stack.Push(depth + 1);
+                            return funcPtr(instance, arg0);
+                        }
+                        stack.Pop();
+                        stack.Push(depth);
+                    }
+                }
+                return instance.xu(arg0, arg1);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static FormRun byp(DragDropHelper_E2 instance)
+            {
+                Stack<int> stack = instance.yp("getcallerForm");
+                if (stack != null && getcallerFormList != null && stack.Count != 0)
+                {
+                    int depth = stack.Peek();
+                    if (depth < getcallerFormList.Count)
+                    {
+                        while (depth < getcallerFormTypeList.Count
+                            && !(instance.GetType().Equals(getcallerFormTypeList[depth]) || instance.GetType().IsSubclassOf(getcallerFormTypeList[depth])))
+                        {
+                            depth++;
+                        }
+                        if (depth < getcallerFormList.Count)
+                        {
+                            GetcallerFormDelegate funcPtr = getcallerFormList[depth];
+                            stack.Pop();
+                            stack.Push(depth + 1);
+                            return funcPtr(instance);
+                        }
+                        stack.Pop();
+                        stack.Push(depth);
+                    }
+                }
+                return instance.xv();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool byr(DragDropHelper_E2 instance)
+            {
+                Stack<int> stack = instance.yp("ThumbnailCallback");
+                if (stack != null && ThumbnailCallbackList != null && stack.Count != 0)
+                {
+                    int depth = stack.Peek();
+                    if (depth < ThumbnailCallbackList.Count)
+                    {
+                        while (depth < ThumbnailCallbackTypeList.Count
+                            && !(instance.GetType().Equals(ThumbnailCallbackTypeList[depth]) || instance.GetType().IsSubclassOf(ThumbnailCallbackTypeList[depth])))
+                        {
+                            depth++;
+                        }
+                        if (depth < ThumbnailCallbackList.Count)
+                        {
+                            ThumbnailCallbackDelegate funcPtr = ThumbnailCallbackList[depth];
+                            stack.Pop();
+                            stack.Push(depth + 1);
+                            return funcPtr(instance);
+                        }
+                        stack.Pop();
+                        stack.Push(depth);
+                    }
+                }
+                return instance.xx();
+            }
         }
+
+        private Stack<int> yp(string _nestedCounterStackKey)
+        {
+            if (this.xo == null)
+            {
+                this.xo = new Dictionary<string, Stack<int>>();
+            }
+            Stack<int> nestedCounter;
+            if (this.xo.TryGetValue(_nestedCounterStackKey, out nestedCounter))
+            {
+                return nestedCounter;
+            }
+            nestedCounter = new Stack<int>();
+            this.xo.Add(_nestedCounterStackKey, nestedCounter);
+            return nestedCounter;
+        }
+
+        private void yq(string _nestedCounterStackKey)
+        {
+            this.xo.Remove(_nestedCounterStackKey);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> yr()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 6));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void ys(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 6), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> yt()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 7));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void yu(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 7), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> yv()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 8));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void yw(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 8), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> yx()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 9));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void yy(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 9), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> getThumbnailchoCoCStack()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 10));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setgetThumbnailchoCoCStack(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 10), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> isImagechoCoCStack()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 11));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setisImagechoCoCStack(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 11), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> getDocuStreamString64chocoCStack()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 12));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setgetDocuStreamString64chocoCStack(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 12), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> constructchoCoCStack()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 13));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setconstructchoCoCStack(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 13), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> zh()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 14));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void zi(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 14), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> zj()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 15));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void zk(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 15), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> zl()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 16));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void zm(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 16), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> zp()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 17));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void zq(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 17), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> zr()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 18));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void zs(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 18), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> callStackGetControlFromName()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 19));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallStackGetControlFromName(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 19), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> checkForUpdatedLicenseCallStack()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 20));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCheckForUpdatedLicenseCallStack(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 20), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> callStackGetControlFromNameParent()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 21));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallStackGetControlFromNameParent(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 21), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> callStackDocu_reSearchSubscriber()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 22));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallStackDocu_reSearchSubscriber(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 22), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> callStackIsDocuFormMD()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 23));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallStackIsDocuFormMD(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 23), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> callStackIsDocuForm()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 24));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallStackIsDocuForm(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 24), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static Stack<int> excludeTableFromLookupChainPosition()
+        {
+            return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 25));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setExcludeTableFromLookupChainPosition(Stack<int> _value)
+        {
+            Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 25), _value);
+        }
+
+        public delegate string EttachEndpointDelegate();
+
+        public delegate string GetMimeTypeFromExtDelegate(string p0);
+
+        public delegate bool TnCallBackDelegate();
+
+        public delegate System.Drawing.Image GetThumbnailFromImageDelegate(System.Drawing.Image p0);
+
+        public delegate object[] GetThumbnailDelegate(DocuRef p0);
+
+        public delegate bool IsImageDelegate(string p0);
+
+        public delegate string GetDocuStreamString64Delegate(DocuRef p0);
+
+        public delegate DragDropHelper_E2 ConstructDelegate(FormRun p0, FormDataSourceSelector_E2 p1, Xpp.Map p2, Xpp.Map p3);
+
+        public delegate void PopulateTempStoreFromDSWSDelegate(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Xpp.Map p3);
+
+        public delegate void PopulateTempStoreFromDSDelegate(FormDataSource p0, FormDataRecordSelectorStore_E2 p1, bool p2, Xpp.Map p3);
+
+        public delegate Xpp.Common GetRecordFromFormDelegate(FormRun p0, FormDataSource p1, bool p2, Xpp.Map p3);
+
+        public delegate void PostInitDelegate(Xpp.XppPrePostArgs p0);
+
+        public delegate bool ShouldExpandFactPaneDelegate();
+
+        public delegate FormBuildControl GetControlFromNameDelegate(Form p0, string p1);
+
+        public delegate void CheckForUpdatedLicenseDelegate();
+
+        public delegate FormBuildControl GetControlFromNameParentDelegate(FormBuildControl p0, string p1);
+
+        public delegate void Docu_reSearchSubscriberDelegate(FormRun p0);
+
+        public delegate bool IsDocuFormMDDelegate(MetaModel.AxForm p0);
+
+        public delegate bool IsDocuFormDelegate(Form p0);
+
+        public delegate bool ExcludeTableFromLookupDelegate(int p0);
+
+        public delegate FormDataSourceSelector_E2 GetfdsSelectorDelegate(DragDropHelper_E2 p0);
+
+        public delegate Xpp.Map GetfdsMapDelegate(DragDropHelper_E2 p0);
+
+        public delegate Xpp.Map GetfieldMapDelegate(DragDropHelper_E2 p0);
+
+        public delegate Xpp.Common ParmRecordDelegate(DragDropHelper_E2 p0, Xpp.Common p1);
+
+        public delegate FormRun GetcallerFormDelegate(DragDropHelper_E2 p0);
+
+        public delegate bool ThumbnailCallbackDelegate(DragDropHelper_E2 p0);
 
         /// <summary>
         /// This holds the state for loading records into the temporary selector store. The table
@@ -198,10 +986,12 @@ namespace Dynamics.AX.Application
         /// This caches a date in the global object cache under the scope "dateCall", keyed by cache
         /// group and feature key.
         /// </summary>
-        private sealed class DateCallCache
+        private sealed class GetSetCheckDateState
         {
             public bool _set;
             public Xpp.AxShared.Date _date;
+            public bool _set_IsDefault;
+            public bool _date_IsDefault;
             public Xpp.SysGlobalObjectCache sgoc;
             public object[] cacheResult;
             public string sCacheGroup;
@@ -216,7 +1006,7 @@ namespace Dynamics.AX.Application
             /// Replaces the cached date for the current cache group and feature key.
             /// </summary>
             /// <param name="_value">The date to cache.</param>
-            public void updateCache(Xpp.AxShared.Date _value)
+            public void updateCachedDate(Xpp.AxShared.Date _value)
             {
                 // An existing entry is removed before the insert, so that the key always ends up
                 // holding only the new value.
@@ -246,7 +1036,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private sealed partial class LicenseValidation
+        private sealed partial class ne
         {
             private const int OperatorAnd = 13;
             private const int OperatorEqual = 18;
@@ -258,6 +1048,7 @@ namespace Dynamics.AX.Application
 
             public DragDropResult_E2 _result;
             public bool _isCheck;
+            public bool cki;
             public string dateDay;
             public string dateMth;
             public string dateYr;
@@ -449,7 +1240,7 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Blocks the creation of new records by this control by creating its 'tag' parameters.
             /// </summary>
-            public void block()
+            public void ckl()
             {
                 // The tags, the DocuRef row and the SysConfig row written here are the markers
                 // that unblock later removes or resets. This method does not run in a single

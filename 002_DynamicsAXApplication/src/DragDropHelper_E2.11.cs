@@ -7,13 +7,9 @@ namespace Dynamics.AX.Application
 {
 	public sealed partial class DragDropHelper_E2 : XppObjectBase
 	{
-		private sealed partial class LicenseTagUpdater
+		private sealed partial class ne
 		{
-			private const int OperatorEqual = 18;
-			private const int OperatorAnd = 13;
-			private const ConfigType LicenseConfigType = (ConfigType)4;
-
-			public void updateLicenseTag()
+			public void ckm()
 			{
 				// Proceeds only when the caller is a system administrator and _isCheck is false;
 				// any other user returns without touching configuration or tags.
@@ -49,7 +45,7 @@ namespace Dynamics.AX.Application
 				// one is created from the licence name.
 				if(!(TrueFalseHelper.TrueFalse(t1SysConfig)))
 				{
-					t1SysConfig.configType = LicenseConfigType;
+					t1SysConfig.configType = (ConfigType)LicenseConfigType;
 					t1SysConfig.id = 2222;
 					t1SysConfig.value = xInfo.licenseName();
 					t1SysConfig.userCount = 1;
@@ -71,10 +67,11 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		private sealed class FeatureEnabledCache
+		private sealed class nf
 		{
 			public string _feature;
 			public bool _company;
+			public bool ckn;
 			public SysGlobalObjectCache sgoc;
 			public object[] cacheResult;
 			public string sCacheGroup;
@@ -82,7 +79,7 @@ namespace Dynamics.AX.Application
 			public bool enabled;
 			public DragDropFeatureTable_E2 featureTable;
 			public bool cachedEnabled;
-			public void cacheFeatureEnabled([In] bool _value)
+			public void cko([In] bool _value)
 			{
 				// An existing entry under the same group and key is removed before the insert, so
 				// the stored value is always the one just passed.
@@ -109,7 +106,7 @@ namespace Dynamics.AX.Application
 			public Date featureDate;
 			public void cacheLicenseFeatureEnabled([In] bool _value)
 			{
-				// Same replace-then-insert as cacheFeatureEnabled, under the same "ddFeature"
+				// Same replace-then-insert as nf.cko, under the same "ddFeature"
 				// scope.
 				if(TrueFalseHelper.TrueFalse(cacheResult))
 				{

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static DragDropHelper_E2 constructCore(FormRun _caller, FormDataSourceSelector_E2 _dsSelector,
+        public static DragDropHelper_E2 construct_Extension(FormRun _caller, FormDataSourceSelector_E2 _dsSelector,
             Map _dsMap, Map _fieldsMap, bool defaultsApplied = true)
         {
             XppPrePostArgs xppPrePostArgs = null;

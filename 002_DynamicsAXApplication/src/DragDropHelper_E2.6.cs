@@ -216,12 +216,13 @@ namespace Dynamics.AX.Application
                 scope.section2 = PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(scope.dateMth, scope.cs2), scope.cr2), scope.tc2), scope.date2);
                 scope.section3 = PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(scope.dateYr, scope.cs3), scope.cr3), scope.tc3), scope.date3);
                 scope.section4 = PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(PlusHelper.Plus(scope.tenantLen, scope.cs4), scope.cr4), scope.tc4), scope.date4);
-                // The unblock flag calls unblock twice, first with no argument and then with true.
+                // The unblock flag calls unblock; the reenable flag calls unblock(true), which also
+                // re-enables the IDs.
                 if(TrueFalseHelper.TrueFalse(scope._result.parmLicense_unblock()))
                 {
                     scope.unblock();
                 }
-                if(TrueFalseHelper.TrueFalse(scope._result.parmLicense_unblock()))
+                if(TrueFalseHelper.TrueFalse(scope._result.parmLicense_reenable()))
                 {
                     scope.unblock(true);
                 }

@@ -841,5 +841,80 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        
+        public static bool checkTableId(
+            [System.Runtime.InteropServices.In] int _tableId
+        )
+        {
+            // A table is offered in the table lookups unless it is one the lookups leave out.
+            return !excludeTableFromLookup(_tableId);
+        }
+        
+        [System.Diagnostics.DebuggerHidden]
+        public static bool excludeTableFromLookup(
+            [System.Runtime.InteropServices.In] int _tableId
+        )
+        {
+            if (DragDropHelper_E2.DragDropHelper_E2CoCHelper.excludeTableFromLookupList.Count <= 0)
+            {
+                return excludeTableFromLookupImpl(_tableId);
+            }
+            
+            try
+            {
+                if (excludeTableFromLookupChainPosition() == null)
+                {
+                    setExcludeTableFromLookupChainPosition(new System.Collections.Generic.Stack<int>());
+                }
+                excludeTableFromLookupChainPosition().Push(0);
+                return DragDropHelper_E2.DragDropHelper_E2CoCHelper.excludeTableFromLookup(null, _tableId);
+            }
+            finally
+            {
+                excludeTableFromLookupChainPosition().Pop();
+                if (excludeTableFromLookupChainPosition().Count <= 0)
+                {
+                    setExcludeTableFromLookupChainPosition(null);
+                }
+            }
+        }
+        
+        
+        public static bool excludeTableFromLookupImpl(
+            [System.Runtime.InteropServices.In] int _tableId
+        )
+        {
+            bool ExecutingPublisherScope = false;
+            bool ret;
+            
+            try
+            {
+            // Begin-Method: DragDropHelper_E2.excludeTableFromLookup
+            
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::excludeTableFromLookup", 1838);
+            
+            ExecutingPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.excludeTableFromLookup", 1, "Fenvaza");
+            
+            // Tags without a table, and the tags the add-on keeps on its own parameters and on the
+            // licence configuration row, are not business records, so their tables are left out
+            // (the same tables the orphan tag cleanup leaves alone).
+            ret = _tableId == 0
+                || _tableId == DragDropParameters_E2.__k_DragDropParameters_E2Id
+                || _tableId == SysConfig.__k_SysConfigId;
+            
+            }
+            finally
+            {
+            // End-Method: DragDropHelper_E2.excludeTableFromLookup
+            
+            XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::excludeTableFromLookup", 1838);
+            
+            if (ExecutingPublisherScope)
+            {
+                ManagedSessionState.LeavePublisherScope("class:DragDropHelper_E2.excludeTableFromLookup", 1, "Fenvaza");
+            }
+            }
+            return ret;
+        }
     }
 }

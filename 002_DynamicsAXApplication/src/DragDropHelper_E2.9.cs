@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     public sealed partial class DragDropHelper_E2 : XppObjectBase
     {
         
-        public static System.Boolean isDocuForm(Form _form)
+        public static System.Boolean isDocuFormImpl(Form _form)
         {
             XppPrePostArgs __xppPrePostArgs = default(XppPrePostArgs);
             System.Boolean __isEntered = false;

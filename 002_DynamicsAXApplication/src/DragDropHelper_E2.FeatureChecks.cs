@@ -546,5 +546,84 @@ namespace Dynamics.AX.Application
         {
             return checkFeatureStr(_feature, _company, false);
         }
+
+        /// <summary>
+        /// Checks a licensed feature. A cached result is returned first. Otherwise the method
+        /// returns false when isdisabled() is true. Otherwise the feature is on only for a Full or
+        /// Trial licence whose feature date, the date tag that the licence update keeps on the
+        /// licence configuration row (SysConfig type 4, id 2222), is today or later. The result is
+        /// cached like checkFeatureStr's, under its own group "_ddLicenseFeature", with no refresh
+        /// path.
+        /// </summary>
+        [Wrappable(false), Hookable(false)]
+        public static bool checkFeature([In] DragDropFeature_E2 _feature)
+        {
+            bool returnValue = false;
+            bool _publisherScopeEntered = false;
+            __InitStaticFields();
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::checkFeature", 2566u);
+                _publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.checkFeature", 1, "Fenvaza");
+                LicenseFeatureCache state = new LicenseFeatureCache();
+                state._feature = _feature;
+                state.sgoc = null;
+                state.cacheResult = ContainerHelper.connull;
+                state.sCacheGroup = "_ddLicenseFeature";
+                state.featurekey = _feature.ToString();
+                state.enabled = false;
+                state.sgoc = new SysGlobalObjectCache();
+                object[] args = new object[2];
+                PredefinedFunctions.AddToContainer((object)PredefinedFunctions.ContainerPack((object)state.featurekey), 1, args);
+                PredefinedFunctions.AddToContainer((object)PredefinedFunctions.ContainerPack((object)state.sCacheGroup), 0, args);
+                state.cacheResult = state.sgoc.find("ddFeature", args);
+                if (!EqualHelper.Equal(state.cacheResult, (object[])ContainerHelper.connull))
+                {
+                    state.enabled = CastHelper.ToBoolean((object)PredefinedFunctions.qpeek((object)state.cacheResult, 1));
+                    return state.enabled;
+                }
+                // As in checkFeatureStr, this path returns false without caching.
+                if (isdisabled())
+                {
+                    return false;
+                }
+                state.funcResult = DragDropParameters_E2.find().getFunc();
+                state.sysConfig = new SysConfig();
+                state.sysConfig.Find(state.sysConfig.__tablehandle());
+                state.sysConfig.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(state.sysConfig, SysConfig.__k_configType_ID), new valueNode(4), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(state.sysConfig, SysConfig.__k_id_ID), new valueNode(2222), 18), 13), state.sysConfig);
+                state.sysConfig.EndFind();
+                state.tagDefinition = new TagDefinition_E2();
+                state.featureDate = PredefinedFunctions.GetNullDate();
+                if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)state.sysConfig))
+                {
+                    state.tagDefinition.Find(state.tagDefinition.__tablehandle());
+                    state.tagDefinition.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(state.tagDefinition, TagDefinition_E2.__k_RefTableId_ID), new valueNode(SysConfig.__k_SysConfigId), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(state.tagDefinition, TagDefinition_E2.__k_RefRecId_ID), new valueNode(state.sysConfig.RecId), 18), 13),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(state.tagDefinition, TagDefinition_E2.__k_RefCompanyId_ID), new valueNode(state.sysConfig.dataAreaId), 18), 13), state.tagDefinition);
+                    state.tagDefinition.EndFind();
+                    // The tag is named after the feature date, year-month-day.
+                    state.featureDate = PredefinedFunctions.Str2Date(state.tagDefinition.TagName, 321);
+                }
+                state.enabled = (state.funcResult == DragDropLicenseType_E2.Full || state.funcResult == DragDropLicenseType_E2.Trial)
+                    && TrueFalseHelper.TrueFalse(state.featureDate)
+                    && !LessThanHelper.LessThan(state.featureDate, DateTimeUtil.getSystemDate(DateTimeUtil.getUserPreferredTimeZone()));
+                state.cacheLicenseFeatureEnabled(state.enabled);
+                returnValue = state.enabled;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::checkFeature", 2566u);
+                if (_publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DragDropHelper_E2.checkFeature", 1, "Fenvaza");
+                }
+            }
+            return returnValue;
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static Common getRecordFromForm(
+        public static Common getRecordFromFormCore(
             [In] FormRun _formRun,
             [In] FormDataSource _fds,
             [In] bool _grid,
@@ -642,6 +642,72 @@ namespace Dynamics.AX.Application
         {
             funcTest(
                 _requestTrial,                _adminEmail,                false,                false            );
+        }
+
+
+        /// <summary>
+        /// Calls the licence service at ettachEndpoint with the admin e-mail, whether a trial is
+        /// requested, the licence name and the add-on version. A reply is read into a
+        /// DragDropResult_E2 and handled by processResult (licence date tag, block, unblock). When
+        /// the service refuses or cannot be reached, nothing changes and the user is told so.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [Wrappable(false)]
+        private static void funcTest(
+            [In] bool _requestTrial,
+            [In] string _adminEmail,
+            [In, DefaultParameterValue(true)] bool _requestTrial_IsDefault,
+            [In, DefaultParameterValue(true)] bool _adminEmail_IsDefault
+            )
+        {
+            __InitStaticFields();
+            DragDropResult_E2 result = null;
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::funcTest", 830);
+                if (_requestTrial_IsDefault)
+                {
+                    _requestTrial = false;
+                }
+                if (_adminEmail_IsDefault)
+                {
+                    _adminEmail = PredefinedFunctions.GetNullString();
+                }
+                string request = PredefinedFunctions.strfmt("{\"adminEmail\":\"%1\",\"requestTrial\":%2,\"licenseName\":\"%3\",\"version\":\"%4\"}",
+                    System.Web.HttpUtility.JavaScriptStringEncode(_adminEmail),
+                    _requestTrial ? "true" : "false",
+                    System.Web.HttpUtility.JavaScriptStringEncode(xInfo.licenseName()),
+                    System.Web.HttpUtility.JavaScriptStringEncode(versionNum()));
+                try
+                {
+                    using (System.Net.WebClient client = new System.Net.WebClient())
+                    {
+                        client.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
+                        string reply = client.UploadString(ettachEndpoint(), "POST", request);
+                        result = (DragDropResult_E2)FormJsonSerializer.deserializeObject(DragDropResult_E2.__k_DragDropResult_E2Id, reply);
+                    }
+                }
+                catch (Exception)
+                {
+                    // A refusal, an unreachable service or an unreadable reply all leave the
+                    // licence as it is.
+                    result = null;
+                }
+                if (result == null)
+                {
+                    Global.warning("The licence service did not confirm the licence; the licence is unchanged.");
+                }
+                else
+                {
+                    processResult(result);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::funcTest", 830);
+            }
         }
     }
 }

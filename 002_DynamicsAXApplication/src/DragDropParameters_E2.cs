@@ -285,6 +285,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public DragDropLicenseType_E2 getFunc()
+        {
+            return this.getFunc(false, true);
+        }
+
+        [DebuggerHidden]
+        public DragDropLicenseType_E2 getFunc([In] bool _licenseOnly)
+        {
+            return this.getFunc(_licenseOnly, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         private object[] funcData([In] bool _newVal, [In] bool _verbose, [In, DefaultParameterValue(true)] bool _newValDefaulted, [In, DefaultParameterValue(true)] bool _verboseDefaulted)
         {
@@ -557,6 +569,18 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxTable_DragDropParameters_E2.xpp", "Dynamics.AX.Application.DragDropParameters_E2::funcData", 413);
             }
+        }
+
+        [DebuggerHidden]
+        private object[] funcData()
+        {
+            return this.funcData(false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        private object[] funcData([In] bool _newVal)
+        {
+            return this.funcData(_newVal, false, false, true);
         }
 
         [DebuggerHidden]
@@ -1101,7 +1125,7 @@ namespace Dynamics.AX.Application
                     expiryDate = CastHelper.ObjectToDate(PredefinedFunctions.qpeek(objArray, 3));
                     if (!isValid)
                     {
-                        Global.checkFailed(PredefinedFunctions.strfmt("Invalid License", new object[0]));
+                        ret = Global.checkFailed(PredefinedFunctions.strfmt("Invalid License", new object[0]));
                     }
                 }
                 else if (EqualHelper.Equal(fieldId, __k_TagAsyncGeneration_E2_ID))

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp;
 using Xpp = Microsoft.Dynamics.Ax.Xpp;
 using MetaModel = Microsoft.Dynamics.AX.Metadata.MetaModel;
 

@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
         /// Calls the licence service at ettachEndpoint with the admin e-mail, whether a trial is
         /// requested, the licence name and the add-on version. A reply is read into a
         /// DragDropResult_E2 and handled by processResult (licence date tag, block, unblock). When
-        /// the service refuses or cannot be reached, nothing changes and the user is told so.
+        /// the service refuses or cannot be reached, nothing changes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -695,11 +695,7 @@ namespace Dynamics.AX.Application
                     // licence as it is.
                     result = null;
                 }
-                if (result == null)
-                {
-                    Global.warning("The licence service did not confirm the licence; the licence is unchanged.");
-                }
-                else
+                if (result != null)
                 {
                     processResult(result);
                 }

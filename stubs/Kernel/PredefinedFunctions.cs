@@ -222,8 +222,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return d.Value.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
         }
 
-        public static object Dayofmth(object date) => AxShared.Date.From(date).Value.Day;
-        public static object Mthofyr(object date) => AxShared.Date.From(date).Value.Month;
+        public static int Dayofmth(object date) => AxShared.Date.From(date).Value.Day;
+        public static int Mthofyr(object date) => AxShared.Date.From(date).Value.Month;
         public static int Year(object date) => AxShared.Date.From(date).Value.Year;
     }
 }

@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
         static Global() { XppRuntime.Resetting += () => infologValue = new Info(); }
 
         public static Info infolog => infologValue;
-        public static object classFactory => null;
+        public static object classFactory => ClassFactory.Instance;
 
         public static object info(string text) { infolog.add(InfologType.Info, text); return InfologType.Info; }
         public static object warning(string text) { infolog.add(InfologType.Warning, text); return InfologType.Warning; }

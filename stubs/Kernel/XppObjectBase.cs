@@ -9,9 +9,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual int handle() => PredefinedFunctions.ClassName2Id(GetType().Name);
 
-        public virtual bool __shouldCallNew(Type type) => true;
+        protected virtual bool __shouldCallNew(Type type) => true;
 
-        public virtual object VerifyKernelClass() => null;
+        public virtual object VerifyKernelClass() => this;
 
         public static object MakeReflectionCallOnObjectType(object caller, string method, object[] args)
             => XppRuntime.Call(caller, null, method, args);

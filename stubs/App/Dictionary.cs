@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
     {
         readonly int tableId, fieldId;
 
-        public DictField(int _tableId, int _fieldId) { tableId = _tableId; fieldId = _fieldId; }
+        public DictField(object _tableId, object _fieldId) { tableId = CastHelper.ObjectToInt(_tableId); fieldId = Common.FieldIdOfNum(CastHelper.ObjectToInt(_fieldId)); }
 
         public string name() => XppRuntime.FieldName(tableId, fieldId);
         public string label() => Metadata.FieldLabel(tableId, fieldId);

@@ -106,6 +106,8 @@ namespace Dynamics.AX.Application
 
         public new DocuRef data() => (DocuRef)base.data().GetMapTable();
 
+        public new DocuRef orig() => (DocuRef)base.orig().GetMapTable();
+
         // ---- writes: through the chain of command of the [ExtensionOf("DocuRef")] classes ----
 
         public override void insert() => insert(0);
@@ -170,7 +172,7 @@ namespace Dynamics.AX.Application
 
         public DocuType docuType() => DocuType.find(TypeId);
 
-        public bool isValueAttached() => ValueRecId != 0 && docuValue().RecId != 0;
+        public NoYes isValueAttached() => ValueRecId != 0 && docuValue().RecId != 0 ? NoYes.Yes : NoYes.No;
 
         public string fileExtension() => docuValue().FileType;
 

@@ -101,9 +101,10 @@ namespace Dynamics.AX.Application
         public static int real2int(decimal _value) => (int)Math.Truncate(_value);
 
         /// <summary>A time (seconds after midnight) as HH:MM:SS.</summary>
-        public static string time2StrHMS(int _time)
+        public static string time2StrHMS(object _time)
         {
-            var t = TimeSpan.FromSeconds(((_time % 86400) + 86400) % 86400);
+            int seconds = CastHelper.ObjectToInt(_time);
+            var t = TimeSpan.FromSeconds(((seconds % 86400) + 86400) % 86400);
             return t.ToString("hh\\:mm\\:ss", CultureInfo.InvariantCulture);
         }
 

@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
         public static SysUserInfo find(string _userId = null, bool _forUpdate = false)
             => TableLookup.First(new SysUserInfo(), _forUpdate, __k_Id_ID, string.IsNullOrEmpty(_userId) ? XppRuntime.CurrentUser : _userId);
 
-        public static string getUserEmail(string _userId) => find(_userId).Email;
+        public static string getUserEmail(object _userId) => find(CastHelper.ObjectToString(_userId)).Email;
     }
 
     [System.Serializable]

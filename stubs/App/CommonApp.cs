@@ -9,15 +9,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
 {
     public partial class Common
     {
-        /// <summary>The host's field numbers of the system fields (RecId 65534, TableId 65535).</summary>
-        public const int HostRecIdFieldNum = 65534, HostTableIdFieldNum = 65535;
+        /// <summary>The host's field numbers of the system fields (Partition 61454, RecId 65534, TableId 65535).</summary>
+        public const int HostPartitionFieldNum = 61454, HostRecIdFieldNum = 65534, HostTableIdFieldNum = 65535;
 
         internal List<(int field, exprNode value)> pendingUpdate;
         internal bool skipAos;
 
         /// <summary>A field id, with the host's system field numbers mapped to the stand-in's system fields.</summary>
         public static int FieldIdOfNum(int fieldNum)
-            => fieldNum == HostRecIdFieldNum ? SysField("RecId") : fieldNum == HostTableIdFieldNum ? SysField("TableId") : fieldNum;
+            => fieldNum == HostRecIdFieldNum ? SysField("RecId") : fieldNum == HostTableIdFieldNum ? SysField("TableId")
+                : fieldNum == HostPartitionFieldNum ? SysField("Partition") : fieldNum;
 
         /// <summary>Sets a field by its number (the host's system field numbers included).</summary>
         public void FieldSetNum(int fieldNum, object value) => FieldSet(value, FieldIdOfNum(fieldNum));

@@ -142,12 +142,8 @@ namespace Dynamics.AX.Application
         /// <summary>The extension of a file name, without its dot.</summary>
         public static string GetFileExtension(string _fileName) => (Path.GetExtension(_fileName ?? "") ?? "").TrimStart('.');
 
-        public static bool validateExtension(string _fileExtension)
-        {
-            string ext = (_fileExtension ?? "").TrimStart('.');
-            if (AllowedExtensions.Contains(ext)) return true;
-            return Global.checkFailed(PredefinedFunctions.strfmt("The file type '%1' is not allowed as an attachment.", ext));
-        }
+        /// <summary>Whether files of the type may be attached (the caller reports a refusal).</summary>
+        public static bool validateExtension(string _fileExtension) => AllowedExtensions.Contains((_fileExtension ?? "").TrimStart('.'));
 
         /// <summary>Copies the references of one record to another and raises OnCopy for each copy.</summary>
         public static void copy(Common _from, Common _to)

@@ -223,6 +223,9 @@ namespace Dynamics.AX.Application
         }
     }
 
+    /// <summary>A setting that is on (Enable) or off (Disable).</summary>
+    public enum EnableDisable { Enable = 0, Disable = 1 }
+
     /// <summary>Date and time functions, in the session's clock (XppRuntime.UtcNow) and the user's time zone.</summary>
     public static partial class DateTimeUtil
     {

@@ -18,7 +18,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object Name(object backend = null) => XppRuntime.TableName(tableId);
         public string name() => XppRuntime.TableName(tableId);
         public object Label() => global::Dynamics.AX.Application.Metadata.TableLabel(tableId);
-        public object Fieldname(int fieldId, object backend = null) => XppRuntime.FieldName(tableId, fieldId);
+        public object Fieldname(int fieldId, object backend = null) => XppRuntime.FieldName(tableId, Common.FieldIdOfNum(fieldId));
         public int Fieldname2id(string name) => XppRuntime.FieldExists(tableId, name) ? XppRuntime.FieldId(tableId, name) : 0;
         public int Titlefield1() => TitleField(0);
         public object Titlefield2() => TitleField(1);

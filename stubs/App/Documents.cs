@@ -121,14 +121,26 @@ namespace Dynamics.AX.Application
         /// <summary>Tables that take attachments when DocuParameters.ActiveTable is Yes.</summary>
         public static readonly HashSet<string> ActiveTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
-        /// <summary>File types the host accepts as attachments.</summary>
-        public static readonly HashSet<string> AllowedExtensions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        static readonly string[] defaultExtensions =
         {
             "pdf", "txt", "csv", "rtf", "htm", "html", "xml", "json", "doc", "docx", "xls", "xlsx", "xlsm", "ppt", "pptx", "odt", "ods",
             "msg", "eml", "zip", "7z", "png", "jpg", "jpeg", "gif", "bmp", "tif", "tiff", "svg"
         };
 
+        /// <summary>File types the host accepts as attachments.</summary>
+        public static readonly HashSet<string> AllowedExtensions = new HashSet<string>(defaultExtensions, StringComparer.OrdinalIgnoreCase);
+
         static Docu instance;
+
+        static Docu()
+        {
+            XppRuntime.Resetting += () =>
+            {
+                ActiveTables.Clear();
+                AllowedExtensions.Clear();
+                AllowedExtensions.UnionWith(defaultExtensions);
+            };
+        }
 
         public static Docu Instance() => instance ?? (instance = new Docu());
 

@@ -231,6 +231,7 @@ namespace Dynamics.AX.Application
     {
         /// <summary>The user's preferred time zone (a system time zone id).</summary>
         public static string UserTimeZone = "UTC";
+        static DateTimeUtil() { XppRuntime.Resetting += () => UserTimeZone = "UTC"; }
 
         static TimeZoneInfo Zone(object tz)
         {
@@ -320,6 +321,7 @@ namespace Dynamics.AX.Application
     public static partial class SysAppMobile
     {
         public static bool MobileMode;
+        static SysAppMobile() { XppRuntime.Resetting += () => MobileMode = false; }
         public static bool isMobileMode() => MobileMode;
     }
 
@@ -327,6 +329,7 @@ namespace Dynamics.AX.Application
     public static partial class SysTaskRecorder
     {
         public static bool Recording;
+        static SysTaskRecorder() { XppRuntime.Resetting += () => Recording = false; }
         public static bool isRecording() => Recording;
     }
 
@@ -372,6 +375,7 @@ namespace Dynamics.AX.Application
     public partial class DictConfigurationKey : XppObjectBase
     {
         internal static readonly HashSet<int> Disabled = new HashSet<int>();
+        static DictConfigurationKey() { XppRuntime.Resetting += () => { lock (Disabled) Disabled.Clear(); }; }
         readonly int id;
         public DictConfigurationKey(int _configKeyId) { id = _configKeyId; }
         public bool enabled() => !Disabled.Contains(id);

@@ -293,7 +293,9 @@ namespace Dynamics.AX.Application
         public string Email { get => (string)Field(__k_Email_ID); set => FieldSet(value, __k_Email_ID); }
         public int DragDropExpanded_E2 { get => (int)Field(__k_DragDropExpanded_E2_ID); set => FieldSet(value, __k_DragDropExpanded_E2_ID); }
         public int NotesExpanded_E2 { get => (int)Field(__k_NotesExpanded_E2_ID); set => FieldSet(value, __k_NotesExpanded_E2_ID); }
-        public string DocumentTypeSelection_E2 { get => (string)Field(__k_DocumentTypeSelection_E2_ID); set => FieldSet(value, __k_DocumentTypeSelection_E2_ID); }
+        // DragDropExpanded_E2, NotesExpanded_E2 and DocumentTypeSelection_E2 are the add-on's table extension fields; the
+        // add-on's enum values are kept as their integers (the add-on casts them to its own enum type).
+        public int DocumentTypeSelection_E2 { get => (int)Field(__k_DocumentTypeSelection_E2_ID); set => FieldSet(value, __k_DocumentTypeSelection_E2_ID); }
     }
 
     [System.Serializable]

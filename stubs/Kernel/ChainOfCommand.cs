@@ -112,10 +112,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static object Run(object self, string method, object[] args, Func<object[], object> original)
             => Run(self, self?.GetType(), method, args, original);
 
-        /// <summary>Runs a static host method of a type through its chain.</summary>
-        public static object RunStatic(Type type, string method, object[] args, Func<object[], object> original)
-            => Run(null, type, method, args, original);
-
         static object Run(object self, Type type, string method, object[] args, Func<object[], object> original)
         {
             var wrappers = WrappersFor(self, type, method);

@@ -110,9 +110,9 @@ namespace Dynamics.AX.Application
 				}
 				if (!_optionalParameterAnchor)
 				{
-					base.imageAnnotatorControllerClassName = _value;
+					base.imageAnnotatorControllerClassName(_value, false);
 				}
-				returnValue = base.imageAnnotatorControllerClassName;
+				returnValue = base.imageAnnotatorControllerClassName(_value, true);
 				if (_imageAnnotatorControllerClassName_DocuViewerContainerBuild_Post != null)
 				{
 					_event.setArg("_value", _value);
@@ -202,9 +202,9 @@ namespace Dynamics.AX.Application
 				}
 				if (!_optionalParameterAnchor)
 				{
-					base.dataSource = _value;
+					base.dataSource(_value, false);
 				}
-				returnValue = base.dataSource;
+				returnValue = base.dataSource(_value, true);
 				if (_dataSource_DocuViewerContainerBuild_Post != null)
 				{
 					_event.setArg("_value", _value);

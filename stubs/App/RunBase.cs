@@ -123,6 +123,7 @@ namespace Dynamics.AX.Application
         /// <summary>Shows the dialog to the user: an answer for each visible field, then true (OK) or false (Cancel).</summary>
         public virtual bool run()
         {
+            if (IsFormDialog) return RunFormDialog();
             foreach (var field in fields.Where(f => f.visible()))
                 field.Answer(HostUser.Answer(captionText + ": " + field.label(), field.value()));
             closedWithOk = Box.Answer(captionText + ": OK?", DialogButton.Ok, DialogButton.Ok, DialogButton.Cancel, DialogButton.Cancel) == DialogButton.Ok;

@@ -479,6 +479,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
                         case 18: op = "="; break;
                         case 19: op = "<>"; break;
                         case 20: op = ">"; break;
+                        case 21: return Operand(b.Left) + " LIKE " + Operand(b.Right) + " ESCAPE '\\'"; // query ranges with wildcards
                         default: throw new NotSupportedException("operator " + b.Operator);
                     }
                     return Operand(b.Left) + " " + op + " " + Operand(b.Right);

@@ -210,8 +210,10 @@ namespace Dynamics.AX.Application
         // ---- the methods forms override ----
 
         /// <summary>Makes the data source's query (the form calls it as it initialises).</summary>
-        public virtual void init() => Nested("init", () => { __nedf5550e2b3a412e32b4d4bc(); return null; });
-        public virtual void __nedf5550e2b3a412e32b4d4bc()
+        public virtual void init() => Nested("init", () => { InitKernel(); return null; });
+        /// <summary>The body of init (a form's data source class overrides it with its own body).</summary>
+        public virtual void __nedf5550e2b3a412e32b4d4bc() => InitKernel();
+        void InitKernel()
         {
             Initialized = true;
             if (!IsJoined) query();
@@ -219,8 +221,14 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>Runs the query and moves to the first record (or the record asked for).</summary>
-        public virtual void executeQuery() => Nested("executeQuery", () => { __n995b7d92b48676e535db934e(); return null; });
-        public virtual void __n995b7d92b48676e535db934e()
+        public virtual void executeQuery() => Nested("executeQuery", () => { ExecuteQueryKernel(); return null; });
+        /// <summary>The body of executeQuery (a form's data source class overrides it with its own body).</summary>
+        public virtual void __n995b7d92b48676e535db934e() => ExecuteQueryKernel();
+
+        /// <summary>What a host form's data source does before its query runs (its own ranges).</summary>
+        internal virtual void BeforeQuery() { }
+
+        void ExecuteQueryKernel()
         {
             if (IsJoined) { RootSource.executeQuery(); return; }
             long keep = pendingPosition?.RecId ?? 0;
@@ -235,6 +243,7 @@ namespace Dynamics.AX.Application
             else
             {
                 ApplyLinks();
+                BeforeQuery();
                 queryRunValue = new QueryRun(query());
                 var all = queryRunValue.Rows();
                 foreach (var qr in all.Take(maxRecords > 0 ? maxRecords : int.MaxValue))
@@ -269,8 +278,9 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>The record became the current one.</summary>
-        public virtual int active() => CastHelper.ObjectToInt(Nested("active", () => __nc17c2e91d92137fa308bd418()));
-        public virtual int __nc17c2e91d92137fa308bd418()
+        public virtual int active() => CastHelper.ObjectToInt(Nested("active", () => ActiveKernel()));
+        public virtual int __nc17c2e91d92137fa308bd418() => ActiveKernel();
+        int ActiveKernel()
         {
             Run?.SetActiveDataSource(this);
             Raise(OnActivated, FormDataSourceEventType.Activated);
@@ -281,13 +291,14 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>The record of the data source this one follows changed.</summary>
-        public virtual void linkActive() => Nested("linkActive", () => { __ne9ed593313e624c6591ffeba(); return null; });
-        public virtual void __ne9ed593313e624c6591ffeba()
+        public virtual void linkActive() => Nested("linkActive", () => { LinkActiveKernel(); return null; });
+        public virtual void __ne9ed593313e624c6591ffeba() => LinkActiveKernel();
+        void LinkActiveKernel()
         {
             if (FollowsCaller || JoinSource != null) executeQuery();
         }
 
-        public virtual bool validateWrite() => CastHelper.ToBoolean(Nested("validateWrite", () => __na49bab703ea80748792ed031()));
+        public virtual bool validateWrite() => CastHelper.ToBoolean(Nested("validateWrite", () => Cursor.validateWrite()));
         public virtual bool __na49bab703ea80748792ed031() => Cursor.validateWrite();
 
         public virtual string parentTitleFields(Common _record) => string.Join(", ", Metadata.TitleFields(_record?.TableId ?? 0).Select(f => CastHelper.ObjectToString(_record.getFieldValue(f))));

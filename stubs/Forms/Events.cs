@@ -99,8 +99,10 @@ namespace Dynamics.AX.Application
                 pre.addArg("_form", _form);
                 __nf617c4a79e16e45bebd662de(pre);
             }
-            foreach (var extension in MetadataSupport.FormExtensionsOf(_form.name()))
-                Apply(_form, extension, getFormControlMap(_form));
+            // the host's plain form of a table has no design of its own, so no design-time extension applies to it
+            if (!(Run is TableForm))
+                foreach (var extension in MetadataSupport.FormExtensionsOf(_form.name()))
+                    Apply(_form, extension, getFormControlMap(_form));
             if (__nbaf46ee2c201e91e74eb450f != null)
             {
                 var post = new XppPrePostArgs(this);
@@ -166,22 +168,6 @@ namespace Dynamics.AX.Application
             formControlMap?.insert(addControl.Name, b);
             return b;
         }
-    }
-
-    /// <summary>The data methods form extensions use, registered on the form as it initialises.</summary>
-    public static partial class FormExtensionDataMethodResolver
-    {
-        public static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions(string formName)
-            => formRun =>
-            {
-                foreach (var extension in MetadataSupport.FormExtensionsOf(formName))
-                    foreach (AxFormExtensionControl c in extension.Controls)
-                        if (c.FormControl != null && c.FormControl.Properties.TryGetValue("DataMethod", out string method) && method.Contains("."))
-                        {
-                            c.FormControl.Properties.TryGetValue("DataSource", out string ds);
-                            (formRun as FormRun)?.addDisplayMethod(method, 1, 0, 0, 0, ds, true);
-                        }
-            };
     }
 
     /// <summary>The record-level display and edit methods controls show: a data source's own, the table's, or an
@@ -301,6 +287,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
             try { return m.Invoke(null, call); }
             catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); return null; }
         }
+    }
+
+    /// <summary>The data methods form extensions use, registered on the form as it initialises.</summary>
+    public static partial class FormExtensionDataMethodResolver
+    {
+        public static Action<global::Dynamics.AX.Application.xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions(string formName)
+            => formRun =>
+            {
+                foreach (var extension in MetadataSupport.FormExtensionsOf(formName))
+                    foreach (Microsoft.Dynamics.AX.Metadata.MetaModel.AxFormExtensionControl c in extension.Controls)
+                        if (c.FormControl != null && c.FormControl.Properties.TryGetValue("DataMethod", out string method) && method.Contains("."))
+                        {
+                            c.FormControl.Properties.TryGetValue("DataSource", out string ds);
+                            (formRun as global::Dynamics.AX.Application.FormRun)?.addDisplayMethod(method, 1, 0, 0, 0, ds, true);
+                        }
+            };
     }
 
     public static partial class MetadataSupport

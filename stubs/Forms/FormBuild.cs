@@ -22,10 +22,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         /// <summary>Adds a control of a kind (a control type name or a control class name) after the given control, or
         /// before it when asked (before the first control when none is given).</summary>
-        public virtual object addControlEx(string kind, string name, object anchor = null, bool before = false)
+        public virtual FormBuildControl addControlEx(string kind, string name, object anchor = null, bool before = false)
             => FormControlKinds.AddBuildControl(this, kind, name, anchor as FormBuildControl, before);
 
-        public virtual object addControl(object kind, string name, object anchor = null)
+        public virtual FormBuildControl addControl(object kind, string name, object anchor = null)
             => FormControlKinds.AddBuildControl(this, FormControlKinds.KindName(kind), name, anchor as FormBuildControl, false);
 
         /// <summary>The build controls below this one, depth first.</summary>
@@ -60,6 +60,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal Type RuntimeType;              // the control class the running form makes for this control
         internal readonly Dictionary<string, object> Properties = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         internal FormControl Runtime;           // the running control, once made
+        internal bool Implicit;                 // made from the form's class (a control field or nested class), not from its design
 
         public FormBuildControl() { }
 

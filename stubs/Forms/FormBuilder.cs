@@ -109,9 +109,16 @@ namespace Dynamics.AX.Application
             => typeof(FormContainerControl).IsAssignableFrom(runtime ?? (kinds.TryGetValue(Normalize(kind), out var k) ? k.runtime : typeof(FormControl)));
 
         /// <summary>Makes a build control of a kind and places it in a container.</summary>
-        internal static object AddBuildControl(FormContainer parent, string kind, string name, FormBuildControl anchor, bool before)
+        internal static FormBuildControl AddBuildControl(FormContainer parent, string kind, string name, FormBuildControl anchor, bool before)
         {
             var (k, buildType, runtimeType) = Resolve(kind);
+            // a control the form's class declares (a field or nested class) stands in the design until the code adds it
+            var declared = parent.OwnerForm?.Find(name);
+            if (declared != null && declared.Implicit && declared.Runtime == null)
+            {
+                declared.ParentContainer?.Children.Remove(declared);
+                if (declared.RuntimeType != null && runtimeType.IsAssignableFrom(declared.RuntimeType)) runtimeType = declared.RuntimeType;
+            }
             FormBuildControl build = null;
             var factory = runtimeType.GetMethod("__createFormBuildControl", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
             if (factory != null) build = factory.Invoke(null, new object[] { parent, parent.OwnerForm }) as FormBuildControl;
@@ -160,15 +167,19 @@ namespace Dynamics.AX.Application
             }
             run.DescribeForm(form);
 
-            // data sources: the class's _X record fields
+            // data sources: the class's _X record fields, X_ds data source fields and _X_q query fields
             var fields = AllFields(type);
             foreach (var f in fields)
             {
-                if (!f.Name.StartsWith("_") || !typeof(Common).IsAssignableFrom(f.FieldType)) continue;
-                string ds = f.Name.Substring(1);
-                if (!fields.Any(x => x.Name == "_" + ds + "_q" || x.Name == ds + "_ds")) continue;
-                if (form.dataSource(ds) != null) continue;
-                int table = f.FieldType == typeof(Common) ? 0 : XppRuntime.TableId(f.FieldType.Name);
+                string ds = null;
+                if (f.Name.StartsWith("_") && typeof(Common).IsAssignableFrom(f.FieldType)
+                    && fields.Any(x => x.Name == f.Name + "_q" || x.Name == f.Name.Substring(1) + "_ds")) ds = f.Name.Substring(1);
+                else if (f.Name.EndsWith("_ds") && typeof(FormDataSource).IsAssignableFrom(f.FieldType)) ds = f.Name.Substring(0, f.Name.Length - 3);
+                else if (f.Name.StartsWith("_") && f.Name.EndsWith("_q") && f.FieldType == typeof(Query)) ds = f.Name.Substring(1, f.Name.Length - 3);
+                if (string.IsNullOrEmpty(ds) || form.dataSource(ds) != null) continue;
+                var record = fields.FirstOrDefault(x => x.Name == "_" + ds && typeof(Common).IsAssignableFrom(x.FieldType));
+                int table = record != null ? (record.FieldType == typeof(Common) ? 0 : XppRuntime.TableId(record.FieldType.Name))
+                    : XppRuntime.IsTable(ds) ? XppRuntime.TableId(ds) : 0;
                 form.DataSources.Add(new FormBuildDataSource(form, ds, table));
             }
             MatchDataSourceClasses(type, form);
@@ -202,6 +213,7 @@ namespace Dynamics.AX.Application
             }
             string kind = FormControlKinds.KindOf(runtime);
             var build = FormControlKinds.NewBuild(FormControlKinds.BuildTypeOf(runtime), form.Design);
+            build.Implicit = true;
             build.Kind = kind;
             build.RuntimeType = runtime;
             build.NameValue = name;

@@ -151,3 +151,31 @@ namespace Dynamics.AX.Application
         internal static int FieldOf(int tableId, int fieldId) => QueryEngine.Field(tableId, fieldId);
     }
 }
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>A combo box of an enum whose values a form restricts (the values it offers).</summary>
+    public partial class SysFormEnumComboBox : XppObjectBase
+    {
+        internal FormComboBoxControl Control;
+        internal readonly Set AllowedValues = new Set(Types.Integer);
+
+        public SysFormEnumComboBox() { }
+
+        public static SysFormEnumComboBox newParameters(FormRun formRun, int controlId, int enumId, Set allowedValues)
+        {
+            var c = new SysFormEnumComboBox { Control = formRun?.control(controlId) as FormComboBoxControl };
+            if (allowedValues != null) foreach (var v in allowedValues.items) c.AllowedValues.add(v);
+            return c;
+        }
+    }
+}
+
+namespace Dynamics.AX.Application.Attributes
+{
+    public partial class FormCommandAttribute
+    {
+        /// <summary>A command that takes a named parameter from the control's script.</summary>
+        public FormCommandAttribute(string name, bool value, string parameterName) { Name = name; }
+    }
+}

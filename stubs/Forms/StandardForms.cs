@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
         /// <summary>The document references of the form's record (RefTableId, RefRecId, RefCompanyId).</summary>
         internal class DocuRefDataSource : FormDataSource
         {
-            public override void __n995b7d92b48676e535db934e()
+            internal override void BeforeQuery()
             {
                 var form = (DocuView)formRun();
                 var qbds = queryBuildDataSource();
@@ -123,7 +123,6 @@ namespace Dynamics.AX.Application
                 SysQuery.findOrCreateRange(qbds, XppRuntime.FieldId(table, "RefTableId")).value(SysQuery.value(form.actualTableId));
                 SysQuery.findOrCreateRange(qbds, XppRuntime.FieldId(table, "RefRecId")).value(SysQuery.value(form.actualRecId));
                 SysQuery.findOrCreateRange(qbds, XppRuntime.FieldId(table, "RefCompanyId")).value(SysQuery.value(form.actualCompanyId));
-                base.__n995b7d92b48676e535db934e();
             }
         }
     }
@@ -207,8 +206,7 @@ namespace Dynamics.AX.Application.Forms
             form.Design.CaptionValue = "Document management parameters";
             AddTableDataSource(form, "DocuParameters");
             var general = AddFieldControl(form.Design, "TabPage", "General", "DocuParameters");
-            AddFieldControl(general, "String", "DocuParameters_ArchivePath", "DocuParameters", "ArchivePath");
-            AddFieldControl(general, "String", "DocuParameters_ActiveTable", "DocuParameters", "ActiveTable");
+            AddFieldControl(general, "ComboBox", "DocuParameters_ActiveTable", "DocuParameters", "ActiveTable");
         }
 
         public override void init() => ChainOfCommand.Run(this, "init", new object[0], _ => { base.init(); return null; });

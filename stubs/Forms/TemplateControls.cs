@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static string convertValueToStr(object type, object value, object unused = null)
+        public static string convertValueToStr(object type, object value, object unused = null, bool unused2 = false)
         {
             var t = (Types)CastHelper.ObjectToInt(type);
             if (value == null) return "";
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
             return CastHelper.ObjectToString(value);
         }
 
-        public static object convertStrToValue(object type, string value, int unused = 0)
+        public static object convertStrToValue(object type, string value, int unused = 0, bool unused2 = false)
         {
             var t = (Types)CastHelper.ObjectToInt(type);
             if (t == Types.Container) return Microsoft.Dynamics.Ax.Xpp.Kernel.Containers.Resolve(value);

@@ -65,6 +65,9 @@ namespace Dynamics.AX.Application
         internal object Prop(string name, object fallback = null) => Build != null && Build.Properties.TryGetValue(name, out object v) ? v : fallback;
         internal T SetProp<T>(string name, T value) { if (Build != null) Build.Properties[name] = value; return value; }
 
+        /// <summary>The class id of the host's control class (a form's own control class counts as the host class it derives from).</summary>
+        public override int handle() => FormControlKinds.HostClassId(GetType());
+
         public virtual FormRun formRun() => Run;
         public virtual FormBuildControl build() => Build;
         public virtual int id() => Build?.IdValue ?? 0;

@@ -118,6 +118,7 @@ namespace Dynamics.AX.Application
         internal FormDataSource RootSource => IsJoined ? JoinSource.RootSource : this;
 
         public override Common cursor() => Cursor;
+        public override int handle() => FormControlKinds.HostClassId(GetType());
         public override string name() => NameValue;
         public virtual int table() => TableIdValue;
         public virtual int id() => Run == null ? 0 : Run.DataSourceList.IndexOf(this) + 1;

@@ -64,6 +64,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public FormBuildControl() { }
 
+        public override int handle() => global::Dynamics.AX.Application.FormControlKinds.HostClassId(GetType());
+
         public FormBuildControl(FormContainer _container)
         {
             ParentContainer = _container;

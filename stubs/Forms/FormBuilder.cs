@@ -54,6 +54,14 @@ namespace Dynamics.AX.Application
             { "DocuViewerContainer", (typeof(DocuViewerContainerBuild), typeof(DocuViewerContainer)) },
         };
 
+        /// <summary>The class id of the nearest host class a (form's) class derives from.</summary>
+        internal static int HostClassId(Type type)
+        {
+            Type t = type;
+            while (t != null && t.Assembly != typeof(FormControl).Assembly) t = t.BaseType;
+            return PredefinedFunctions.ClassName2Id((t ?? type).Name);
+        }
+
         internal static string KindName(object kind)
         {
             if (kind is string s) return s;

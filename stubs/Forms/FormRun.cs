@@ -164,8 +164,18 @@ namespace Dynamics.AX.Application
         public virtual void wait() { }
         public virtual void activate(bool _active) { if (_active) HostForms.Activated(this); }
 
-        /// <summary>A task (a command number) sent to the form; the form records it.</summary>
-        public virtual int task(int _p1) { Tasks.Add(_p1); return 1; }
+        /// <summary>The task number of "refresh" (F5): the form runs its data sources' queries again.</summary>
+        public const int TaskRefresh = 2875;
+
+        /// <summary>A task (a command number) sent to the form: the form records it and carries out the ones it knows
+        /// (refresh).</summary>
+        public virtual int task(int _p1)
+        {
+            Tasks.Add(_p1);
+            if (_p1 == TaskRefresh && Running && !Closed)
+                foreach (var ds in DataSourceList.Where(d => d.JoinSource == null && !d.FollowsCaller && d.Executed).ToList()) ds.research(true);
+            return 1;
+        }
 
         /// <summary>The user moves into a control; false keeps the focus where it was.</summary>
         public virtual bool selectControl(FormControl _control)
@@ -208,7 +218,7 @@ namespace Dynamics.AX.Application
 
         internal FormDataSource FirstDataSource() => DataSourceList.FirstOrDefault();
 
-        internal void SetActiveDataSource(FormDataSource ds) => ActiveDataSource = ds;
+        internal void SetActiveDataSource(FormDataSource ds) => ActiveDataSource = ds.RootSource;
 
         internal FormControl FindControl(string name)
         {

@@ -111,6 +111,12 @@ namespace Dynamics.AX.Application
         public static FormDataSource DataSource(FormRun form, string name)
             => form?.dataSource(name) as FormDataSource ?? throw new ArgumentException("form " + form?.name() + " has no data source " + name);
 
+        /// <summary>The parts open on a form.</summary>
+        public static IReadOnlyList<FormRun> Parts(FormRun form) => form.Parts.Where(p => !p.Closed).ToList();
+
+        /// <summary>The tasks a form received (task numbers, in order).</summary>
+        public static IReadOnlyList<int> Tasks(FormRun form) => form.Tasks.ToList();
+
         /// <summary>A part of a form (by part control name or part form name).</summary>
         public static FormRun Part(FormRun form, string name)
             => form.Parts.FirstOrDefault(p => string.Equals(p.name(), name, StringComparison.OrdinalIgnoreCase))
@@ -271,8 +277,13 @@ namespace Dynamics.AX.Application
             foreach (var ds in form.DataSourceList)
             {
                 var root = ds.RootSource;
-                sb.Append(indent).Append("  data source ").Append(ds.name()).Append(" (").Append(XppRuntime.TableName(ds.table())).Append("): ")
-                  .Append(root.Rows.Count(r => r.ContainsKey(ds))).AppendLine(" rows");
+                sb.Append(indent).Append("  data source ").Append(ds.name()).Append(" (").Append(XppRuntime.TableName(ds.table())).Append("): ");
+                if (ds.LinkType == FormLinkType.ExistJoin || ds.LinkType == FormLinkType.NotExistJoin)
+                {
+                    sb.Append(ds.LinkType == FormLinkType.ExistJoin ? "filters " : "excludes from ").AppendLine(ds.JoinSource?.name());
+                    continue;
+                }
+                sb.Append(root.Rows.Count(r => r.ContainsKey(ds))).AppendLine(" rows");
                 for (int i = 0; i < root.Rows.Count; i++)
                     if (root.Rows[i].TryGetValue(ds, out Common rec))
                         sb.Append(indent).Append(i == root.Position ? "  > " : "    ").AppendLine(Row(rec));

@@ -209,7 +209,13 @@ namespace Dynamics.AX.Application.Forms
             AddFieldControl(general, "ComboBox", "DocuParameters_ActiveTable", "DocuParameters", "ActiveTable");
         }
 
-        public override void init() => ChainOfCommand.Run(this, "init", new object[0], _ => { base.init(); return null; });
+        /// <summary>The parameter record exists once the parameters form opens (find makes it).</summary>
+        public override void init() => ChainOfCommand.Run(this, "init", new object[0], _ =>
+        {
+            global::Dynamics.AX.Application.DocuParameters.find();
+            base.init();
+            return null;
+        });
 
         public static partial class DocuParametersCoCHelper
         {

@@ -292,7 +292,8 @@ namespace Dynamics.AX.Application
             {
                 var c = b.Runtime;
                 if (c == null || !Visible(c)) continue;
-                string value = c is FormContainerControl || c is FormButtonControl ? "" : CastHelper.ObjectToString(SafeValue(c));
+                string value = c is FormTemplateControl || c is FormTemplateContainerControl ? TemplateValues(c)
+                    : c is FormContainerControl || c is FormButtonControl ? "" : Shown(SafeValue(c));
                 string text = CastHelper.ObjectToString(b.Prop("Text", ""));
                 sb.Append(indent).Append("  ").Append(b.Kind).Append(' ').Append(b.NameValue);
                 if (text.Length > 0) sb.Append(" \"").Append(text).Append('"');
@@ -301,6 +302,21 @@ namespace Dynamics.AX.Application
                 sb.AppendLine();
             }
             if (withParts) foreach (var p in form.Parts.Where(p => !p.Closed)) Describe(p, sb, indent + "  ", true);
+        }
+
+        static string Shown(object v) => v is Common rec ? (rec.RecId == 0 ? "" : XppRuntime.TableName(rec.TableId) + " " + rec.RecId) : CastHelper.ObjectToString(v);
+
+        /// <summary>A template control's properties that hold a value.</summary>
+        static string TemplateValues(FormControl c)
+        {
+            var values = new List<string>();
+            foreach (var p in FormTemplateSupport.AllProperties(c))
+            {
+                string v;
+                try { v = CastHelper.ObjectToString(p.parmValue()); } catch (Exception e) { v = "(" + e.GetType().Name + ")"; }
+                if (!string.IsNullOrEmpty(v) && v != "0") values.Add(p.Name + "=" + (v.Length > 60 ? v.Substring(0, 60) + "..." : v));
+            }
+            return string.Join(", ", values);
         }
 
         static object SafeValue(FormControl c)

@@ -181,11 +181,16 @@ namespace Dynamics.AX.Application
             int dot = method.IndexOf('.');
             if (dot > 0)
             {
+                // an extension class's method: of the form (its first parameter takes the form) or of the record
                 Type ext = XppRuntime.FindType(method.Substring(0, dot));
-                if (ext == null) return null;
-                var args = new List<object> { record };
+                string name = method.Substring(dot + 1);
+                var target = ext?.GetMethods(BindingFlags.Public | BindingFlags.Static)
+                    .FirstOrDefault(m => string.Equals(m.Name, name, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length > 0);
+                if (target == null) return null;
+                object first = target.GetParameters()[0].ParameterType.IsInstanceOfType(run) ? (object)run : record;
+                var args = new List<object> { first };
                 if (set) { args.Add(true); args.Add(value[0]); }
-                return XppRuntime.Call(null, ext, method.Substring(dot + 1), args.ToArray());
+                return XppRuntime.Call(null, ext, name, args.ToArray());
             }
             var callArgs = set ? new object[] { true, record, value[0] } : new object[] { record };
             if (ds != null && ds.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase) != null)

@@ -13,6 +13,24 @@ namespace Dynamics.AX.Application
 {
     public delegate void FormControlEventHandler(FormControl sender, FormControlEventArgs e);
 
+    /// <summary>Raises a host event's delegate: each subscribed handler once, in the order subscribed (a handler
+    /// subscribed again, as when the add-on's start-up runs twice in one process, still runs once).</summary>
+    internal static class HostEvents
+    {
+        internal static void Raise(Delegate handlers, params object[] args)
+        {
+            if (handlers == null) return;
+            var seen = new List<(object, System.Reflection.MethodInfo)>();
+            foreach (var h in handlers.GetInvocationList())
+            {
+                if (seen.Contains((h.Target, h.Method))) continue;
+                seen.Add((h.Target, h.Method));
+                try { h.DynamicInvoke(args); }
+                catch (System.Reflection.TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+            }
+        }
+    }
+
     public partial class FormControlEventArgs : XppObjectBase
     {
         public readonly FormControlEventType Type;
@@ -97,7 +115,7 @@ namespace Dynamics.AX.Application
             {
                 var pre = new XppPrePostArgs(this);
                 pre.addArg("_form", _form);
-                __nf617c4a79e16e45bebd662de(pre);
+                HostEvents.Raise(__nf617c4a79e16e45bebd662de, pre);
             }
             // the host's plain form of a table has no design of its own, so no design-time extension applies to it
             if (!(Run is TableForm))
@@ -108,7 +126,7 @@ namespace Dynamics.AX.Application
                 var post = new XppPrePostArgs(this);
                 post.addArg("_form", _form);
                 post.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                __nbaf46ee2c201e91e74eb450f(post);
+                HostEvents.Raise(__nbaf46ee2c201e91e74eb450f, post);
             }
         }
 

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
         {
             if (InitStarted) return;
             InitStarted = true;
-            onFormInit?.Invoke(this);
+            HostEvents.Raise(onFormInit, this);
             RuntimeFormExtensionApplier.OnFormInit(this, FormValue);
             RaiseOnInitializing(new FormEventArgs());
             FormBuilder.MakeRuntimeControls(this);
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             {
                 var post = new XppPrePostArgs(this);
                 post.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                __nb7f0741db7730d1be1933d7f(post);
+                HostEvents.Raise(__nb7f0741db7730d1be1933d7f, post);
             }
         }
 

@@ -45,13 +45,13 @@ namespace Dynamics.AX.Application
         public virtual FormRun lastActivatedFormRun() => lastActivatedForm;
 
         /// <summary>Raises docu_reSearch for a form (the host does so when a form's attachments change).</summary>
-        public virtual void docu_reSearch(FormRun formRun) => __nbde54522a5de8a70dab41029?.Invoke(formRun);
+        public virtual void docu_reSearch(FormRun formRun) => HostEvents.Raise(__nbde54522a5de8a70dab41029, formRun);
 
         /// <summary>Raises onActivate for a form (the host does so when the user activates a form).</summary>
         public virtual void onActivate(FormRun formRun)
         {
             lastActivatedForm = formRun;
-            __n99c473ceeb82cd677fa97e7a?.Invoke(formRun, this);
+            HostEvents.Raise(__n99c473ceeb82cd677fa97e7a, formRun, this);
         }
     }
 

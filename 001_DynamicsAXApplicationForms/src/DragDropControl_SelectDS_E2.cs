@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application.Forms
           base.init();
           if (!TrueFalseHelper.TrueFalse(args().caller()))
           {
-            lifecycleHelper().cancelFormInitialization(Dynamics.AX.Application.Exception.Error, Error.wrongUseOfFunction("DragDropControl_SelectDS_E2.init"));
+            lifecycleHelper().cancelFormInitialization(Microsoft.Dynamics.Ax.Xpp.Exception_.Error, Error.wrongUseOfFunction("DragDropControl_SelectDS_E2.init"));
           }
           else
           {

@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application.Forms {
                     this.callerDocCursor = this.Common;
                 }
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.callerDocCursor)) {
-                    if (((DocuParameters.find().ActiveTable != Microsoft.Dynamics.Ax.Xpp.NoYes.No) 
+                    if (((global::Dynamics.AX.Application.DocuParameters.find().ActiveTable != Microsoft.Dynamics.Ax.Xpp.NoYes.No) 
                                 && !Docu.Instance().isTableEnabled(this.callerDocCursor.TableId))) {
                         this.DragDropControl_E21.enabled(false);
                         this.DragDropControl_E21.parmDocCursorEnabled(0);

@@ -1,6 +1,7 @@
 namespace Dynamics.AX.Application.Forms
 {
     using System;
+    using Microsoft.Dynamics.Ax.Xpp;
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     

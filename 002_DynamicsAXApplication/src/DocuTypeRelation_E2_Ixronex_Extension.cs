@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                         azi(xppPrePostArgs);
                     }
                 }
-                Forms.DocuTypeRelation_E2.DocuTypeRelation_E2CoCHelper.runInitChain(_this);
+                Forms.DocuTypeRelation_E2.DocuTypeRelation_E2CoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
                 bool isenter = (DragDropParameters_E2.find().getFunc(true) == DragDropLicenseType_E2.Ent);
                 FormControl _FormControl = _this.design().controlName(@"DocuTypeColumnRelation_E2");
                 if (TrueFalseHelper.TrueFalse(_FormControl))

@@ -78,6 +78,18 @@ namespace Dynamics.AX.Application
 			return this.__imageAnnotatorControllerClassName( _value, _optionalParameterAnchor );
 		}
 
+		[DebuggerHiddenAttribute]
+		public string imageAnnotatorControllerClassName()
+		{
+			return this.imageAnnotatorControllerClassName("", true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public string imageAnnotatorControllerClassName(string _value)
+		{
+			return this.imageAnnotatorControllerClassName(_value, false);
+		}
+
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public string __imageAnnotatorControllerClassName(
 			string _value,
@@ -168,6 +180,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return this.__dataSource( _value, _optionalParameterAnchor );
+		}
+
+		[DebuggerHiddenAttribute]
+		public string dataSource()
+		{
+			return this.dataSource("", true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public string dataSource(string _value)
+		{
+			return this.dataSource(_value, false);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
@@ -262,6 +286,18 @@ namespace Dynamics.AX.Application
 			return this.__parmDocuManagementOptionsClassName( _value, _optionalParameterAnchor );
 		}
 
+		[DebuggerHiddenAttribute]
+		public string parmDocuManagementOptionsClassName()
+		{
+			return this.parmDocuManagementOptionsClassName("", true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public string parmDocuManagementOptionsClassName(string _value)
+		{
+			return this.parmDocuManagementOptionsClassName(_value, false);
+		}
+
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public string __parmDocuManagementOptionsClassName(
 			string _value,
@@ -348,6 +384,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return this.__disableDelete( _value, _optionalParameterAnchor );
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableDelete()
+		{
+			return this.disableDelete(false, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableDelete(bool _value)
+		{
+			return this.disableDelete(_value, false);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
@@ -441,6 +489,18 @@ namespace Dynamics.AX.Application
 			return this.__disableUpload( _value, _optionalParameterAnchor );
 		}
 
+		[DebuggerHiddenAttribute]
+		public bool disableUpload()
+		{
+			return this.disableUpload(false, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableUpload(bool _value)
+		{
+			return this.disableUpload(_value, false);
+		}
+
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public bool __disableUpload(
 			bool _value,
@@ -530,6 +590,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return this.__disableURL( _value, _optionalParameterAnchor );
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableURL()
+		{
+			return this.disableURL(false, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableURL(bool _value)
+		{
+			return this.disableURL(_value, false);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
@@ -623,6 +695,18 @@ namespace Dynamics.AX.Application
 			return this.__disableNotes( _value, _optionalParameterAnchor );
 		}
 
+		[DebuggerHiddenAttribute]
+		public bool disableNotes()
+		{
+			return this.disableNotes(false, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableNotes(bool _value)
+		{
+			return this.disableNotes(_value, false);
+		}
+
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public bool __disableNotes(
 			bool _value,
@@ -712,6 +796,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return this.__disableAnnotator( _value, _optionalParameterAnchor );
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableAnnotator()
+		{
+			return this.disableAnnotator(false, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableAnnotator(bool _value)
+		{
+			return this.disableAnnotator(_value, false);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
@@ -805,6 +901,18 @@ namespace Dynamics.AX.Application
 			return this.__disableDocumentViewer( _value, _optionalParameterAnchor );
 		}
 
+		[DebuggerHiddenAttribute]
+		public bool disableDocumentViewer()
+		{
+			return this.disableDocumentViewer(false, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool disableDocumentViewer(bool _value)
+		{
+			return this.disableDocumentViewer(_value, false);
+		}
+
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public bool __disableDocumentViewer(
 			bool _value,
@@ -894,6 +1002,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return this.__maxWidth( _value, _optionalParameterAnchor );
+		}
+
+		[DebuggerHiddenAttribute]
+		public int maxWidth()
+		{
+			return this.maxWidth(0, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public int maxWidth(int _value)
+		{
+			return this.maxWidth(_value, false);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
@@ -987,6 +1107,18 @@ namespace Dynamics.AX.Application
 			return this.__maxHeight( _value, _optionalParameterAnchor );
 		}
 
+		[DebuggerHiddenAttribute]
+		public int maxHeight()
+		{
+			return this.maxHeight(0, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public int maxHeight(int _value)
+		{
+			return this.maxHeight(_value, false);
+		}
+
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public int __maxHeight(
 			int _value,
@@ -1076,6 +1208,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return this.__showScanProcessInfo( _value, _optionalParameterAnchor );
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool showScanProcessInfo()
+		{
+			return this.showScanProcessInfo(false, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool showScanProcessInfo(bool _value)
+		{
+			return this.showScanProcessInfo(_value, false);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
@@ -1171,6 +1315,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return this.__isPreviewForm( _value, _optionalParameterAnchor );
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool isPreviewForm()
+		{
+			return this.isPreviewForm(false, true);
+		}
+
+		[DebuggerHiddenAttribute]
+		public bool isPreviewForm(bool _value)
+		{
+			return this.isPreviewForm(_value, false);
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]

@@ -90,6 +90,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        [DebuggerHidden]
+        public string source()
+        {
+            return this.source("", true);
+        }
+
+        [DebuggerHidden]
+        public string source(string _value)
+        {
+            return this.source(_value, false);
+        }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         public string __XppSource([In]string _value, [In][DefaultParameterValue(true)]bool e)
@@ -164,6 +176,18 @@ namespace Dynamics.AX.Application
                     __RemoveCalledListForIntercepted("title");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public string title()
+        {
+            return this.title("", true);
+        }
+
+        [DebuggerHidden]
+        public string title(string _value)
+        {
+            return this.title(_value, false);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]

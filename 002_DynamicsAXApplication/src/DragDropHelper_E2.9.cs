@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                                     }
                                     else
                                     {
-                                        ((Info)XppObjectBase.GetInfologVar()).add(Exception.Warning, SysLabel.labelId2String("@ApplicationPlatform:ProblemApplyingExtension") + f.name() + ":" + ex.Message);
+                                        ((Info)XppObjectBase.GetInfologVar()).add(Exception_.Warning, SysLabel.labelId2String("@ApplicationPlatform:ProblemApplyingExtension") + f.name() + ":" + ex.Message);
                                     }
                                 }
                             }

@@ -100,6 +100,18 @@ namespace Dynamics.AX.Application
 
 			return r_boOutputValue;
 		}
+
+		[DebuggerHidden]
+		public string dataSource()
+		{
+			return this.dataSource("", true);
+		}
+
+		[DebuggerHidden]
+		public string dataSource(string _value)
+		{
+			return this.dataSource(_value, false);
+		}
 		
 
 		[EditorBrowsableAttribute((EditorBrowsableState.Never))]
@@ -189,6 +201,18 @@ namespace Dynamics.AX.Application
 			r_boOutputValue = this.@__parmTags(_tagsField, e);
 
 			return r_boOutputValue;
+		}
+
+		[DebuggerHidden]
+		public FormBindingDataField parmTags()
+		{
+			return this.parmTags(null, true);
+		}
+
+		[DebuggerHidden]
+		public FormBindingDataField parmTags(FormBindingDataField _tagsField)
+		{
+			return this.parmTags(_tagsField, false);
 		}
 		
 
@@ -280,6 +304,18 @@ namespace Dynamics.AX.Application
 			r_boOutputValue = this.@__parmDataSource(_dataSource, e);
 
 			return r_boOutputValue;
+		}
+
+		[DebuggerHidden]
+		public string parmDataSource()
+		{
+			return this.parmDataSource("", true);
+		}
+
+		[DebuggerHidden]
+		public string parmDataSource(string _dataSource)
+		{
+			return this.parmDataSource(_dataSource, false);
 		}
 		
 

@@ -103,6 +103,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual Common makeRecord() => XppRuntime.NewRecord(TableId);
 
+        /// <summary>The record a buffer stands for (itself; tables that link to another record override it).</summary>
+        public virtual Common getCursor() => this;
+
         /// <summary>The record as its table class (a plain buffer becomes a buffer of its table's class).</summary>
         public Common GetMapTable()
         {

@@ -107,6 +107,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string Plus(string a, object b) => (a ?? "") + CastHelper.ObjectToString(b);
         public static string Plus(object a, string b) => CastHelper.ObjectToString(a) + (b ?? "");
         public static object[] Plus(object[] a, object[] b) => (a ?? new object[0]).Concat(b ?? new object[0]).ToArray();
+        public static object[] Plus(object[] a, object b) => b is object[] c ? Plus(a, c) : (a ?? new object[0]).Concat(new[] { b }).ToArray();
+        public static long Plus(long a, long b) => a + b;
         public static object Plus(object a, object b)
         {
             if (a is string || b is string) return CastHelper.ObjectToString(a) + CastHelper.ObjectToString(b);

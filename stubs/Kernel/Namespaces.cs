@@ -132,3 +132,5 @@ namespace Microsoft.WindowsAzure.Storage { internal static class NamespaceMarker
 namespace MsgReader { internal static class NamespaceMarker { } }
 namespace MsgReader.Mime { internal static class NamespaceMarker { } }
 namespace MsgReader.Outlook { internal static class NamespaceMarker { } }
+namespace Microsoft.Dynamics.Ax.Xpp.DV { internal static class NamespaceMarker { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Data.Relationships { internal static class NamespaceMarker { } }

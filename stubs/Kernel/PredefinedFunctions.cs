@@ -25,6 +25,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // ---- select statements ----
         public static binNode newBinNode(exprNode left, exprNode right, int op) => new binNode(left, right, op);
         public static binNode newBinNode(exprNode left, exprNode right, Operators op) => new binNode(left, right, (int)op);
+        public static binNode newBinNode(exprNode left, exprNode right, global::Dynamics.AX.Application.ExpressionNodeType op) => new binNode(left, right, (int)op);
         public static fieldExpr newFieldExpr(Common buffer, int fieldId) => new fieldExpr(buffer, fieldId);
         public static notNode newNotNode(exprNode e) => new notNode(e);
         public static object Where(exprNode condition, Common buffer) { buffer.AddWhere(condition); return null; }

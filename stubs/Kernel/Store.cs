@@ -137,6 +137,9 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
             return cmd;
         }
 
+        /// <summary>Raised once a table exists in the session's database (a host table can fill itself then).</summary>
+        public static event Action<string, int> TableCreated;
+
         public static void EnsureTable(string physical, int tableId)
         {
             lock (Gate)
@@ -147,6 +150,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
                 columns[physical] = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "RecId" };
                 foreach (string f in XppRuntime.SystemFields.Concat(XppRuntime.DeclaredFields(tableId)))
                     EnsureColumn(physical, tableId, f);
+                TableCreated?.Invoke(physical, tableId);
             }
         }
 

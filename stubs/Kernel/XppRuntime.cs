@@ -150,6 +150,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
             t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(Guid) || t == typeof(byte[])
             || t == typeof(object[]) || t == typeof(AxShared.utcdatetime) || t == typeof(AxShared.Date) || t == typeof(DateTime);
 
+        /// <summary>Every loaded table class (of the add-on and of the stand-in).</summary>
+        public static IEnumerable<Type> TableTypes()
+        {
+            foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                string an = a.GetName().Name;
+                if (a.IsDynamic || (an != "Host" && an != "Application")) continue;
+                foreach (var t in a.GetTypes())
+                    if (t.IsSubclassOf(typeof(Common)) && !t.IsAbstract && !t.IsNested) yield return t;
+            }
+        }
+
         public static Type TableType(int tableId) => FindType(TableName(tableId), typeof(Common));
 
         public static int ClassId(string name)

@@ -315,7 +315,11 @@ namespace Dynamics.AX.Application
             if (index >= 0 && index < Rows.Count)
                 foreach (var ds in new[] { this }.Concat(AllJoined()))
                 {
-                    if (Rows[index].TryGetValue(ds, out Common r)) ds.Cursor.data(r);
+                    if (Rows[index].TryGetValue(ds, out Common r))
+                    {
+                        if (ds.FollowsCaller) ds.Cursor.TableId = r.TableId;
+                        ds.Cursor.data(r);
+                    }
                     else ds.Cursor.SetNullCursor();
                     ds.Cursor.FormDataSourceValue = ds;
                     ds.Cursor.MarkSaved();

@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             foreach (var ds in form.DataSourceList)
             {
                 var root = ds.RootSource;
-                sb.Append(indent).Append("  data source ").Append(ds.name()).Append(" (").Append(XppRuntime.TableName(ds.table())).Append("): ");
+                sb.Append(indent).Append("  data source ").Append(ds.name()).Append(" (").Append(XppRuntime.TableName(ds.FollowsCaller ? ds.cursor().TableId : ds.table())).Append("): ");
                 if (ds.LinkType == FormLinkType.ExistJoin || ds.LinkType == FormLinkType.NotExistJoin)
                 {
                     sb.Append(ds.LinkType == FormLinkType.ExistJoin ? "filters " : "excludes from ").AppendLine(ds.JoinSource?.name());

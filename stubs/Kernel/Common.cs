@@ -99,7 +99,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual void initValue() { }
 
-        public void Initvalue() => initValue();
+        public void Initvalue() => RunOverride("initValue", initValue, () => { });
 
         public virtual Common makeRecord() => XppRuntime.NewRecord(TableId);
 
@@ -230,15 +230,26 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // ---- writes ----
 
-        public void Insert() { insert(); }
+        // A table's override of insert/update/delete/initValue/validateField calls the kernel method of the same name
+        // (its super()); while the override runs, that call does the kernel's own work instead of calling it again.
+        [NonSerialized] readonly HashSet<string> running = new HashSet<string>();
+
+        bool RunOverride(string method, Action overridden, Action kernel)
+        {
+            if (!running.Add(method)) { kernel(); return false; }
+            try { overridden(); } finally { running.Remove(method); }
+            return true;
+        }
+
+        public void Insert() { RunOverride("insert", insert, doInsert); }
         public virtual void insert() { doInsert(); }
         public void doInsert() { Store.Insert(this, true); }
 
-        public void Update() { update(); }
+        public void Update() { RunOverride("update", update, doUpdate); }
         public virtual void update() { doUpdate(); }
         public void doUpdate() { Store.Update(this, true); }
 
-        public void Delete() { if (skipDelete) doDelete(); else delete(); }
+        public void Delete() { if (skipDelete) doDelete(); else RunOverride("delete", delete, doDelete); }
         public virtual void delete() { doDelete(); }
         public void doDelete() { Store.Delete(this, true); }
 
@@ -248,7 +259,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool validateWrite() => true;
         public virtual bool validateField(int fieldId) => true;
         public virtual bool validateDelete() => true;
-        public bool Validatefield(int fieldId) => validateField(fieldId);
+        public bool Validatefield(int fieldId)
+        {
+            bool ok = true;
+            RunOverride("validateField", () => ok = validateField(fieldId), () => ok = true);
+            return ok;
+        }
 
         /// <summary>delete_from: every row the pending where-clause selects, through delete() unless skipped.</summary>
         public object DeleteAll()

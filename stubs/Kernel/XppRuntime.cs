@@ -111,9 +111,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case "createddatetime": case "modifieddatetime": return typeof(AxShared.utcdatetime);
             }
             Type t = TableType(tableId);
-            if (t == null) return null;
-            PropertyInfo p = PropertyOf(t, fieldName);
-            return p?.PropertyType;
+            PropertyInfo p = t == null ? null : PropertyOf(t, fieldName);
+            return p?.PropertyType ?? ExtensionFieldType(tableId, fieldName);
         }
 
         static readonly Dictionary<string, PropertyInfo> propCache = new Dictionary<string, PropertyInfo>();

@@ -1,0 +1,316 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>A1-A6: the attachment part on host forms, dropping files on records, choosing the record, browsing,
+    /// thumbnails and the upload storage; and S1's record handler for invoice lines.</summary>
+    public class AttachmentTests : HostTest
+    {
+        // ---- helpers ----
+
+        static List<T> All<T>() where T : Common, new()
+        {
+            var list = new List<T>();
+            var b = new T();
+            b.Search(b.__tablehandle());
+            while (b.NextRec()) list.Add((T)b.data());
+            return list;
+        }
+
+        static PurchTable Order(string id) => Insert(new PurchTable(), ("PurchId", id), ("OrderAccount", "V001"));
+
+        static FormControl DropControl(FormRun form) => HostForms.Control(HostForms.Part(form, "DragDropFormPart_E2"), "DragDropControl_E21");
+
+        /// <summary>The control's script: a new drop gets an id, each file goes up as Base64.</summary>
+        static void Drop(FormControl control, string uid, string fileName, string content)
+        {
+            HostForms.Command(control, "setUID", uid);
+            HostForms.Command(control, "UploadFile", fileName, Convert.ToBase64String(Encoding.UTF8.GetBytes(content)), "", uid);
+        }
+
+        static string Content(DocuRef docuRef)
+        {
+            using (var s = DocumentManagement.getAttachmentStream(docuRef))
+            using (var r = new StreamReader(s)) return r.ReadToEnd();
+        }
+
+        static void DocuType(string id) => Insert(new DocuType(), ("TypeId", id), ("TypeGroup", DocuTypeGroup.File));
+
+        // ---- S1: start-up ----
+
+        [Fact]
+        public void InvoiceLineInsertedGetsThePurchaseLineAttachments()
+        {
+            Licensed();
+            var order = Order("P001");
+            var line = Insert(new PurchLine(), ("PurchId", "P001"), ("InventTransId", "IT1"), ("ItemId", "I1"));
+            var docu = Insert(new DocuRef(), ("RefTableId", line.TableId), ("RefRecId", line.RecId), ("RefCompanyId", line.dataAreaId), ("Name", "spec"), ("TypeId", "Note"));
+
+            var invoiceLine = Insert(new VendInvoiceInfoLine(), ("ParmId", "PM1"), ("InventTransId", "IT1"), ("ItemId", "I1"));
+
+            var tag = Assert.Single(All<TagDefinition_E2>(), t => t.RefTableId == invoiceLine.TableId && t.RefRecId == invoiceLine.RecId);
+            Assert.Contains(All<TagRef_E2>(), r => r.TagRefId == tag.RecId && r.RefTableId == docu.TableId && r.RefRecId == docu.RecId);
+        }
+
+        // ---- A1: the part on host forms ----
+
+        [Fact]
+        public void FormSetupRowDisablingAFormKeepsThePartOff()
+        {
+            Licensed();
+            var order = Order("P001");
+            Insert(new DragDropFormSetup_E2(), ("FormName", "PurchTable"), ("DragDropDisableEnable", DragDropDisableEnable_E2.Disable));
+
+            Assert.Null(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"));
+            Assert.NotNull(HostForms.Part(HostForms.Open("VendTable"), "DragDropFormPart_E2"));
+        }
+
+        [Fact]
+        public void AttachmentFormGetsThePartOnlyWhenSetupEnablesIt()
+        {
+            Licensed();
+            Assert.Null(HostForms.Part(HostForms.Open("DocuRef"), "DragDropFormPart_E2"));
+
+            Insert(new DragDropFormSetup_E2(), ("FormName", "DocuRef"), ("DragDropDisableEnable", DragDropDisableEnable_E2.Enable));
+            Assert.NotNull(HostForms.Part(HostForms.Open("DocuRef"), "DragDropFormPart_E2"));
+        }
+
+        // ---- A2: drop files on a record ----
+
+        [Fact]
+        public void DroppedFileIsStoredOnTheOrderWithTheParameterDocumentType()
+        {
+            Licensed();
+            DocuType("Scan");
+            var parameters = DragDropParameters_E2.find(true);
+            parameters.DocuTypeId = "Scan";
+            parameters.Update();
+            var order = Order("P001");
+            var control = DropControl(HostForms.Open("PurchTable", null, order));
+
+            Drop(control, "u1", "hello.txt", "hello");
+            HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
+
+            var docu = Assert.Single(All<DocuRef>());
+            Assert.Equal((order.TableId, order.RecId, "Scan", "hello.txt"), (docu.RefTableId, docu.RefRecId, docu.TypeId, docu.Name));
+            Assert.Equal("hello", Content(docu));
+        }
+
+        [Fact]
+        public void FileWaitsOnThePlaceholderUntilTheRecordIsChosenAndTakesTheTableType()
+        {
+            Licensed();
+            DocuType("Scan");
+            DocuType("Invoice");
+            Insert(new DocuTypeRelation_E2(), ("ModuleTableRel", 2), ("Table_Id", PurchTable.__k_PurchTableId), ("DocuTypeId", "Invoice"));
+            var parameters = DragDropParameters_E2.find(true);
+            parameters.DocuTypeId = "Scan";
+            parameters.Update();
+            var order = Order("P001");
+            var control = DropControl(HostForms.Open("PurchTable", null, order));
+
+            Drop(control, "u1", "a.txt", "a");
+            var waiting = Assert.Single(All<DocuRef>());
+            Assert.Equal(DragDropDocTable_E2.__k_DragDropDocTable_E2Id, waiting.RefTableId);
+
+            HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
+
+            var moved = Assert.Single(All<DocuRef>());
+            Assert.Equal((order.RecId, "Invoice"), (moved.RefRecId, moved.TypeId));
+            Assert.Equal("a", Content(moved));
+        }
+
+        [Fact]
+        public void FileOfABlockedTypeIsRefused()
+        {
+            Licensed();
+            var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
+            HostForms.Command(control, "setUID", "u1");
+
+            Assert.ThrowsAny<Exception>(() => HostForms.Command(control, "UploadFile", "run.exe", Convert.ToBase64String(new byte[] { 1 }), "", "u1"));
+            Assert.Empty(All<DocuRef>());
+        }
+
+        [Fact]
+        public void UploadGoesToTheCurrentOrderAndIsLinkedToTheOtherMarkedOrders()
+        {
+            Licensed();
+            var first = Order("P001");
+            var second = Order("P002");
+            var third = Order("P003");
+            var form = HostForms.Open("PurchTable", null, first);
+            HostForms.Mark(HostForms.DataSource(form, "PurchTable"), first.RecId, third.RecId);
+            var control = DropControl(form);
+
+            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "a.txt", Encoding.UTF8.GetBytes("a")));
+            HostForms.Mark(HostForms.DataSource(form, "PurchTable"));
+            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "b.txt", Encoding.UTF8.GetBytes("b")));
+
+            var docs = All<DocuRef>();
+            Assert.Equal(new[] { (first.RecId, "a.txt", NoYes.Yes), (first.RecId, "b.txt", NoYes.No), (third.RecId, "a.txt", NoYes.No) },
+                docs.Select(d => (d.RefRecId, d.Name, d.DefaultAttachment)).OrderBy(d => d.RefRecId).ThenBy(d => d.Name).ToArray());
+            Assert.Equal("a", Content(docs.Single(d => d.RefRecId == third.RecId)));
+        }
+
+        [Fact]
+        public void DropOnAColumnTakesTheColumnsDocumentType()
+        {
+            Licensed();
+            DocuType("Vendor");
+            Insert(new DocuTypeColumnRelation_E2(), ("ColType", DragDropDocuColType_E2.Field), ("Tablelabel", "PurchTable"), ("FieldLabel", "OrderAccount"), ("DocuTypeId", "Vendor"));
+            var order = Order("P001");
+            var control = DropControl(HostForms.Open("PurchTable", null, order));
+
+            HostForms.Command(control, "setgFormControl", "PurchTable_OrderAccount");
+            Drop(control, "u1", "a.txt", "a");
+
+            Assert.Equal("Vendor", Assert.Single(All<DocuRef>()).TypeId);
+        }
+
+        // ---- A3: choose the record ----
+
+        [Fact]
+        public void DropOnTheGridAsksWhichOrderAndAttachesToTheChosenOne()
+        {
+            Licensed();
+            var first = Order("P001");
+            var second = Order("P002");
+            var form = HostForms.Open("PurchTable", null, first);
+            var control = DropControl(form);
+            Drop(control, "u1", "a.txt", "a");
+
+            HostUser.Answers.Enqueue((Action<FormRun>)(dialog =>
+            {
+                var records = HostForms.DataSource(dialog, "FormDataRecordSelectorStore_E2");
+                for (var row = (FormDataRecordSelectorStore_E2)records.getFirst(); row != null && row.RecId != 0; row = records.getNext() as FormDataRecordSelectorStore_E2)
+                    if (row.Identifier == "P002") HostForms.MoveTo(records, row.RecId);
+                HostForms.Focus(dialog, "DataSourceRecordSelector");
+            }));
+            HostUser.Answers.Enqueue("ok");
+            HostForms.Command(control, "SelectRecord", "Grid", "u1", "", "", "");
+
+            Assert.Equal(second.RecId, Assert.Single(All<DocuRef>()).RefRecId);
+        }
+
+        [Fact]
+        public void CancelledChoiceLeavesTheFileOnThePlaceholder()
+        {
+            Licensed();
+            Order("P002");
+            var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
+            Drop(control, "u1", "a.txt", "a");
+
+            HostUser.Answers.Enqueue("cancel");
+            Assert.Equal("0", HostForms.Command(control, "SelectRecord", "Grid", "u1", "", "", ""));
+
+            Assert.Equal(DragDropDocTable_E2.__k_DragDropDocTable_E2Id, Assert.Single(All<DocuRef>()).RefTableId);
+        }
+
+        // ---- A4: browse ----
+
+        [Fact]
+        public void PartShowsTheAttachmentsOfTheCurrentOrder()
+        {
+            Licensed();
+            var first = Order("P001");
+            var second = Order("P002");
+            var form = HostForms.Open("PurchTable", null, first);
+            var control = DropControl(form);
+            Drop(control, "u1", "first.txt", "1");
+            HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
+            HostForms.MoveTo(form, "PurchTable", second.RecId);
+            Drop(control, "u2", "second.txt", "2");
+            HostForms.Command(control, "SelectRecord", "", "u2", "", "", "");
+
+            var part = HostForms.Part(form, "DragDropFormPart_E2");
+            string shown = HostForms.Describe(part);
+            Assert.Contains("second.txt", shown);
+            Assert.DoesNotContain("first.txt", shown);
+
+            HostForms.MoveTo(form, "PurchTable", first.RecId);
+            shown = HostForms.Describe(part);
+            Assert.Contains("first.txt", shown);
+            Assert.DoesNotContain("second.txt", shown);
+        }
+
+        // ---- A5: thumbnails ----
+
+        [Fact]
+        public void ImageAttachmentShowsItsPictureOthersAnIcon()
+        {
+            Licensed();
+            var parameters = DragDropParameters_E2.find(true);
+            parameters.ImageThumbs = NoYes.Yes;
+            parameters.Update();
+            new SysGlobalObjectCache().insert("ddFeature", new object[] { "_ddLicenseFeature", "ThumbnailPreview" }, new object[] { true });
+            var order = Order("P001");
+            var form = HostForms.Open("PurchTable", null, order);
+            var control = DropControl(form);
+
+            byte[] png;
+            using (var bmp = new System.Drawing.Bitmap(400, 300))
+            using (var ms = new MemoryStream())
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bmp)) g.Clear(System.Drawing.Color.Red);
+                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                png = ms.ToArray();
+            }
+            HostForms.Command(control, "setUID", "u1");
+            HostForms.Command(control, "UploadFile", "photo.png", Convert.ToBase64String(png), "", "u1");
+            HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
+            Drop(control, "u2", "notes.txt", "x");
+            HostForms.Command(control, "SelectRecord", "", "u2", "", "", "");
+
+            var docs = All<DocuRef>().ToDictionary(d => d.Name);
+            var picture = ImageReference.unpack(DragDropHelper_E2.getThumbnail(docs["photo.png"]));
+            var icon = ImageReference.unpack(DragDropHelper_E2.getThumbnail(docs["notes.txt"]));
+            Assert.Equal(ImageReferenceType.Image, picture.parmType());
+            Assert.Equal(ImageReferenceType.AotResource, icon.parmType());
+        }
+
+        // ---- A6: upload storage ----
+
+        [Fact]
+        public void UploadGoesToBlobStorageAndAttachesToTheOrder()
+        {
+            Licensed();
+            var order = Order("P001");
+            var control = DropControl(HostForms.Open("PurchTable", null, order));
+
+            string result = HostForms.Upload(control, "report.txt", Encoding.UTF8.GetBytes("report"));
+            HostForms.SetProperty(control, "FileUploadResult_E2", result);
+
+            var docu = Assert.Single(All<DocuRef>());
+            Assert.Equal((order.RecId, "report.txt"), (docu.RefRecId, docu.Name));
+            Assert.Equal("report", Content(docu));
+        }
+
+        [Fact]
+        public void UploadedFileCanBeOpenedByItsLinkUntilDeletedOrExpired()
+        {
+            Licensed();
+            var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
+            HostForms.Upload(control, "report.txt", Encoding.UTF8.GetBytes("report"));
+            var result = (FileUploadStorageResult_E2)((FileUpload)control).getFileUploadResult();
+
+            var copy = new FileUploadStorageResult_E2();
+            copy.unpack(result.pack());
+            using (var r = new StreamReader(Dynamics.AX.Application.File.UseFileFromURL(copy.getDownloadUrl()))) Assert.Equal("report", r.ReadToEnd());
+
+            XppRuntime.Now = DateTime.UtcNow.AddDays(8);
+            Assert.ThrowsAny<Exception>(() => copy.getDownloadUrl());
+            XppRuntime.Now = null;
+
+            result.deleteResult();
+            Assert.False(result.getUploadStatus());
+            Assert.ThrowsAny<Exception>(() => copy.getDownloadUrl());
+        }
+    }
+}

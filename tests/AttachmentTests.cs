@@ -174,6 +174,24 @@ namespace Tests
             Assert.Equal("Vendor", Assert.Single(All<DocuRef>()).TypeId);
         }
 
+        [Fact]
+        public void ModuleTypeAppliesWhenTheTableHasNone()
+        {
+            Licensed();
+            DocuType("Scan");
+            DocuType("Buying");
+            Insert(new DocuTypeRelation_E2(), ("ModuleTableRel", 1), ("Module", ModuleAxapta.Purch), ("DocuTypeId", "Buying"));
+            var parameters = DragDropParameters_E2.find(true);
+            parameters.DocuTypeId = "Scan";
+            parameters.Update();
+            var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
+
+            Drop(control, "u1", "a.txt", "a");
+            HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
+
+            Assert.Equal("Buying", Assert.Single(All<DocuRef>()).TypeId);
+        }
+
         // ---- A3: choose the record ----
 
         [Fact]
@@ -240,6 +258,19 @@ namespace Tests
             Assert.DoesNotContain("second.txt", shown);
         }
 
+        [Fact]
+        public void ControlHandsItsScriptTheNthAttachmentOfTheRecord()
+        {
+            Licensed();
+            var form = HostForms.Open("PurchTable", null, Order("P001"));
+            var control = DropControl(form);
+            Drop(control, "u1", "a.txt", "first");
+            HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
+
+            Assert.Equal("data:image/txt;base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes("first")), HostForms.Command(control, "getAttachment", 1));
+            Assert.Equal("", HostForms.Command(control, "getAttachment", 2));
+        }
+
         // ---- A5: thumbnails ----
 
         [Fact]
@@ -250,29 +281,36 @@ namespace Tests
             parameters.ImageThumbs = NoYes.Yes;
             parameters.Update();
             new SysGlobalObjectCache().insert("ddFeature", new object[] { "_ddLicenseFeature", "ThumbnailPreview" }, new object[] { true });
-            var order = Order("P001");
-            var form = HostForms.Open("PurchTable", null, order);
+            var form = HostForms.Open("PurchTable", null, Order("P001"));
             var control = DropControl(form);
-
-            byte[] png;
-            using (var bmp = new System.Drawing.Bitmap(400, 300))
-            using (var ms = new MemoryStream())
-            {
-                using (var g = System.Drawing.Graphics.FromImage(bmp)) g.Clear(System.Drawing.Color.Red);
-                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
-                png = ms.ToArray();
-            }
             HostForms.Command(control, "setUID", "u1");
-            HostForms.Command(control, "UploadFile", "photo.png", Convert.ToBase64String(png), "", "u1");
+            HostForms.Command(control, "UploadFile", "photo.png", Convert.ToBase64String(Picture(400, 300)), "", "u1");
             HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
             Drop(control, "u2", "notes.txt", "x");
             HostForms.Command(control, "SelectRecord", "", "u2", "", "", "");
 
+            var part = HostForms.Part(form, "DragDropFormPart_E2");
             var docs = All<DocuRef>().ToDictionary(d => d.Name);
-            var picture = ImageReference.unpack(DragDropHelper_E2.getThumbnail(docs["photo.png"]));
-            var icon = ImageReference.unpack(DragDropHelper_E2.getThumbnail(docs["notes.txt"]));
+            HostForms.MoveTo(part, "DocuRef", docs["photo.png"].RecId);
+            var picture = ImageReference.unpack(CastHelper.ObjectToContainer(HostForms.Control(part, "Thumbnail").ControlValue()));
+            HostForms.MoveTo(part, "DocuRef", docs["notes.txt"].RecId);
+            var icon = ImageReference.unpack(CastHelper.ObjectToContainer(HostForms.Control(part, "Thumbnail").ControlValue()));
+
             Assert.Equal(ImageReferenceType.Image, picture.parmType());
+            using (var shown = System.Drawing.Image.FromStream(new MemoryStream(picture.parmImageData())))
+                Assert.True(shown.Width <= 320 && shown.Width > 0);
             Assert.Equal(ImageReferenceType.AotResource, icon.parmType());
+        }
+
+        static byte[] Picture(int width, int height)
+        {
+            using (var bmp = new System.Drawing.Bitmap(width, height))
+            using (var ms = new MemoryStream())
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bmp)) g.Clear(System.Drawing.Color.Red);
+                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return ms.ToArray();
+            }
         }
 
         // ---- A6: upload storage ----

@@ -1287,6 +1287,7 @@ namespace Dynamics.AX.Application
                 DragDropHelper_E2.checkDocuRefSecurity(true);
                 DragDropHelper_E2.checkDynamicTag(true);
                 DragDropHelper_E2.checkHideHelp(true);
+                DragDropHelper_E2.checkThumbnail(true);
                 if (updatePostHandler != null)
                 {
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);

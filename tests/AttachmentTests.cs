@@ -76,9 +76,12 @@ namespace Tests
         public void AttachmentFormGetsThePartOnlyWhenSetupEnablesIt()
         {
             Licensed();
+            Assert.Null(HostForms.Part(HostForms.Open("DocuView"), "DragDropFormPart_E2"));
             Assert.Null(HostForms.Part(HostForms.Open("DocuRef"), "DragDropFormPart_E2"));
 
+            Insert(new DragDropFormSetup_E2(), ("FormName", "DocuView"), ("DragDropDisableEnable", DragDropDisableEnable_E2.Enable));
             Insert(new DragDropFormSetup_E2(), ("FormName", "DocuRef"), ("DragDropDisableEnable", DragDropDisableEnable_E2.Enable));
+            Assert.NotNull(HostForms.Part(HostForms.Open("DocuView"), "DragDropFormPart_E2"));
             Assert.NotNull(HostForms.Part(HostForms.Open("DocuRef"), "DragDropFormPart_E2"));
         }
 
@@ -274,12 +277,9 @@ namespace Tests
         // ---- A5: thumbnails ----
 
         [Fact]
-        public void ImageAttachmentShowsItsPictureOthersAnIcon()
+        public void ImageAttachmentShowsItsPictureWhenThumbnailsAreOnOthersAnIcon()
         {
             Licensed();
-            var parameters = DragDropParameters_E2.find(true);
-            parameters.ImageThumbs = NoYes.Yes;
-            parameters.Update();
             new SysGlobalObjectCache().insert("ddFeature", new object[] { "_ddLicenseFeature", "ThumbnailPreview" }, new object[] { true });
             var form = HostForms.Open("PurchTable", null, Order("P001"));
             var control = DropControl(form);
@@ -288,18 +288,26 @@ namespace Tests
             HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
             Drop(control, "u2", "notes.txt", "x");
             HostForms.Command(control, "SelectRecord", "", "u2", "", "", "");
-
             var part = HostForms.Part(form, "DragDropFormPart_E2");
             var docs = All<DocuRef>().ToDictionary(d => d.Name);
-            HostForms.MoveTo(part, "DocuRef", docs["photo.png"].RecId);
-            var picture = ImageReference.unpack(CastHelper.ObjectToContainer(HostForms.Control(part, "Thumbnail").ControlValue()));
-            HostForms.MoveTo(part, "DocuRef", docs["notes.txt"].RecId);
-            var icon = ImageReference.unpack(CastHelper.ObjectToContainer(HostForms.Control(part, "Thumbnail").ControlValue()));
+            ImageReference Thumbnail(string name)
+            {
+                HostForms.MoveTo(part, "DocuRef", docs[name].RecId);
+                return ImageReference.unpack(CastHelper.ObjectToContainer(HostForms.Control(part, "Thumbnail").ControlValue()));
+            }
+            Assert.Equal("ImageFileIcon_E2", Thumbnail("photo.png").parmResourceName());
 
+            var parameters = DragDropParameters_E2.find(true);
+            parameters.ImageThumbs = NoYes.Yes;
+            parameters.Update();
+
+            var picture = Thumbnail("photo.png");
             Assert.Equal(ImageReferenceType.Image, picture.parmType());
-            using (var shown = System.Drawing.Image.FromStream(new MemoryStream(picture.parmImageData())))
-                Assert.True(shown.Width <= 320 && shown.Width > 0);
-            Assert.Equal(ImageReferenceType.AotResource, icon.parmType());
+            var stored = Assert.Single(All<EcoResProductImage>(), i => i.RefRecId == docs["photo.png"].RecId);
+            var medium = new Image();
+            medium.setData(stored.MediumSize);
+            Assert.Equal(medium.Bytes, picture.parmImageData());
+            Assert.Equal(ImageReferenceType.AotResource, Thumbnail("notes.txt").parmType());
         }
 
         static byte[] Picture(int width, int height)

@@ -280,10 +280,10 @@ namespace Dynamics.AX.Application
         {
             string id = _labelId ?? "";
             if (!id.StartsWith("@")) return id;
-            string text = LabelHelper.GetLabel(id, _language);
+            string text = LabelHelper.GetLabel(id);
             if (text != id) return text;
             int colon = id.IndexOf(':');
-            return colon > 0 ? LabelHelper.GetLabel(id.Substring(colon + 1), _language) : id;
+            return colon > 0 ? LabelHelper.GetLabel(id.Substring(colon + 1)) : id;
         }
     }
 

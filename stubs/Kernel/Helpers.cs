@@ -148,7 +148,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static partial class LabelHelper
     {
         public static readonly Dictionary<string, string> Labels = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        public static string GetLabel(string labelId, string language = null) => labelId != null && Labels.TryGetValue(labelId, out string t) ? t : labelId ?? "";
+        public static string GetLabel(string labelId) => labelId != null && Labels.TryGetValue(labelId, out string t) ? t : labelId ?? "";
+
+        /// <summary>A label of a label file, as the compiled code asks for it: ("SYS", "@SYS99219") or
+        /// ("ApplicationPlatform", "FileUploadFailed"), which is the label @ApplicationPlatform:FileUploadFailed.</summary>
+        public static string GetLabel(string labelFile, string labelId)
+            => GetLabel(labelId == null || labelId.StartsWith("@") ? labelId : "@" + labelFile + ":" + labelId);
     }
 
     public partial class ErrorException : Exception

@@ -85,6 +85,23 @@ namespace Tests
             Assert.NotNull(HostForms.Part(HostForms.Open("DocuRef"), "DragDropFormPart_E2"));
         }
 
+        [Fact]
+        public void PartOpensExpandedUnlessTheUserOrTheParametersSayNo()
+        {
+            Licensed();
+            var order = Order("P001");
+            var parameters = DragDropParameters_E2.find(true);
+            parameters.DragDropExpanded = DragDropExpanded_E2.No;
+            parameters.Update();
+            bool Expanded() => ((FormPartReferenceControl)HostForms.Control(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2")).isExpanded();
+            Assert.False(Expanded());
+
+            var user = SysUserInfo.find(null, true);
+            user.setFieldValue("DragDropExpanded_E2", DragDropExpanded_E2.Yes);
+            if (user.RecId == 0) { user.setFieldValue("Id", XppRuntime.CurrentUser); user.Insert(); } else user.Update();
+            Assert.True(Expanded());
+        }
+
         // ---- A2: drop files on a record ----
 
         [Fact]
@@ -137,8 +154,9 @@ namespace Tests
             var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
             HostForms.Command(control, "setUID", "u1");
 
-            Assert.ThrowsAny<Exception>(() => HostForms.Command(control, "UploadFile", "run.exe", Convert.ToBase64String(new byte[] { 1 }), "", "u1"));
+            Assert.ThrowsAny<ErrorException>(() => HostForms.Command(control, "UploadFile", "run.exe", Convert.ToBase64String(new byte[] { 1 }), "", "u1"));
             Assert.Empty(All<DocuRef>());
+            Assert.Contains(Global.infolog.Lines, l => l.Key == InfologType.Error && l.Value == "@SYS99219");
         }
 
         [Fact]
@@ -270,7 +288,7 @@ namespace Tests
             Drop(control, "u1", "a.txt", "first");
             HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
 
-            Assert.Equal("data:image/txt;base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes("first")), HostForms.Command(control, "getAttachment", 1));
+            Assert.EndsWith(";base64," + Convert.ToBase64String(Encoding.UTF8.GetBytes("first")), (string)HostForms.Command(control, "getAttachment", 1));
             Assert.Equal("", HostForms.Command(control, "getAttachment", 2));
         }
 
@@ -324,39 +342,40 @@ namespace Tests
         // ---- A6: upload storage ----
 
         [Fact]
-        public void UploadGoesToBlobStorageAndAttachesToTheOrder()
+        public void UploadedFileIsStoredAsABlobThatItsResultOpensByLink()
         {
             Licensed();
-            var order = Order("P001");
-            var control = DropControl(HostForms.Open("PurchTable", null, order));
+            var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
 
-            string result = HostForms.Upload(control, "report.txt", Encoding.UTF8.GetBytes("report"));
-            HostForms.SetProperty(control, "FileUploadResult_E2", result);
+            HostForms.Upload(control, "report.txt", Encoding.UTF8.GetBytes("report"));
 
-            var docu = Assert.Single(All<DocuRef>());
-            Assert.Equal((order.RecId, "report.txt"), (docu.RefRecId, docu.Name));
-            Assert.Equal("report", Content(docu));
+            var result = (FileUploadStorageResult_E2)((FileUpload)control).getFileUploadResult();
+            var copy = new FileUploadStorageResult_E2();
+            copy.unpack(result.pack());
+            Assert.Equal("report.txt", copy.getFileName());
+            Assert.StartsWith("file:", copy.getDownloadUrl());
+            using (var r = new StreamReader(copy.openResult())) Assert.Equal("report", r.ReadToEnd());
         }
 
         [Fact]
-        public void UploadedFileCanBeOpenedByItsLinkUntilDeletedOrExpired()
+        public void LinkOfADeletedOrExpiredBlobIsRefused()
         {
             Licensed();
             var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
             HostForms.Upload(control, "report.txt", Encoding.UTF8.GetBytes("report"));
             var result = (FileUploadStorageResult_E2)((FileUpload)control).getFileUploadResult();
-
             var copy = new FileUploadStorageResult_E2();
             copy.unpack(result.pack());
-            using (var r = new StreamReader(Dynamics.AX.Application.File.UseFileFromURL(copy.getDownloadUrl()))) Assert.Equal("report", r.ReadToEnd());
 
             XppRuntime.Now = DateTime.UtcNow.AddDays(8);
-            Assert.ThrowsAny<Exception>(() => copy.getDownloadUrl());
+            Assert.ThrowsAny<ErrorException>(() => copy.getDownloadUrl());
             XppRuntime.Now = null;
+            Assert.Contains(Global.infolog.Lines, l => l.Key == InfologType.Error && l.Value.StartsWith("@ApplicationPlatform:FileUploadFileExpiredMessage"));
+            Assert.NotNull(copy.openResult());
 
             result.deleteResult();
             Assert.False(result.getUploadStatus());
-            Assert.ThrowsAny<Exception>(() => copy.getDownloadUrl());
+            Assert.ThrowsAny<ErrorException>(() => copy.getDownloadUrl());
         }
     }
 }

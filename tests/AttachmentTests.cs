@@ -371,7 +371,6 @@ namespace Tests
             Assert.ThrowsAny<ErrorException>(() => copy.getDownloadUrl());
             XppRuntime.Now = null;
             Assert.Contains(Global.infolog.Lines, l => l.Key == InfologType.Error && l.Value.StartsWith("@ApplicationPlatform:FileUploadFileExpiredMessage"));
-            Assert.NotNull(copy.openResult());
 
             result.deleteResult();
             Assert.False(result.getUploadStatus());

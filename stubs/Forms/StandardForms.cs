@@ -90,7 +90,8 @@ namespace Dynamics.AX.Application
             AddFieldControl(grid, "String", "DocuRef_Name", "DocuRef", "Name");
             AddFieldControl(grid, "String", "DocuRef_Notes", "DocuRef", "Notes");
             AddFieldControl(grid, "String", "DocuValue_FileName", "DocuValue", "FileName");
-            AddFieldControl(form.Design, "DocuViewerContainer", "DocuViewerContainer", "DocuRef");
+            var preview = AddFieldControl(form.Design, "Group", "PreviewGroup");
+            AddFieldControl(preview, "DocuViewerContainer", "DocuViewerContainer", "DocuRef");
         }
 
         /// <summary>The record the attachments belong to: the record the form was opened on.</summary>

@@ -296,7 +296,14 @@ namespace Dynamics.AX.Application
         public virtual void __ne9ed593313e624c6591ffeba() => LinkActiveKernel();
         void LinkActiveKernel()
         {
-            if (FollowsCaller || JoinSource != null) executeQuery();
+            if (FollowsCaller) executeQuery();
+            else if (JoinSource != null)
+            {
+                // following the record of its join source does not move the user's focus (the form's docCursor)
+                var focus = Run?.ActiveDataSource;
+                executeQuery();
+                if (focus != null) Run.ActiveDataSource = focus;
+            }
         }
 
         public virtual bool validateWrite() => CastHelper.ToBoolean(Nested("validateWrite", () => Cursor.validateWrite()));

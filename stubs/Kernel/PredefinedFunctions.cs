@@ -220,7 +220,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             var d = AxShared.Date.From(date);
             if (d.IsNull) return "";
-            return d.Value.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
+            // sequence: digits 1 day, 2 month, 3 year in the order shown; separators 0 none, 1 space, 2 dot, 3 hyphen, 4 slash
+            string part(char c) => c == '1' ? (day == 0 ? "" : d.Value.Day.ToString(day == 2 ? "00" : "0"))
+                : c == '2' ? (month == 0 ? "" : month == 3 ? d.Value.ToString("MMM", CultureInfo.InvariantCulture) : month == 4 ? d.Value.ToString("MMMM", CultureInfo.InvariantCulture) : d.Value.Month.ToString(month == 2 ? "00" : "0"))
+                : (year == 0 ? "" : year == 2 ? (d.Value.Year % 100).ToString("00") : d.Value.Year.ToString("0000"));
+            string sep(int s) => s == 1 ? " " : s == 2 ? "." : s == 3 ? "-" : s == 4 ? "/" : "";
+            string seq = sequence.ToString("000", CultureInfo.InvariantCulture);
+            return part(seq[0]) + sep(sep1) + part(seq[1]) + sep(sep2) + part(seq[2]);
         }
 
         public static int Dayofmth(object date) => AxShared.Date.From(date).Value.Day;

@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
                 }
                 if (PredefinedFunctions.Strlen(_dataSourceName) > 0)
                 {
-                    if (EqualHelper.Equal(dataSourceRecord, (XppObjectBase)null))
+                    if (!TrueFalseHelper.TrueFalse(dataSourceRecord))
                     {
                         formDataSource = (FormDataSource)((xFormRun)formRunObject).dataSource((object)_dataSourceName);
                         dataSourceRecord = formDataSource.cursor();

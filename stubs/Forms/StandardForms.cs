@@ -338,6 +338,7 @@ namespace Dynamics.AX.Application
         {
             isDocuRefDS = ds != null && ds.table() == XppRuntime.TableId("DocuRef");
             datasourceRecord = ds?.cursor();
+            if (!isDocuRefDS && datasourceRecord != null) { ShowImageList(); return; }
             var doc = DocuViewerContainerDocument.construct();
             if (datasourceRecord != null && datasourceRecord.RecId != 0)
             {

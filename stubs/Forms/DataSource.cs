@@ -354,11 +354,13 @@ namespace Dynamics.AX.Application
         public virtual void findRecord(Common record) { positionToRecord(record); }
         internal void PositionAfterQuery(Common record) => RootSource.pendingPosition = record;
 
-        /// <summary>Runs the query again, keeping the current record when asked.</summary>
+        /// <summary>Runs the query again, keeping the current record when asked; otherwise the record the form's args name
+        /// to look up (args().lookupRecord) is found again when the query shows it.</summary>
         public virtual void research(bool retainPosition = false)
         {
             var root = RootSource;
             if (retainPosition && root.Cursor.RecId != 0) root.pendingPosition = root.Cursor.data();
+            else if (!retainPosition && Run?.args()?.lookupRecord() is Common look && look.RecId != 0 && look.TableId == root.TableIdValue) root.pendingPosition = look;
             root.executeQuery();
         }
 

@@ -145,6 +145,7 @@ namespace Tests
             Attach(Order("P002"), "other.txt", Encoding.UTF8.GetBytes("x"));   // P002 gets its tag
             var letter = Attach(Order(), "letter.txt", Encoding.UTF8.GetBytes("hello"));
             FormRun viewer = HostForms.Open("DocumentView_E2", null, letter);
+            Assert.Equal("PurchId: P001", Property(viewer, "TagItControl_E21", "Tags"));
 
             Pick(viewer, "TableLookup", "TmpTableName_E2", r => CastHelper.ObjectToString(r.getFieldValue("TableSysName")) == "CustTable");
             Pick(viewer, "RecordLookup", "CustTable", r => CastHelper.ObjectToString(r.getFieldValue("AccountNum")) == "C001");

@@ -254,8 +254,8 @@ namespace Dynamics.AX.Application
                                         {
                                             System.Decimal imageWidth = image.Width;
                                             System.Decimal imageHeight = image.Height;
-                                            var newWidth = 0;
-                                            var newHeigth = 0;
+                                            var newWidth = CastHelper.RealToInt(imageWidth);
+                                            var newHeigth = CastHelper.RealToInt(imageHeight);
                                             var heightRatio = 0;
                                             var widthRatio = 0;
                                             heightRatio = CastHelper.RealToInt(imageHeight / sizeDivisor);
@@ -521,8 +521,8 @@ namespace Dynamics.AX.Application
                                         {
                                             System.Decimal imageWidth = image.Width;
                                             System.Decimal imageHeight = image.Height;
-                                            var newWidth = 0;
-                                            var newHeigth = 0;
+                                            var newWidth = CastHelper.RealToInt(imageWidth);
+                                            var newHeigth = CastHelper.RealToInt(imageHeight);
                                             var heightRatio = 0;
                                             var widthRatio = 0;
                                             heightRatio = CastHelper.RealToInt(imageHeight / sizeDivisor);

@@ -66,6 +66,30 @@ namespace Tests
             return Encoding.UTF8.GetBytes(text);
         }
 
+        /// <summary>An e-mail whose HTML shows one inline picture (cid:pic1) given as PNG bytes.</summary>
+        static byte[] PictureEml(byte[] png) => Encoding.UTF8.GetBytes(string.Join("\r\n",
+            "From: anna@example.com", "Subject: Photo", "MIME-Version: 1.0", "Content-Type: multipart/related; boundary=\"rel\"", "",
+            "--rel", "Content-Type: text/html; charset=utf-8", "", "<p><img src=\"cid:pic1\"></p>", "",
+            "--rel", "Content-Type: image/png; name=\"photo.png\"", "Content-Transfer-Encoding: base64", "Content-ID: <pic1>",
+            "Content-Disposition: inline; filename=\"photo.png\"", "", Convert.ToBase64String(png, Base64FormattingOptions.InsertLineBreaks), "",
+            "--rel--", ""));
+
+        /// <summary>A picture of random pixels (its PNG does not shrink).</summary>
+        static byte[] NoisePng(int width, int height)
+        {
+            using (var bitmap = new System.Drawing.Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format32bppArgb))
+            {
+                var data = bitmap.LockBits(new System.Drawing.Rectangle(0, 0, width, height), System.Drawing.Imaging.ImageLockMode.WriteOnly, bitmap.PixelFormat);
+                var bytes = new byte[data.Stride * height];
+                new Random(7).NextBytes(bytes);
+                System.Runtime.InteropServices.Marshal.Copy(bytes, 0, data.Scan0, bytes.Length);
+                bitmap.UnlockBits(data);
+                var ms = new MemoryStream();
+                bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return ms.ToArray();
+            }
+        }
+
         static byte[] TextEml(string body) => Encoding.UTF8.GetBytes(string.Join("\r\n",
             "From: anna@example.com", "Subject: Note", "MIME-Version: 1.0", "Content-Type: text/plain; charset=utf-8", "", body, ""));
 
@@ -178,7 +202,7 @@ namespace Tests
             Assert.Equal(DocumentManagement.getAttachmentPublicUrl(letter), navigated[0]);
             Assert.EndsWith(".csv", navigated[2]);
             string sent = HostUser.Shown.Single(s => s.StartsWith("file sent: ")).Substring(11);
-            Assert.Matches(@"Attachments_" + DateTime.Now.ToString("yyyyMMdd") + @"\d{6}\.zip$", sent);
+            Assert.Matches(@"Attachments_" + XppRuntime.UtcNow.ToString("yyyyMMdd") + @"\d{6}\.zip$", sent);
             using (var zip = ZipFile.OpenRead(sent))
             {
                 Assert.Equal(new[] { "letter.txt", "sheet.csv" }, zip.Entries.Select(e => e.FullName).OrderBy(n => n));
@@ -361,6 +385,19 @@ namespace Tests
             Assert.False(Has(viewer, "DocuViewerContainer1EmailViewer"));
             Assert.StartsWith("Just text", Text(viewer, "DocuViewerContainer1TextBox"));
             Assert.Equal(FileContentType_E2.Text, DocuMDTable_E2.find(mail.ValueRecId).FileContentType_E2);
+        }
+
+        [Fact]
+        public void LargeInlinePictureIsShownAndKeptAsItsOwnAttachment()
+        {
+            Licensed();
+            Feature(DragDropFeature_E2.FileType);
+            var mail = Attach(Order(), "photo.eml", PictureEml(NoisePng(1200, 1000)));
+
+            FormRun viewer = HostForms.Open("DocumentView_E2", null, mail);
+
+            Assert.StartsWith("<p><img src=\"data:image/png;base64,", Property(viewer, "DocuViewerContainer1EmailViewer", "source"));
+            Assert.Contains(Children(mail), c => c.Name == "photo.png");
         }
 
         [Fact]

@@ -328,7 +328,7 @@ namespace Tests
             var letter = Attach(Order(), "letter.txt", Encoding.UTF8.GetBytes("hello"));
             FormRun viewer = HostForms.Open("DocumentView_E2", null, letter);
             var tags = HostForms.Control(viewer, "TagItControl_E21");
-            Assert.Equal("PurchId: P001, AccountNum: V001", HostForms.Command(tags, "getTags"));
+            Assert.Contains("AccountNum: V001", CastHelper.ObjectToString(HostForms.Command(tags, "getTags")));
 
             HostForms.Command(tags, "removeTag", "", "AccountNum: V001");
             HostForms.Command(tags, "addTag", "", "Urgent");

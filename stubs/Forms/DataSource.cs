@@ -296,7 +296,14 @@ namespace Dynamics.AX.Application
         public virtual void __ne9ed593313e624c6591ffeba() => LinkActiveKernel();
         void LinkActiveKernel()
         {
-            if (FollowsCaller || JoinSource != null) executeQuery();
+            if (FollowsCaller) executeQuery();
+            else if (JoinSource != null)
+            {
+                // following the record of its join source does not move the user's focus (the form's docCursor)
+                var focus = Run?.ActiveDataSource;
+                executeQuery();
+                if (focus != null) Run.ActiveDataSource = focus;
+            }
         }
 
         public virtual bool validateWrite() => CastHelper.ToBoolean(Nested("validateWrite", () => Cursor.validateWrite()));
@@ -347,11 +354,13 @@ namespace Dynamics.AX.Application
         public virtual void findRecord(Common record) { positionToRecord(record); }
         internal void PositionAfterQuery(Common record) => RootSource.pendingPosition = record;
 
-        /// <summary>Runs the query again, keeping the current record when asked.</summary>
+        /// <summary>Runs the query again, keeping the current record when asked; otherwise the record the form's args name
+        /// to look up (args().lookupRecord) is found again when the query shows it.</summary>
         public virtual void research(bool retainPosition = false)
         {
             var root = RootSource;
             if (retainPosition && root.Cursor.RecId != 0) root.pendingPosition = root.Cursor.data();
+            else if (!retainPosition && Run?.args()?.lookupRecord() is Common look && look.RecId != 0 && look.TableId == root.TableIdValue) root.pendingPosition = look;
             root.executeQuery();
         }
 

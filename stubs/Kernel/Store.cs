@@ -53,7 +53,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
         /// <summary>Tables that exist only in memory of one buffer (TableType TempDB/InMemory).</summary>
         public static readonly HashSet<string> TempTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
-            "TmpFormName_E2", "TmpTableName_E2", "FormDataSourceSelector_E2", "FormDataRecordSelectorStore_E2", "DocuMDTmp_E2", "TmpSysTableField"
+            "TmpTableName_E2", "FormDataSourceSelector_E2", "FormDataRecordSelectorStore_E2", "DocuMDTmp_E2", "TmpSysTableField"
         };
 
         static Store() { XppRuntime.Resetting += Reset; }

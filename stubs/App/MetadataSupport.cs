@@ -106,6 +106,8 @@ namespace Microsoft.Dynamics.AX.Metadata.MetaModel
         public string ConfigurationKey { get; set; } = "";
         public IKeyedObjectCollection Controls { get; set; } = new IKeyedObjectCollection();
         public IKeyedObjectCollection Parts { get; set; } = new IKeyedObjectCollection();
+        /// <summary>The data sources the extension adds to its form (AxFormDataSource).</summary>
+        public IKeyedObjectCollection DataSources { get; set; } = new IKeyedObjectCollection();
     }
 }
 
@@ -339,6 +341,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     FormControl = control
                 });
             }
+            foreach (XElement d in Child(e, "DataSources")?.Elements() ?? Enumerable.Empty<XElement>())
+                extension.DataSources.Add(new AxFormDataSource { Name = Value(d, "Name"), Table = Value(d, "Table").Length > 0 ? Value(d, "Table") : Value(d, "Name") });
             foreach (XElement p in Child(e, "Parts")?.Elements() ?? Enumerable.Empty<XElement>())
             {
                 XElement r = Child(p, "FormPartReference");

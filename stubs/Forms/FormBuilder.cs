@@ -174,6 +174,11 @@ namespace Dynamics.AX.Application
                 form.Design.CaptionValue = axDesign.Caption ?? "";
             }
             run.DescribeForm(form);
+            // data sources that the form's own (design-time) extensions add
+            if (!(run is TableForm))
+                foreach (var extension in MetadataSupport.FormExtensionsOf(name))
+                    foreach (AxFormDataSource d in extension.DataSources)
+                        if (form.dataSource(d.Name) == null) form.DataSources.Add(new FormBuildDataSource(form, d.Name, XppRuntime.TableId(d.Table)));
 
             // data sources: the class's _X record fields, X_ds data source fields and _X_q query fields
             var fields = AllFields(type);

@@ -1,0 +1,280 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Dynamics.AX.Application;
+using Dynamics.AX.Application.ExtensibleEnumValues;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Notes (N1, N2) and setup (P1-P7): the notes part, the host attachments form for one record, the
+    /// parameters and licence, form setup, feature switches, document type relations, form extensions and the
+    /// stand-alone drop form.</summary>
+    public class NotesSetupTests : HostTest
+    {
+        // ---- helpers (the test's own setup) ----
+
+        /// <summary>Behind the licence check at another level: the test's own cached check result for the licence
+        /// string Licensed() stores (5454 is the check's trial code, 3699 its full one).</summary>
+        static void LicensedAs(int code)
+        {
+            Licensed();
+            new SysGlobalObjectCache().insert("ddLicenseCache", new object[] { "_ddLicenseCache", DragDropParameters_E2.find().LicenseStr },
+                new object[] { true, code, new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(DateTime.Today.AddYears(1)) });
+        }
+
+        /// <summary>The stand-in licence server (always refuses), with the feature row the call-home reads its address from.</summary>
+        static LicenseServer StartLicenseServer()
+        {
+            var server = new LicenseServer();
+            var endpoint = DragDropFeatureTable_E2.findorCreate("ettachEndpoint");
+            endpoint.selectForUpdate(true);
+            endpoint.LicenseStr = server.Url;
+            endpoint.Update();
+            return server;
+        }
+
+        static List<T> Rows<T>(T buffer) where T : Common
+        {
+            var rows = new List<T>();
+            buffer.Search(buffer.__tablehandle());
+            while (buffer.NextRec()) { var r = (T)buffer.makeRecord(); r.data(buffer); rows.Add(r); }
+            return rows;
+        }
+
+        static List<Common> Shown(FormDataSource ds)
+        {
+            var rows = new List<Common>();
+            for (var r = ds.getFirst(); r != null && r.RecId != 0; r = ds.getNext()) { var c = XppRuntime.NewRecord(r.TableId); c.data(r); rows.Add(c); }
+            return rows;
+        }
+
+        static DocuRef Note(Common owner, string text)
+            => Insert(new DocuRef(), ("TypeId", DocuType.typeNote()), ("RefTableId", owner.TableId), ("RefRecId", owner.RecId),
+                ("RefCompanyId", owner.dataAreaId), ("Name", text), ("Notes", text));
+
+        static bool Visible(FormRun form, string control)
+        {
+            for (FormControl c = HostForms.Control(form, control); c != null; c = c.parentControl()) if (!c.visible()) return false;
+            return true;
+        }
+
+        // ---- N1: the notes part ----
+
+        /// <summary>N1 is gated on a licence level (Notes) that the check never returns: on a licensed host form the notes
+        /// part stays closed while the attachment part opens.</summary>
+        [Fact]
+        public void NotesPartStaysClosedOnALicensedHostForm()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+
+            FormRun form = HostForms.Open("PurchTable", null, order);
+
+            Assert.NotNull(HostForms.Part(form, "DragDropFormPart_E2"));
+            Assert.Null(HostForms.Part(form, "RecordNotesFormPart_E2"));
+        }
+
+        // ---- N2: the host attachments form for one record ----
+
+        [Fact]
+        public void OpenDocHandlingShowsTheGivenRecordsNotesInDocuView()
+        {
+            Licensed();
+            var first = Insert(new PurchTable(), ("PurchId", "P001"));
+            var second = Insert(new PurchTable(), ("PurchId", "P002"));
+            Note(first, "first order");
+            var wanted = Note(second, "second order");
+            FormRun caller = HostForms.Open("PurchTable", null, first);
+
+            DocuRef_ettachnotes_Extension.openDocHandling_E2(second, caller);
+
+            var view = (DocuView)HostForms.Current;
+            Assert.Equal("DocuView", view.name());
+            Assert.Equal(second.RecId, DocuView_ettachnotes_Extension.parmEttachRecord_E2(view).RecId);
+            Assert.Equal(new[] { wanted.RecId }, Shown(HostForms.DataSource(view, "DocuRef")).Select(r => r.RecId));
+        }
+
+        // ---- P1: parameters form, licence entry and re-check ----
+
+        [Fact]
+        public void ParametersFormRecheckCallsTheLicenceServerAndKeepsTheLicence()
+        {
+            Licensed();
+            using (var server = StartLicenseServer())
+            {
+                FormRun form = HostForms.Open("DragDropParameters_E2");
+                HostForms.Click(form, "CheckForUpdatedLicense");
+
+                Assert.Equal(1, server.Requests);
+            }
+            var parameters = DragDropParameters_E2.find();
+            Assert.Equal(DragDropLicenseType_E2.Full, parameters.getFunc());
+            Assert.True(TagDefinition_E2.findFromCursor("dragDrop", parameters).RecId != 0);
+            Assert.DoesNotContain(Global.infolog.Lines, l => l.Key == InfologType.Error);
+        }
+
+        [Fact]
+        public void AKeyTheCheckDoesNotAcceptIsRefusedAndTheLicenceStays()
+        {
+            Licensed();
+            FormRun form = HostForms.Open("DragDropParameters_E2");
+
+            Assert.False(HostForms.SetValue(form, "DragDropParameters_E2_LicenseStr", "ABCD-EFGH-IJKL-MNOP"));
+            HostForms.DataSource(form, "DragDropParameters_E2").write();
+
+            Assert.Contains(Global.infolog.Lines, l => l.Key == InfologType.Error && l.Value == "Invalid License");
+            Assert.Equal("TEST-LICENCE", DragDropParameters_E2.find().LicenseStr);
+            Assert.Equal(DragDropLicenseType_E2.Full, DragDropParameters_E2.find().getFunc());
+        }
+
+        // ---- P2: form setup and form names ----
+
+        [Fact]
+        public void FormSetupLooksUpHostFormNamesFilledInTheBackground()
+        {
+            Licensed();
+            FormRun form = HostForms.Open("DragDropFormSetup_E2");
+            HostForms.DataSource(form, "DragDropFormSetup_E2").create();
+            HostForms.SetValue(form, "DragDropFormSetup_E2_FormName", "DocuPar");
+
+            FormRun lookup = HostForms.Lookup(form, "DragDropFormSetup_E2_FormName");
+            HostForms.Choose(lookup);
+            HostForms.DataSource(form, "DragDropFormSetup_E2").write();
+
+            Assert.Equal("DocuParameters", DragDropFormSetup_E2.findByFormName("DocuParameters", DragDropDisableEnable_E2.Disable).FormName);
+        }
+
+        [Fact]
+        public void RebuildReplacesTheFormNameListWhileOpeningKeepsAFreshOne()
+        {
+            Licensed();
+            Insert(new TmpFormName_E2(), ("TableSysName", "GoneForm"), ("TableName", "Gone form"));
+
+            FormRun form = HostForms.Open("DragDropFormSetup_E2");
+            Assert.Contains(Rows(new TmpFormName_E2()), r => r.TableSysName == "GoneForm");
+
+            HostForms.Click(form, "RebuildFormNames");
+            var names = Rows(new TmpFormName_E2()).Select(r => r.TableSysName).ToList();
+            Assert.DoesNotContain("GoneForm", names);
+            Assert.Contains("DocuParameters", names);
+        }
+
+        // ---- P3: feature switches ----
+
+        [Fact]
+        public void FeatureSwitchesBehindTheHiddenTabTurnAFeatureOff()
+        {
+            Licensed();
+            TagGenerator_E2.initializeFeatureTable();
+            FormRun setup = HostForms.Open("DragDropFormSetup_E2");
+            for (int i = 0; i < 5; i++) HostForms.Click(setup, "FormImageControl1");
+            Assert.True(Visible(setup, "DragDropFeature_E2"));
+
+            HostForms.Click(setup, "DragDropFeature_E2");
+            FormRun features = HostForms.Current;
+            var ds = HostForms.DataSource(features, "DragDropFeatureTable_E2");
+            var row = Shown(ds).Single(r => ((DragDropFeatureTable_E2)r).DragDropFeature_E2 == "showUploadMessages");
+            Assert.True(DragDropHelper_E2.checkFeatureStr("showUploadMessages"));
+            HostForms.MoveTo(ds, row.RecId);
+            HostForms.SetValue(features, "DragDropFeatureTable_E2_DragDropFunctionality", "Disabled");
+            ds.write();
+
+            Assert.False(DragDropHelper_E2.checkFeatureStr("showUploadMessages"));
+            Assert.False(DragDropHelper_E2.checkFeatureStr("orphanBatch"));
+            Assert.True(DragDropHelper_E2.checkFeatureStr("directSQLFlight"));
+        }
+
+        // ---- P4: document type per table, per field or control; table and module list ----
+
+        [Fact]
+        public void DocumentTypePerTableTakesATableIdOrName()
+        {
+            Licensed();
+            FormRun form = HostForms.Open("DocuTypeRelation_E2");
+            var ds = HostForms.DataSource(form, "DocuTypeRelation_E2");
+            ds.create();
+
+            HostForms.SetValue(form, "DocuTypeRelation_E2_Tablelabel", PurchTable.__k_PurchTableId.ToString());
+            HostForms.SetValue(form, "DocuTypeRelation_E2_DocuTypeId", "File");
+            ds.write();
+
+            var row = Rows(new Dynamics.AX.Application.DocuTypeRelation_E2()).Single();
+            Assert.Equal("PurchTable", row.Tablelabel);
+            Assert.Equal(PurchTable.__k_PurchTableId, row.Table_Id);
+        }
+
+        // ---- P5: licence gates and the call-home ----
+
+        [Fact]
+        public void LicenceLevelsFollowTheCheckAndTheFunctionalityParameter()
+        {
+            var parameters = DragDropParameters_E2.find();
+            Assert.Equal(DragDropLicenseType_E2.None, parameters.getFunc());
+            Assert.True(DragDropHelper_E2.isdisabled());
+
+            XppRuntime.Reset();
+            Licensed();
+            parameters = DragDropParameters_E2.find();
+            Assert.False(DragDropHelper_E2.isdisabled());
+            parameters.DragDropFunctionality = DragDropFunctionalityType_E2_Values.Basic;
+            Assert.Equal(DragDropLicenseType_E2.Basic, parameters.getFunc());
+            Assert.Equal(DragDropLicenseType_E2.Full, parameters.getFunc(true));
+            parameters.DragDropFunctionality = DragDropFunctionalityType_E2_Values.Disabled;
+            Assert.Equal(DragDropLicenseType_E2.Blocked, parameters.getFunc());
+        }
+
+        [Fact]
+        public void ARefusedCallHomeLeavesAnUnlicensedAddOnOff()
+        {
+            using (var server = StartLicenseServer())
+            {
+                FormRun form = HostForms.Open("DocuParameters");
+                HostForms.Click(form, "CheckForUpdatedLicense");
+                Assert.Equal(1, server.Requests);
+            }
+
+            Assert.Equal(DragDropLicenseType_E2.None, DragDropParameters_E2.find().getFunc());
+            Assert.True(DragDropHelper_E2.isdisabled());
+            Assert.DoesNotContain(Global.infolog.Lines, l => l.Key == InfologType.Error);
+        }
+
+        // ---- P1, P6: controls the form extensions show only at the full licence level ----
+
+        [Fact]
+        public void ExtensionsShowTheirControlsOnlyAtTheFullLicenceLevel()
+        {
+            LicensedAs(5454);
+            Assert.False(Visible(HostForms.Open("DocuParameters"), "Defaults_DocumentTypeSelection"));
+            Assert.False(Visible(HostForms.Open("SysUserSetup"), "ettach_DocumentTypeSelection_E2"));
+            Assert.True(Visible(HostForms.Current, "ettach_DragDropExpanded_E2"));
+            Assert.False(Visible(HostForms.Open("DocuTypeRelation_E2"), "DocuTypeColumnRelation_E2"));
+
+            LicensedAs(3699);
+            Assert.True(Visible(HostForms.Open("DocuParameters"), "Defaults_DocumentTypeSelection"));
+            Assert.True(Visible(HostForms.Open("SysUserSetup"), "ettach_DocumentTypeSelection_E2"));
+            Assert.True(Visible(HostForms.Open("DocuTypeRelation_E2"), "DocuTypeColumnRelation_E2"));
+        }
+
+        // ---- P7: the stand-alone drop form ----
+
+        [Fact]
+        public void StandAloneFormStoresADroppedFile()
+        {
+            Licensed();
+            FormRun form = HostForms.Open("DragDropForm_E2");
+            var control = HostForms.Control(form, "DragDropControl_E21");
+
+            HostForms.Command(control, "setUID", "drop-1");
+            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "hello.txt", Encoding.UTF8.GetBytes("hello")));
+
+            var docuRef = Rows(new DocuRef()).Single();
+            Assert.Equal("hello.txt", docuRef.Name);
+            using (var reader = new StreamReader(DocumentManagement.getAttachmentStream(docuRef)))
+                Assert.Equal("hello", reader.ReadToEnd());
+        }
+    }
+}

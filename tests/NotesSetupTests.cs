@@ -207,6 +207,42 @@ namespace Tests
             Assert.Equal(PurchTable.__k_PurchTableId, row.Table_Id);
         }
 
+        [Fact]
+        public void DocumentTypePerColumnLooksUpFieldsOfATableOrControlsOfAForm()
+        {
+            Licensed();
+            FormRun form = HostForms.Open("DocuTypeColumnRelation_E2");
+            var ds = HostForms.DataSource(form, "DocuTypeColumnRelation_E2");
+            ds.create();
+            HostForms.SetValue(form, "DocuTypeColumnRelation_E2_Tablelabel", "PurchTable");
+
+            FormRun fields = HostForms.Lookup(form, "DocuTypeColumnRelation_E2_FieldLabel");
+            var lookupDs = HostForms.DataSource(fields, "TmpSysTableField");
+            HostForms.MoveTo(lookupDs, Shown(lookupDs).Single(r => ((TmpSysTableField)r).FieldName == "OrderAccount").RecId);
+            HostForms.Choose(fields);
+            Assert.Equal("OrderAccount", HostForms.Control(form, "DocuTypeColumnRelation_E2_FieldLabel").ControlValue());
+
+            HostForms.SetValue(form, "DocuTypeColumnRelation_E2_ColType", "Control");
+            HostForms.SetValue(form, "DocuTypeColumnRelation_E2_Tablelabel", "DocuParameters");
+            HostForms.SetValue(form, "DocuTypeColumnRelation_E2_FieldLabel", "");
+            FormRun controls = HostForms.Lookup(form, "DocuTypeColumnRelation_E2_FieldLabel");
+            Assert.Contains(Shown(HostForms.DataSource(controls, "TmpTableName_E2")), r => ((TmpTableName_E2)r).TableName == "DocuParameters_ActiveTable");
+        }
+
+        [Fact]
+        public void TableModuleListFillsOnlyWhenTheUserConfirms()
+        {
+            Licensed();
+            HostUser.Answers.Enqueue(DialogButton.Cancel);
+            Assert.True(HostForms.Open("DragDropTableModuleList_E2").closed());
+
+            HostUser.Answers.Enqueue(DialogButton.Ok);
+            FormRun form = HostForms.Open("DragDropTableModuleList_E2");
+            var rows = Shown(HostForms.DataSource(form, "TmpTableName_E2")).Cast<TmpTableName_E2>().ToList();
+            Assert.Equal("Purch", rows.Single(r => r.TableSysName == "PurchTable").RefTableStr);
+            Assert.Contains(rows, r => r.TableSysName == "DocuRef" && r.RefTableStr == "Doc");
+        }
+
         // ---- P5: licence gates and the call-home ----
 
         [Fact]

@@ -263,6 +263,28 @@ namespace Tests
             Assert.Equal(DragDropLicenseType_E2.Blocked, parameters.getFunc());
         }
 
+        /// <summary>The monthly call-home runs when a system administrator opens a form and the licence tag is missing
+        /// (then it is stamped, so the next form calls no more); other users never call.</summary>
+        [Fact]
+        public void MonthlyCallHomeRunsOnceForASystemAdministratorOnly()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            using (var server = StartLicenseServer())
+            {
+                HostForms.Open("PurchTable", null, order);
+                Assert.Equal(0, server.Requests);
+
+                var admin = Insert(new SecurityRole(), ("AotName", SecurityRole.SystemAdministrator));
+                Insert(new SecurityUserRole(), ("User", XppRuntime.CurrentUser), ("SecurityRole", admin.RecId));
+                HostForms.Open("PurchTable", null, order);
+                HostForms.Open("PurchTable", null, order);
+                Assert.Equal(1, server.Requests);
+            }
+            Assert.NotEqual(0, TagDefinition_E2.findFromCursor("dragDrop", DragDropParameters_E2.find()).RecId);
+            Assert.Equal(DragDropLicenseType_E2.Full, DragDropParameters_E2.find().getFunc());
+        }
+
         [Fact]
         public void ARefusedCallHomeLeavesAnUnlicensedAddOnOff()
         {

@@ -131,6 +131,25 @@ namespace Tests
             Assert.Equal(DragDropLicenseType_E2.Full, DragDropParameters_E2.find().getFunc());
         }
 
+        /// <summary>A setting saved on the parameters form reaches the parts opened afterwards (its cached flag is renewed
+        /// on save): hiding the help link hides the part's About button, and back.</summary>
+        [Fact]
+        public void HelpLinkSettingReachesThePartsOpenedAfterwards()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            Assert.True(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
+            FormRun parameters = HostForms.Open("DragDropParameters_E2");
+
+            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", 1);
+            HostForms.DataSource(parameters, "DragDropParameters_E2").write();
+            Assert.False(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
+
+            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", 0);
+            HostForms.DataSource(parameters, "DragDropParameters_E2").write();
+            Assert.True(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
+        }
+
         // ---- P2: form setup and form names ----
 
         [Fact]

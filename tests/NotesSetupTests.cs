@@ -201,10 +201,12 @@ namespace Tests
             HostForms.MoveTo(ds, row.RecId);
             HostForms.SetValue(features, "DragDropFeatureTable_E2_DragDropFunctionality", "Disabled");
             ds.write();
+            TagGenerator_E2.initializeFeatureTable();
 
             Assert.False(DragDropHelper_E2.checkFeatureStr("showUploadMessages"));
             Assert.False(DragDropHelper_E2.checkFeatureStr("orphanBatch"));
             Assert.True(DragDropHelper_E2.checkFeatureStr("directSQLFlight"));
+            Assert.Equal(DragDropFunctionalityType_E2_Values.Disabled, DragDropFeatureTable_E2.find("showUploadMessages").DragDropFunctionality);
         }
 
         // ---- P4: document type per table, per field or control; table and module list ----

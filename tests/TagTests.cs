@@ -18,7 +18,7 @@ namespace Tests
 
             var note = Note(order);
 
-            Assert.Equal(new[] { "P001", "V001" }, TagsOf(note));
+            Assert.Equal("PurchTable P001, VendTable V001", TagsOf(note));
         }
 
         [Fact]
@@ -32,7 +32,7 @@ namespace Tests
 
             var note = Note(order);
 
-            Assert.Equal(new[] { "P001" }, TagsOf(note));
+            Assert.Equal("PurchTable P001", TagsOf(note));
             Assert.Contains(Infolog(), l => l.Contains("Document Tag References Created"));
         }
 
@@ -43,7 +43,7 @@ namespace Tests
 
             var note = Note(order);
 
-            Assert.Empty(TagsOf(note));
+            Assert.Equal("", TagsOf(note));
             Assert.Equal(0, Count(new TagDefinition_E2()));
         }
 
@@ -65,10 +65,10 @@ namespace Tests
                 ("AccountType", LedgerJournalACType.Cust), ("AccountNum", "C001"),
                 ("OffsetAccountType", LedgerJournalACType.Project), ("OffsetAccountNum", "PR1"));
 
-            Assert.Equal(new[] { "I1", "P001", "V001" }, TagsOf(Note(purchLine)));
-            Assert.Equal(new[] { "C001", "I2", "S001" }, TagsOf(Note(salesLine)));
-            Assert.Equal(new[] { "PR1", "PR1.1", "PR1.1.1" }, TagsOf(Note(subProject)));
-            Assert.Equal(new[] { "C001", "J1", "PR1", "VO1" }, TagsOf(Note(journalLine)));
+            Assert.Equal("PurchLine I1, PurchTable P001, VendTable V001", TagsOf(Note(purchLine)));
+            Assert.Equal("CustTable C001, SalesLine I2, SalesTable S001", TagsOf(Note(salesLine)));
+            Assert.Equal("ProjTable PR1, ProjTable PR1.1, ProjTable PR1.1.1", TagsOf(Note(subProject)));
+            Assert.Equal("CustTable C001, LedgerJournalTable J1, LedgerJournalTrans VO1, ProjTable PR1", TagsOf(Note(journalLine)));
         }
 
         [Fact]
@@ -86,13 +86,84 @@ namespace Tests
             copy.RefTableId = line.TableId; copy.RefRecId = line.RecId; copy.RefCompanyId = line.dataAreaId; copy.isCopy_E2 = NoYes.Yes;
             copy.Insert();
 
-            Assert.Equal(new[] { "P001" }, TagsOf(Note(order)));
-            Assert.Equal(new[] { "I1" }, TagsOf(copy));
+            Assert.Equal("PurchTable P001", TagsOf(Note(order)));
+            Assert.Equal("PurchLine I1", TagsOf(copy));
+        }
+
+        [Fact]
+        public void PendingInvoiceCarriesItsOrderDocumentsTags()
+        {
+            Licensed();
+            Insert(new PurchTable(), ("PurchId", "P001"));
+            var line = Insert(new PurchLine(), ("PurchId", "P001"), ("ItemId", "I1"), ("InventTransId", "T1"));
+            var note = Note(line);
+
+            Insert(new VendInvoiceInfoTable(), ("ParmId", "PM1"), ("TableRefId", "R1"), ("PurchId", "P001"), ("Num", "INV1"));
+            Insert(new VendInvoiceInfoLine(), ("ParmId", "PM1"), ("TableRefId", "R1"), ("InventTransId", "T1"), ("ItemId", "I1"));
+
+            Assert.Equal("PurchLine I1, PurchTable P001, VendInvoiceInfoLine I1, VendInvoiceInfoTable INV1", TagsOf(note));
+        }
+
+        [Fact]
+        public void OrderLineFromRequisitionCopiesItsFilesTaggedForTheOrder()
+        {
+            Licensed();
+            var req = Insert(new PurchReqTable(), ("PurchReqId", "PR1"));
+            var reqFile = Attachment(req, "quote.pdf");
+            Insert(new PurchTable(), ("PurchId", "P001"));
+
+            Insert(new PurchLine(), ("PurchId", "P001"), ("ItemId", "I1"), ("PurchReqId", "PR1"));
+
+            var order = PurchTable.find("P001");
+            var copy = DocuRef.findTableIdRecId(order.dataAreaId, order.TableId, order.RecId);
+            Assert.NotEqual(0, copy.RecId);
+            Assert.Equal("PurchTable P001", TagsOf(copy));
+            Assert.Equal("PurchReqTable PR1", TagsOf(reqFile));
+        }
+
+        /// <summary>A file attached to a record, as the host's document handling does.</summary>
+        static DocuRef Attachment(Common record, string fileName)
+        {
+            var docuRef = Note(record);
+            new DocuActionFile().attachFile(docuRef, fileName, "application/octet-stream", new System.IO.MemoryStream(new byte[] { 1, 2, 3 }));
+            return DocuRef.findRecId(docuRef.RecId);
+        }
+
+        [Fact]
+        public void InvoicePostingReselectTagsDocumentsAddedToTheOrderMeanwhile()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var line = Insert(new PurchLine(), ("PurchId", "P001"), ("ItemId", "I1"), ("InventTransId", "T1"));
+            var parmData = new FormletterParmData(order);
+            parmData.createData(false);
+            var note = Note(line);
+            Assert.Equal("PurchLine I1, PurchTable P001", TagsOf(note));
+
+            parmData.reSelectEnd();
+
+            Assert.Equal("PurchLine I1, PurchTable P001, VendInvoiceInfoLine I1, VendInvoiceInfoTable", TagsOf(note));
+        }
+
+        [Fact]
+        public void ReceiptDocumentNamedAsAnOrderDocumentDoesNotTakeTheOrderTag()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var orderNote = Note(order, "spec");
+            var receipt = Insert(new VendPackingSlipJour(), ("PackingSlipId", "PS1"), ("PurchId", "P001"));
+
+            var copied = Note(receipt, "spec");
+            var other = Note(receipt, "delivery note");
+
+            Assert.Equal("VendPackingSlipJour PS1", TagsOf(copied));
+            Assert.Equal("PurchTable P001, VendPackingSlipJour PS1", TagsOf(other));
+            Assert.Equal("PurchTable P001", TagsOf(orderNote));
         }
 
         /// <summary>A note (a document without a file) on a record, inserted as the host does.</summary>
-        static DocuRef Note(Common record)
-            => Insert(new DocuRef(), ("RefTableId", record.TableId), ("RefRecId", record.RecId), ("RefCompanyId", record.dataAreaId), ("Name", "note"));
+        static DocuRef Note(Common record, string name = "note")
+            => Insert(new DocuRef(), ("RefTableId", record.TableId), ("RefRecId", record.RecId), ("RefCompanyId", record.dataAreaId), ("Name", name));
 
         /// <summary>A feature switch row, as the feature form keeps it.</summary>
         static void Feature(string name, bool on)
@@ -116,17 +187,19 @@ namespace Tests
             lock (Global.infolog.Lines) return Global.infolog.Lines.Select(l => l.Value).ToList();
         }
 
-        /// <summary>The names of the tags linked to a document, sorted.</summary>
-        static string[] TagsOf(Common doc)
+        /// <summary>The tags linked to a document ("Table TagName", sorted).</summary>
+        static string TagsOf(Common doc)
         {
             var names = new List<string>();
             var link = new TagRef_E2();
-            var tag = new TagDefinition_E2();
             link.Search(link.__tablehandle());
             while (link.NextRec())
                 if (link.RefRecId == doc.RecId && link.RefTableId == doc.TableId)
-                    names.Add(TagDefinition_E2.findRecId(link.TagRefId).TagName);
-            return names.OrderBy(n => n).ToArray();
+                {
+                    var tag = TagDefinition_E2.findRecId(link.TagRefId);
+                    names.Add((XppRuntime.TableName(tag.RefTableId) + " " + tag.TagName).Trim());
+                }
+            return string.Join(", ", names.OrderBy(n => n, System.StringComparer.Ordinal));
         }
     }
 }

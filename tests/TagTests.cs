@@ -161,6 +161,55 @@ namespace Tests
             Assert.Equal("PurchTable P001", TagsOf(orderNote));
         }
 
+        [Fact]
+        public void GenerateMissingTagsButtonTagsUntaggedFiles()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var imported = Imported(order, "scan.pdf");
+            var form = HostForms.Open("DocuParameters");
+            HostUser.Answers.Enqueue(DialogButton.No);
+
+            HostForms.Click(form, "GenerateMissingTags");
+
+            Assert.Equal("PurchTable P001", TagsOf(imported));
+            Assert.Contains(Infolog(), l => l.Contains("Document Tag References Created"));
+        }
+
+        /// <summary>A file attachment written straight into the tables (as an import does), without the add-on's insert.</summary>
+        static DocuRef Imported(Common record, string fileName)
+        {
+            var value = new DocuValue();
+            value.FileName = System.IO.Path.GetFileNameWithoutExtension(fileName);
+            value.FileType = System.IO.Path.GetExtension(fileName).TrimStart('.');
+            value.doInsert();
+            var docuRef = new DocuRef();
+            docuRef.RefTableId = record.TableId; docuRef.RefRecId = record.RecId; docuRef.RefCompanyId = record.dataAreaId;
+            docuRef.ValueRecId = value.RecId; docuRef.Name = value.FileName;
+            docuRef.doInsert();
+            return docuRef;
+        }
+
+        [Fact]
+        public void PeriodicFullRebuildReplacesAutomaticTagsAndKeepsManualOnes()
+        {
+            Licensed();
+            var vendor = Insert(new VendTable(), ("AccountNum", "V001"));
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var file = Imported(order, "scan.pdf");
+            TagRef_E2.LinkTagRefToRecord(TagDefinition_E2.createTagFromRecord(vendor).RecId, file);
+            var marked = Attachment(order, "memo.pdf");
+            TagRef_E2.LinkTagToRecord("urgent", marked, true);
+            HostUser.Answers.Enqueue(true);
+            HostUser.Answers.Enqueue(DialogButton.Ok);
+
+            HostForms.RunMenuItem("TagGenerator_Periodic_E2", MenuItemType.Action, new Args());
+
+            Assert.Equal("PurchTable P001", TagsOf(file));
+            Assert.Equal(0, TagDefinition_E2.findFromRecord(vendor).RecId);
+            Assert.Contains("urgent", TagsOf(marked));
+        }
+
         /// <summary>A note (a document without a file) on a record, inserted as the host does.</summary>
         static DocuRef Note(Common record, string name = "note")
             => Insert(new DocuRef(), ("RefTableId", record.TableId), ("RefRecId", record.RecId), ("RefCompanyId", record.dataAreaId), ("Name", name));

@@ -210,6 +210,64 @@ namespace Tests
             Assert.Contains("urgent", TagsOf(marked));
         }
 
+        [Fact]
+        public void ShowingARecordTagsItsUntaggedFiles()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var file = Imported(order, "scan.pdf");
+
+            HostForms.Open("PurchTable", null, order);
+
+            Assert.Equal("PurchTable P001", TagsOf(file));
+        }
+
+        [Fact]
+        public void ShowingARecordInTheNotesPartTagsItsUntaggedNotes()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var note = new DocuRef();
+            note.RefTableId = order.TableId; note.RefRecId = order.RecId; note.RefCompanyId = order.dataAreaId; note.Notes = "call back";
+            note.doInsert();
+
+            // The notes part joins host forms only under a notes licence; it is opened here on the order form's record.
+            HostForms.Open("RecordNotesFormPart_E2", HostForms.Open("PurchTable", null, order), order);
+
+            Assert.Equal("PurchTable P001", TagsOf(note));
+        }
+
+        [Fact]
+        public void ShowingARequisitionGivesItsTagToTheDocumentsOfItsLines()
+        {
+            Licensed();
+            var req = Insert(new PurchReqTable(), ("PurchReqId", "PR1"));
+            var line = Insert(new PurchReqLine(), ("PurchReqTable", req.RecId), ("ItemId", "I1"));
+            var lineFile = Attachment(line, "quote.pdf");
+            Assert.Equal("PurchReqLine I1, PurchReqTable PR1", TagsOf(lineFile));
+            TagRef_E2.RemoveTagRefFromRecord("PR1", lineFile, false);
+
+            HostForms.Open("PurchReqTable", null, req);
+
+            Assert.Equal("PurchReqLine I1, PurchReqTable PR1", TagsOf(lineFile));
+        }
+
+        [Fact]
+        public void WithoutDynamicTaggingShowingARecordTagsNothing()
+        {
+            Licensed();
+            var parameters = DragDropParameters_E2.find(true);
+            parameters.TagDynamicGeneration_E2 = NoYes.No;
+            parameters.Update();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var file = Imported(order, "scan.pdf");
+
+            HostForms.Open("PurchTable", null, order);
+
+            Assert.Equal("", TagsOf(file));
+            Assert.Equal(0, TagDefinition_E2.findFromRecord(order).RecId);
+        }
+
         /// <summary>A note (a document without a file) on a record, inserted as the host does.</summary>
         static DocuRef Note(Common record, string name = "note")
             => Insert(new DocuRef(), ("RefTableId", record.TableId), ("RefRecId", record.RecId), ("RefCompanyId", record.dataAreaId), ("Name", name));

@@ -534,7 +534,13 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
                 if (s.code == 121) v = Convert.ToInt64(v ?? 0L);
                 s.node.Buffer.values[fid] = v;
             }
-            foreach (var n in all.Where(Selected)) n.Buffer.MarkSaved();
+            // Rows are read within the session's partition, so a row read without its Partition field (grouped) is in it.
+            int partition = Common.SysField("Partition");
+            foreach (var n in all.Where(Selected))
+            {
+                if (n.Buffer.TableId != 0 && !(n.Buffer.values.TryGetValue(partition, out object p) && p != null)) n.Buffer.values[partition] = XppRuntime.Partition;
+                n.Buffer.MarkSaved();
+            }
         }
     }
 }

@@ -268,6 +268,25 @@ namespace Tests
             Assert.Equal(0, TagDefinition_E2.findFromRecord(order).RecId);
         }
 
+        [Fact]
+        public void OrphanCleanupRemovesTagsOfDeletedRecords()
+        {
+            Licensed();
+            var gone = Insert(new VendTable(), ("AccountNum", "V001"));
+            var kept = Insert(new VendTable(), ("AccountNum", "V002"));
+            TagDefinition_E2.createTagFromRecord(gone);
+            TagDefinition_E2.createTagFromRecord(kept);
+            gone.Delete();
+            HostUser.Answers.Enqueue(100);
+            HostUser.Answers.Enqueue(DialogButton.Ok);
+
+            HostForms.RunMenuItem("TagGenerator_PeriodicCleanup_E2", MenuItemType.Action, new Args());
+
+            Assert.Equal(0, TagDefinition_E2.findFromRecord(gone).RecId);
+            Assert.NotEqual(0, TagDefinition_E2.findFromRecord(kept).RecId);
+            Assert.Contains(Infolog(), l => l.StartsWith("Removed 1 Tag Definition records"));
+        }
+
         /// <summary>A note (a document without a file) on a record, inserted as the host does.</summary>
         static DocuRef Note(Common record, string name = "note")
             => Insert(new DocuRef(), ("RefTableId", record.TableId), ("RefRecId", record.RecId), ("RefCompanyId", record.dataAreaId), ("Name", name));

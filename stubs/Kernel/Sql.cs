@@ -58,13 +58,19 @@ namespace Dynamics.AX.Application
             return list;
         }
 
-        /// <summary>SQL Server text as SQLite takes it: [dbo]. prefixes, TOP (n), and the tables and columns the SQL names.</summary>
+        /// <summary>SQL Server text as SQLite takes it: [dbo]. prefixes, SELECT TOP (n), DELETE TOP (n), and the tables and columns the SQL names.</summary>
         public static string Dialect(string sql)
         {
             sql = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bWITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase);
             var top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
             if (top.Success) sql = sql.Remove(top.Groups[0].Index, top.Groups[0].Length).Insert(top.Groups[0].Index, "SELECT ") + " LIMIT " + top.Groups[1].Value;
+            var deleteTop = Regex.Match(sql, @"^\s*DELETE\s+TOP\s*\(\s*(@\w+|\d+)\s*\)\s*FROM\s+(\[?\w+\]?)(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (deleteTop.Success)
+            {
+                string table = deleteTop.Groups[2].Value;
+                sql = "DELETE FROM " + table + " WHERE rowid IN (SELECT rowid FROM " + table + deleteTop.Groups[3].Value + " LIMIT " + deleteTop.Groups[1].Value + ")";
+            }
             sql = Regex.Replace(sql, @"\bGETUTCDATE\(\)", "datetime('now')", RegexOptions.IgnoreCase);
             foreach (Match m in Regex.Matches(sql, @"(?:FROM|JOIN|UPDATE|INTO)\s+\[?(\w+)\]?", RegexOptions.IgnoreCase))
             {

@@ -1960,7 +1960,7 @@ namespace Dynamics.AX.Application
                                 QueryBuildDataSource qbdsRefTable = qbdsTag.addDataSource(tag.RefTableId);
                                 qbdsRefTable.relations(false);
                                 qbdsRefTable.addLink(__k_RefRecId_ID, fieldIdRecId1);
-                                qbdsRefTable.joinMode(3);
+                                qbdsRefTable.joinMode((int)Microsoft.Dynamics.Ax.Xpp.JoinMode.NoExistsJoin);
                                 QueryRun qr = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, query));
                                 while (qr.next())
                                 {

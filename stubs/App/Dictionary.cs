@@ -44,10 +44,12 @@ namespace Dynamics.AX.Application
         /// <summary>Calls a static method of the class by name.</summary>
         public object Callstatic(string _methodName, params object[] _args) => XppRuntime.Call(null, type, _methodName, _args ?? new object[0]);
 
+        /// <summary>A new object of the class (a protected X++ new() does not stop the runtime, e.g. the batch server's tasks).</summary>
         internal static object Create(Type t, object[] args)
         {
             if (t == null || t.IsAbstract || t.IsInterface) return null;
-            foreach (var ctor in t.GetConstructors().OrderBy(c => Math.Abs(c.GetParameters().Length - args.Length)))
+            var ctors = t.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(c => c.IsPublic || c.IsFamily || c.IsFamilyOrAssembly);
+            foreach (var ctor in ctors.OrderBy(c => Math.Abs(c.GetParameters().Length - args.Length)).ThenBy(c => c.IsPublic ? 0 : 1))
             {
                 var ps = ctor.GetParameters();
                 if (ps.Length < args.Length) continue;

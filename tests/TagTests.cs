@@ -277,14 +277,112 @@ namespace Tests
             TagDefinition_E2.createTagFromRecord(gone);
             TagDefinition_E2.createTagFromRecord(kept);
             gone.Delete();
-            HostUser.Answers.Enqueue(100);
-            HostUser.Answers.Enqueue(DialogButton.Ok);
 
-            HostForms.RunMenuItem("TagGenerator_PeriodicCleanup_E2", MenuItemType.Action, new Args());
+            RunOrphanCleanup(100);
 
             Assert.Equal(0, TagDefinition_E2.findFromRecord(gone).RecId);
             Assert.NotEqual(0, TagDefinition_E2.findFromRecord(kept).RecId);
             Assert.Contains(Infolog(), l => l.StartsWith("Removed 1 Tag Definition records"));
+        }
+
+        [Fact]
+        public void OrphanCleanupByQueryRemovesNoMoreThanTheRecordCount()
+        {
+            Licensed();
+            Feature("directSQLFlight", false);
+            var first = Insert(new VendTable(), ("AccountNum", "V001"));
+            var second = Insert(new VendTable(), ("AccountNum", "V002"));
+            var kept = Insert(new VendTable(), ("AccountNum", "V003"));
+            foreach (var v in new[] { first, second, kept }) TagDefinition_E2.createTagFromRecord(v);
+            first.Delete();
+            second.Delete();
+
+            RunOrphanCleanup(1);
+
+            Assert.Equal(1, new[] { first, second }.Count(v => TagDefinition_E2.findFromRecord(v).RecId != 0));
+            Assert.NotEqual(0, TagDefinition_E2.findFromRecord(kept).RecId);
+        }
+
+        [Fact]
+        public void OrphanCleanupBySqlRemovesDetachedAndDanglingLinksAndUnlinkedTags()
+        {
+            Licensed();
+            Feature("orphanSQL", true);
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var removed = Note(order, "removed");
+            var kept = Note(order, "kept");
+            TagRef_E2.LinkTagToRecord("urgent", kept, true);
+            TagRef_E2.RemoveTagRefFromRecord("urgent", kept, true);
+            var unlinked = TagDefinition_E2.createTagFromRecord(Insert(new VendTable(), ("AccountNum", "V001")));
+            removed.doDelete();
+
+            RunOrphanCleanup(100);
+
+            Assert.Equal(new[] { kept.RecId }, Links().Select(l => l.RefRecId).Distinct());
+            Assert.Equal(0, TagDefinition_E2.findRecId(unlinked.RecId).RecId);
+            Assert.NotEqual(0, TagDefinition_E2.findFromRecord(order).RecId);
+        }
+
+        [Fact]
+        public void OrphanCleanupOfAllRecordsRunsOnlyWithTheFullFeature()
+        {
+            Licensed();
+            var gone = Insert(new VendTable(), ("AccountNum", "V001"));
+            var note = Note(gone);
+            gone.Delete();
+            RunOrphanCleanup(0);
+            Assert.NotEqual(0, TagDefinition_E2.findFromRecord(gone).RecId);
+
+            var feature = DragDropFeatureTable_E2.find("orphanFull", true);
+            feature.DragDropFunctionality = DragDropFunctionalityType_E2.Full;
+            feature.Update();
+            RunOrphanCleanup(0, asksRunDaily: false);
+
+            Assert.Equal(0, TagDefinition_E2.findFromRecord(gone).RecId);
+            Assert.Equal(1, Links().Count(l => l.RefRecId == note.RecId));
+        }
+
+        [Fact]
+        public void OrphanCleanupInBatchQueuesTheDeletionsAsATaskBundle()
+        {
+            Licensed();
+            Feature("orphanBatch", true);
+            var gone = Insert(new VendTable(), ("AccountNum", "V001"));
+            TagDefinition_E2.createTagFromRecord(gone);
+            gone.Delete();
+            var cleanup = new TagGenerator_PeriodicCleanup_E2();
+            HostUser.Answers.Enqueue(100);
+            HostUser.Answers.Enqueue(false);
+            HostUser.Answers.Enqueue(DialogButton.Ok);
+            Assert.True(cleanup.prompt());
+            var job = BatchHeader.construct();
+            job.addTask(cleanup);
+            job.save();
+
+            BatchServer.RunWaiting();
+            Assert.NotEqual(0, TagDefinition_E2.findFromRecord(gone).RecId);
+            XppRuntime.Now = System.DateTime.UtcNow.AddMinutes(6);
+            BatchServer.RunWaiting();
+
+            Assert.Equal(0, TagDefinition_E2.findFromRecord(gone).RecId);
+        }
+
+        /// <summary>The orphan cleanup as its menu item runs it: records per run, not daily (when the dialog asks), OK.</summary>
+        static void RunOrphanCleanup(int records, bool asksRunDaily = true)
+        {
+            HostUser.Answers.Enqueue(records);
+            if (asksRunDaily) HostUser.Answers.Enqueue(false);
+            HostUser.Answers.Enqueue(DialogButton.Ok);
+            HostForms.RunMenuItem("TagGenerator_PeriodicCleanup_E2", MenuItemType.Action, new Args());
+        }
+
+        static List<TagRef_E2> Links()
+        {
+            var links = new List<TagRef_E2>();
+            var link = new TagRef_E2();
+            link.Search(link.__tablehandle());
+            while (link.NextRec()) links.Add((TagRef_E2)link.data());
+            return links;
         }
 
         /// <summary>A note (a document without a file) on a record, inserted as the host does.</summary>

@@ -187,7 +187,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void FirstOnly() { Pending("firstonly").FirstOnly = true; }
-        public void FirstOnly100() { Pending("firstonly").FirstOnly = true; }
+        public void FirstOnly100() { var s = Pending("firstonly"); s.FirstOnly = true; s.FirstOnlyCount = 100; }
         public void ForUpdate() { selectedForUpdate = true; }
         public void Index(int indexId) { }
         public void Order(FieldList fields) { var s = Pending("order"); foreach (var f in fields.Items) s.OrderBy.Add((node, f.field, f.code == 1)); }

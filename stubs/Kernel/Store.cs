@@ -342,6 +342,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
         public static object[] NextCrossCompany;
         public readonly SelectNode Root;
         public bool FirstOnly;
+        public int FirstOnlyCount = 1;
         public object[] CrossCompany;
         public readonly List<(SelectNode node, int field, bool descending)> OrderBy = new List<(SelectNode, int, bool)>();
         public readonly List<(SelectNode node, int field)> GroupBy = new List<(SelectNode, int)>();
@@ -413,7 +414,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
                 if (GroupBy.Count > 0 && order.Count == 0) order.AddRange(GroupBy.Select(g => g.node.Alias + ".[" + XppRuntime.FieldName(g.node.Buffer.TableId, g.field) + "]"));
                 if (!aggregate && order.Count == 0) order.Add(Root.Alias + ".RecId");
                 if (order.Count > 0) sql.Append(" ORDER BY ").Append(string.Join(", ", order));
-                if (FirstOnly) sql.Append(" LIMIT 1");
+                if (FirstOnly) sql.Append(" LIMIT " + FirstOnlyCount);
                 var rows = Store.Query(sql.ToString(), parameters, out _);
                 if (aggregate && GroupBy.Count == 0 && rows.Count == 1 && Fields.All(f => f.code == 121) && Convert.ToInt64(rows[0][0] ?? 0L) == 0)
                     return rows; // a count of nothing still gives one row (0)

@@ -193,7 +193,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void Order(FieldList fields) { var s = Pending("order"); foreach (var f in fields.Items) s.OrderBy.Add((node, f.field, f.code == 1)); }
         public void Group(FieldList fields) { var s = Pending("group"); foreach (var f in fields.Items) s.GroupBy.Add((node, f.field)); }
         public void AggregationList(FieldList fields) { var s = Pending("fields"); foreach (var f in fields.Items) s.Fields.Add((node, f.field, f.code)); }
-        public void AggregationFieldVar(global::Dynamics.AX.Application.SelectFieldList fields) { var s = Pending("fields"); foreach (var f in fields.Items) s.Fields.Add((node, f.field, f.code)); }
+        public void AggregationFieldVar(global::Dynamics.AX.Application.SelectFieldList fields) { var s = Pending("fields"); foreach (var f in fields.Items) s.Fields.Add((node, f.field, f.code)); s.Constants.AddRange(fields.Values); }
 
         public static void CrossCompany(object[] companies, int tableHandle) { SelectStatement.NextCrossCompany = companies ?? new object[0]; }
 
@@ -289,17 +289,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void InsertInto(FieldList fieldList, object source)
         {
             var src = (Common)source;
+            if (isTmp()) setTmp(); // the rows go to this buffer's own temporary instance, even before its first use
             var s = src.statement ?? new SelectStatement(src);
             var rows = s.Execute();
             var targetFields = fieldList.Items.Select(i => i.field).ToList();
             var sourceFields = s.Fields.Count > 0 ? s.Fields.Select(f => f.field).ToList() : targetFields;
+            // The selected columns in order: the fields, with the select's constant values at their positions.
+            var columns = new List<Func<object>>();
+            var nextField = sourceFields.GetEnumerator();
+            for (int i = 0; i < sourceFields.Count + s.Constants.Count; i++)
+            {
+                var constant = s.Constants.FirstOrDefault(c => c.position == i);
+                if (s.Constants.Any(c => c.position == i)) columns.Add(() => constant.value);
+                else if (nextField.MoveNext()) { int field = nextField.Current; columns.Add(() => src.Field(field)); }
+            }
             foreach (var row in rows)
             {
                 s.Fill(row);
                 Common rec = makeRecord();
                 rec.tmpData = tmpData;
-                for (int i = 0; i < targetFields.Count && i < sourceFields.Count; i++)
-                    rec.FieldSet(src.Field(sourceFields[i]), targetFields[i]);
+                for (int i = 0; i < targetFields.Count && i < columns.Count; i++)
+                    rec.FieldSet(columns[i](), targetFields[i]);
                 Store.Insert(rec, true);
             }
             src.statement = null;

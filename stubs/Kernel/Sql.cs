@@ -100,13 +100,13 @@ namespace Dynamics.AX.Application
         public void close() { }
     }
 
-    /// <summary>Fields of a select built at run time (field id and aggregate code).</summary>
+    /// <summary>Fields of a select built at run time (field id and aggregate code), and constant values at their column positions.</summary>
     public partial class SelectFieldList
     {
         public readonly List<(int field, int code)> Items = new List<(int, int)>();
-        int pending;
+        public readonly List<(int position, object value)> Values = new List<(int, object)>();
         public void AddField(int fieldId, int code) { Items.Add((fieldId, code)); }
-        public void AddValue(int value) { pending = value; }
+        public void AddValue(int value) { Values.Add((Items.Count + Values.Count, value)); }
     }
 
     public static partial class xDataArea

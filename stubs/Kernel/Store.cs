@@ -343,6 +343,8 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
         public readonly SelectNode Root;
         public bool FirstOnly;
         public int FirstOnlyCount = 1;
+        /// <summary>Constant values a select hands on (insert_recordset), by their column position.</summary>
+        public readonly List<(int position, object value)> Constants = new List<(int, object)>();
         public object[] CrossCompany;
         public readonly List<(SelectNode node, int field, bool descending)> OrderBy = new List<(SelectNode, int, bool)>();
         public readonly List<(SelectNode node, int field)> GroupBy = new List<(SelectNode, int)>();

@@ -367,6 +367,24 @@ namespace Tests
             Assert.Equal(0, TagDefinition_E2.findFromRecord(gone).RecId);
         }
 
+        [Fact]
+        public void EmailCacheCleanupDeletesEveryRowOlderThanTheDaysToKeep()
+        {
+            Licensed();
+            XppRuntime.Now = System.DateTime.UtcNow.AddDays(-10);
+            for (int i = 1; i <= 250; i++) DocuMDTable_E2.populateFileContent(i, "old");
+            XppRuntime.Now = null;
+            var recent = DocuMDTable_E2.populateFileContent(999, "recent");
+            HostUser.Answers.Enqueue(5);
+            HostUser.Answers.Enqueue(DialogButton.Ok);
+
+            HostForms.RunMenuItem("TagDocuMD_PeriodicCleanup_E2", MenuItemType.Action, new Args());
+
+            Assert.Equal(1, Count(new DocuMDTable_E2()));
+            Assert.NotEqual(0, DocuMDTable_E2.find(999).RecId);
+            Assert.Contains("Deleted 250 records", Infolog());
+        }
+
         /// <summary>The orphan cleanup as its menu item runs it: records per run, not daily (when the dialog asks), OK.</summary>
         static void RunOrphanCleanup(int records, bool asksRunDaily = true)
         {

@@ -385,6 +385,43 @@ namespace Tests
             Assert.Contains("Deleted 250 records", Infolog());
         }
 
+        [Fact]
+        public void EditingADocumentRefreshesItsTableLabelAndRecordIdentifiers()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"), ("PurchName", "Widgets"));
+            var note = Note(order);
+            order = PurchTable.find("P001", true);
+            order.PurchName = "Gadgets";
+            order.Update();
+
+            note = DocuRef.findRecId(note.RecId, true);
+            note.Notes = "call the vendor";
+            note.Update();
+
+            note = DocuRef.findRecId(note.RecId);
+            Assert.Equal("Purchase orders", note.TableLabel_E2);
+            Assert.Equal("P001 | Gadgets", note.RecordIdentifiers_E2);
+        }
+
+        [Fact]
+        public void DeletingDocumentsRemovesTheirLinksAndTheTagOfAGoneRecord()
+        {
+            Licensed();
+            var order = Insert(new PurchTable(), ("PurchId", "P001"));
+            var first = Note(order, "first");
+            var second = Note(order, "second");
+
+            first.Delete();
+            Assert.Equal(new[] { second.RecId }, Links().Select(l => l.RefRecId).Distinct());
+            Assert.NotEqual(0, TagDefinition_E2.findFromRecord(order).RecId);
+
+            order.Delete();
+            second.Delete();
+            Assert.Empty(Links());
+            Assert.Equal(0, TagDefinition_E2.findFromRecord(order).RecId);
+        }
+
         /// <summary>The orphan cleanup as its menu item runs it: records per run, not daily (when the dialog asks), OK.</summary>
         static void RunOrphanCleanup(int records, bool asksRunDaily = true)
         {

@@ -422,6 +422,27 @@ namespace Tests
             Assert.Equal(0, TagDefinition_E2.findFromRecord(order).RecId);
         }
 
+        [Fact]
+        public void TagDefinitionsFormListsAndRenamesTags()
+        {
+            Licensed();
+            Insert(new VendTable(), ("AccountNum", "V001"));
+            var order = Insert(new PurchTable(), ("PurchId", "P001"), ("OrderAccount", "V001"));
+            var note = Note(order);
+            var vendorTag = TagDefinition_E2.findFromRecord(VendTable.find("V001"));
+
+            var form = HostForms.Open("TagDefinition_E2");
+            var tags = HostForms.DataSource(form, "TagDefinition_E2");
+            int rows = tags.first();
+            while (tags.next() != 0) rows++;
+            Assert.Equal(2, rows);
+            Assert.True(HostForms.MoveTo(tags, vendorTag.RecId));
+            tags.cursor().setFieldValue("TagName", "Main vendor");
+            tags.write();
+
+            Assert.Equal("PurchTable P001, VendTable Main vendor", TagsOf(note));
+        }
+
         /// <summary>The orphan cleanup as its menu item runs it: records per run, not daily (when the dialog asks), OK.</summary>
         static void RunOrphanCleanup(int records, bool asksRunDaily = true)
         {

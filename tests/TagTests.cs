@@ -185,7 +185,7 @@ namespace Tests
             value.doInsert();
             var docuRef = new DocuRef();
             docuRef.RefTableId = record.TableId; docuRef.RefRecId = record.RecId; docuRef.RefCompanyId = record.dataAreaId;
-            docuRef.ValueRecId = value.RecId; docuRef.Name = value.FileName;
+            docuRef.ValueRecId = value.RecId; docuRef.Name = value.FileName; docuRef.DocumentId = System.Guid.NewGuid();
             docuRef.doInsert();
             return docuRef;
         }
@@ -229,6 +229,7 @@ namespace Tests
             var order = Insert(new PurchTable(), ("PurchId", "P001"));
             var note = new DocuRef();
             note.RefTableId = order.TableId; note.RefRecId = order.RecId; note.RefCompanyId = order.dataAreaId; note.Notes = "call back";
+            note.DocumentId = System.Guid.NewGuid();
             note.doInsert();
 
             // The notes part joins host forms only under a notes licence; it is opened here on the order form's record.

@@ -81,10 +81,7 @@ namespace Tests
             var line = Insert(new PurchLine(), ("PurchId", "P002"), ("ItemId", "I1"));
             Feature("VendTable", false);
 
-            var copy = new DocuRef();
-            copy.initValue();
-            copy.RefTableId = line.TableId; copy.RefRecId = line.RecId; copy.RefCompanyId = line.dataAreaId; copy.isCopy_E2 = NoYes.Yes;
-            copy.Insert();
+            var copy = Insert(new DocuRef(), ("RefTableId", line.TableId), ("RefRecId", line.RecId), ("RefCompanyId", line.dataAreaId), ("isCopy_E2", NoYes.Yes));
 
             Assert.Equal("PurchTable P001", TagsOf(Note(order)));
             Assert.Equal("PurchLine I1", TagsOf(copy));
@@ -119,14 +116,6 @@ namespace Tests
             Assert.NotEqual(0, copy.RecId);
             Assert.Equal("PurchTable P001", TagsOf(copy));
             Assert.Equal("PurchReqTable PR1", TagsOf(reqFile));
-        }
-
-        /// <summary>A file attached to a record, as the host's document handling does.</summary>
-        static DocuRef Attachment(Common record, string fileName)
-        {
-            var docuRef = Note(record);
-            new DocuActionFile().attachFile(docuRef, fileName, "application/octet-stream", new System.IO.MemoryStream(new byte[] { 1, 2, 3 }));
-            return DocuRef.findRecId(docuRef.RecId);
         }
 
         [Fact]
@@ -176,20 +165,6 @@ namespace Tests
             Assert.Contains(Infolog(), l => l.Contains("Document Tag References Created"));
         }
 
-        /// <summary>A file attachment written straight into the tables (as an import does), without the add-on's insert.</summary>
-        static DocuRef Imported(Common record, string fileName)
-        {
-            var value = new DocuValue();
-            value.FileName = System.IO.Path.GetFileNameWithoutExtension(fileName);
-            value.FileType = System.IO.Path.GetExtension(fileName).TrimStart('.');
-            value.doInsert();
-            var docuRef = new DocuRef();
-            docuRef.RefTableId = record.TableId; docuRef.RefRecId = record.RecId; docuRef.RefCompanyId = record.dataAreaId;
-            docuRef.ValueRecId = value.RecId; docuRef.Name = value.FileName; docuRef.DocumentId = System.Guid.NewGuid();
-            docuRef.doInsert();
-            return docuRef;
-        }
-
         [Fact]
         public void PeriodicFullRebuildReplacesAutomaticTagsAndKeepsManualOnes()
         {
@@ -227,10 +202,7 @@ namespace Tests
         {
             Licensed();
             var order = Insert(new PurchTable(), ("PurchId", "P001"));
-            var note = new DocuRef();
-            note.RefTableId = order.TableId; note.RefRecId = order.RecId; note.RefCompanyId = order.dataAreaId; note.Notes = "call back";
-            note.DocumentId = System.Guid.NewGuid();
-            note.doInsert();
+            var note = Imported(order, null);
 
             // The notes part joins host forms only under a notes licence; it is opened here on the order form's record.
             HostForms.Open("RecordNotesFormPart_E2", HostForms.Open("PurchTable", null, order), order);
@@ -375,7 +347,7 @@ namespace Tests
             XppRuntime.Now = System.DateTime.UtcNow.AddDays(-10);
             for (int i = 1; i <= 250; i++) DocuMDTable_E2.populateFileContent(i, "old");
             XppRuntime.Now = null;
-            var recent = DocuMDTable_E2.populateFileContent(999, "recent");
+            DocuMDTable_E2.populateFileContent(999, "recent");
             HostUser.Answers.Enqueue(5);
             HostUser.Answers.Enqueue(DialogButton.Ok);
 
@@ -465,6 +437,33 @@ namespace Tests
         /// <summary>A note (a document without a file) on a record, inserted as the host does.</summary>
         static DocuRef Note(Common record, string name = "note")
             => Insert(new DocuRef(), ("RefTableId", record.TableId), ("RefRecId", record.RecId), ("RefCompanyId", record.dataAreaId), ("Name", name));
+
+        /// <summary>A file attached to a record, as the host's document handling does.</summary>
+        static DocuRef Attachment(Common record, string fileName)
+        {
+            var docuRef = Note(record);
+            new DocuActionFile().attachFile(docuRef, fileName, "application/octet-stream", new System.IO.MemoryStream(new byte[] { 1, 2, 3 }));
+            return DocuRef.findRecId(docuRef.RecId);
+        }
+
+        /// <summary>A file (or, without a file name, a note) written straight into the tables as an import does, without the add-on's insert.</summary>
+        static DocuRef Imported(Common record, string fileName)
+        {
+            var docuRef = new DocuRef();
+            if (fileName != null)
+            {
+                var value = new DocuValue();
+                value.FileName = System.IO.Path.GetFileNameWithoutExtension(fileName);
+                value.FileType = System.IO.Path.GetExtension(fileName).TrimStart('.');
+                value.doInsert();
+                docuRef.ValueRecId = value.RecId;
+                docuRef.Name = value.FileName;
+            }
+            docuRef.RefTableId = record.TableId; docuRef.RefRecId = record.RecId; docuRef.RefCompanyId = record.dataAreaId;
+            docuRef.DocumentId = System.Guid.NewGuid();
+            docuRef.doInsert();
+            return docuRef;
+        }
 
         /// <summary>A feature switch row, as the feature form keeps it.</summary>
         static void Feature(string name, bool on)

@@ -245,7 +245,7 @@ namespace Tests
         }
 
         [Fact]
-        public void OrphanCleanupRemovesTagsOfDeletedRecords()
+        public void OrphanCleanupRemovesTagsOfDeletedRecordsAndUnknownTables()
         {
             Licensed();
             var gone = Insert(new VendTable(), ("AccountNum", "V001"));
@@ -253,12 +253,16 @@ namespace Tests
             TagDefinition_E2.createTagFromRecord(gone);
             TagDefinition_E2.createTagFromRecord(kept);
             gone.Delete();
+            var noTable = Insert(new TagDefinition_E2(), ("TagName", "old"), ("RefTableId", 99999), ("RefRecId", 1L), ("RefCompanyId", "dat"));
+            var otherCompany = Insert(new TagDefinition_E2(), ("TagName", "other"), ("RefTableId", kept.TableId), ("RefRecId", 1L), ("RefCompanyId", "zz"));
 
             RunOrphanCleanup(100);
 
             Assert.Equal(0, TagDefinition_E2.findFromRecord(gone).RecId);
             Assert.NotEqual(0, TagDefinition_E2.findFromRecord(kept).RecId);
-            Assert.Contains(Infolog(), l => l.StartsWith("Removed 1 Tag Definition records"));
+            Assert.Equal(0, TagDefinition_E2.findRecId(noTable.RecId).RecId);
+            Assert.NotEqual(0, TagDefinition_E2.findRecId(otherCompany.RecId).RecId);
+            Assert.Contains(Infolog(), l => l.StartsWith("Removed 2 Tag Definition records"));
         }
 
         [Fact]

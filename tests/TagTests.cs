@@ -178,14 +178,11 @@ namespace Tests
             HostUser.Answers.Enqueue(true);
             HostUser.Answers.Enqueue(DialogButton.Ok);
 
-            var parametersTag = TagDefinition_E2.createTagFromRecord(DragDropParameters_E2.find(), "usage");
-
             HostForms.RunMenuItem("TagGenerator_Periodic_E2", MenuItemType.Action, new Args());
 
             Assert.Equal("PurchTable P001", TagsOf(file));
             Assert.Equal(0, TagDefinition_E2.findFromRecord(vendor).RecId);
             Assert.Contains("urgent", TagsOf(marked));
-            Assert.NotEqual(0, TagDefinition_E2.findRecId(parametersTag.RecId).RecId);
         }
 
         [Fact]

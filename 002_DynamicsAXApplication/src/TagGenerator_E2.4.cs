@@ -128,9 +128,8 @@ namespace Dynamics.AX.Application
                         _ = tagDefinition.Find(((Common)tagDefinition).@__tablehandle());
                         // Only base document tag definitions are deleted, and only those joined
                         // (type 3) to no manual TagRef_E2 row. Definitions still used by a manual
-                        // tag are kept, and so are those of the parameters and SysConfig records,
-                        // as the orphan cleanup keeps them.
-                        _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagDefinition, TagDefinition_E2.__k_BaseDocTag_ID), PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagDefinition, TagDefinition_E2.__k_RefTableId_ID), new valueNode(DragDropParameters_E2.__k_DragDropParameters_E2Id), 19), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagDefinition, TagDefinition_E2.__k_RefTableId_ID), new valueNode(SysConfig.__k_SysConfigId), 19), 13), 13), tagDefinition);
+                        // tag are kept.
+                        _ = PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(tagDefinition, TagDefinition_E2.__k_BaseDocTag_ID), tagDefinition);
                         _ = tagRef.Join(3, tagDefinition, tagRef.@__tablehandle());
                         binNode tagRefDefinition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_TagRefId_ID), PredefinedFunctions.newFieldExpr(tagDefinition, PredefinedFunctions.Fieldname2id(((Common)tagDefinition).@__tablehandle(), "RecId")), 18);
                         _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(tagRefDefinition, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_isManual_ID), 13), tagRef);

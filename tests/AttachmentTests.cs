@@ -280,6 +280,24 @@ namespace Tests
         }
 
         [Fact]
+        public void ShowAllAddsDocumentsOfGeneralTags()
+        {
+            Licensed();
+            var order = Order("P001");
+            var general = Insert(new DocuRef(), ("RefTableId", order.TableId), ("RefRecId", order.RecId + 1000), ("RefCompanyId", "dat"), ("Name", "general.txt"), ("TypeId", "Note"));
+            var tag = Insert(new TagDefinition_E2(), ("Name", "General"), ("RefTableId", 0), ("RefRecId", 0L), ("RefCompanyId", ""));
+            TagRef_E2.LinkTagRefToRecord(tag.RecId, general);
+            var form = HostForms.Open("PurchTable", null, order);
+            var part = HostForms.Part(form, "DragDropFormPart_E2");
+            Assert.DoesNotContain("general.txt", HostForms.Describe(part));
+
+            HostForms.SetValue(part, "ShowAll", NoYes.Yes);
+            HostForms.DataSource(part, "DocuRef").research();
+
+            Assert.Contains("general.txt", HostForms.Describe(part));
+        }
+
+        [Fact]
         public void ControlHandsItsScriptTheNthAttachmentOfTheRecord()
         {
             Licensed();

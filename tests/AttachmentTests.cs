@@ -359,17 +359,25 @@ namespace Tests
 
         // ---- A6: upload storage ----
 
-        [Fact]
-        public void UploadedFileIsStoredAsABlobThatItsResultOpensByLink()
+        /// <summary>A licensed order's drop control takes an upload; its result comes back through pack/unpack.</summary>
+        static FileUploadStorageResult_E2 UploadAndRepackResult() => UploadAndRepackResult(out _);
+
+        static FileUploadStorageResult_E2 UploadAndRepackResult(out FileUploadStorageResult_E2 result)
         {
             Licensed();
             var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
-
             HostForms.Upload(control, "report.txt", Encoding.UTF8.GetBytes("report"));
-
-            var result = (FileUploadStorageResult_E2)((FileUpload)control).getFileUploadResult();
+            result = (FileUploadStorageResult_E2)((FileUpload)control).getFileUploadResult();
             var copy = new FileUploadStorageResult_E2();
             copy.unpack(result.pack());
+            return copy;
+        }
+
+        [Fact]
+        public void UploadedFileIsStoredAsABlobThatItsResultOpensByLink()
+        {
+            var copy = UploadAndRepackResult();
+
             Assert.Equal("report.txt", copy.getFileName());
             Assert.StartsWith("file:", copy.getDownloadUrl());
             using (var r = new StreamReader(copy.openResult())) Assert.Equal("report", r.ReadToEnd());
@@ -378,12 +386,7 @@ namespace Tests
         [Fact]
         public void LinkOfADeletedOrExpiredBlobIsRefused()
         {
-            Licensed();
-            var control = DropControl(HostForms.Open("PurchTable", null, Order("P001")));
-            HostForms.Upload(control, "report.txt", Encoding.UTF8.GetBytes("report"));
-            var result = (FileUploadStorageResult_E2)((FileUpload)control).getFileUploadResult();
-            var copy = new FileUploadStorageResult_E2();
-            copy.unpack(result.pack());
+            var copy = UploadAndRepackResult(out var result);
 
             XppRuntime.Now = DateTime.UtcNow.AddDays(8);
             Assert.ThrowsAny<ErrorException>(() => copy.getDownloadUrl());

@@ -175,12 +175,14 @@ namespace Tests
             TagRef_E2.LinkTagRefToRecord(TagDefinition_E2.createTagFromRecord(vendor).RecId, file);
             var marked = Attachment(order, "memo.pdf");
             TagRef_E2.LinkTagToRecord("urgent", marked, true);
+            var note = Note(order);
             HostUser.Answers.Enqueue(true);
             HostUser.Answers.Enqueue(DialogButton.Ok);
 
             HostForms.RunMenuItem("TagGenerator_Periodic_E2", MenuItemType.Action, new Args());
 
             Assert.Equal("PurchTable P001", TagsOf(file));
+            Assert.Equal("PurchTable P001", TagsOf(note));
             Assert.Equal(0, TagDefinition_E2.findFromRecord(vendor).RecId);
             Assert.Contains("urgent", TagsOf(marked));
         }

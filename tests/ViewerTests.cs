@@ -90,6 +90,22 @@ namespace Tests
             }
         }
 
+        /// <summary>The same e-mail as an Outlook message (.msg).</summary>
+        static byte[] Msg()
+        {
+            var ms = new MemoryStream();
+            using (var email = new MsgKit.Email(new MsgKit.Sender("anna@example.com", "Anna"), "Invoice 42"))
+            {
+                email.Recipients.AddTo("bob@example.com", "Bob");
+                email.BodyHtml = "<p>See <img src=\"cid:logo1\"></p>";
+                email.Attachments.Add(new MemoryStream(Convert.FromBase64String(Png1x1)), "logo.png", -1, true, "logo1");
+                email.Attachments.Add(new MemoryStream(new byte[8 << 20]), "scan.pdf");
+                email.Attachments.Add(new MemoryStream(Encoding.UTF8.GetBytes("amount 42")), "invoice.txt");
+                email.Save(ms);
+            }
+            return ms.ToArray();
+        }
+
         static byte[] TextEml(string body) => Encoding.UTF8.GetBytes(string.Join("\r\n",
             "From: anna@example.com", "Subject: Note", "MIME-Version: 1.0", "Content-Type: text/plain; charset=utf-8", "", body, ""));
 
@@ -406,11 +422,14 @@ namespace Tests
             Licensed();
             Feature(DragDropFeature_E2.Attachment);
 
-            var mail = Attach(Order(), "mail.eml", Eml());
+            var eml = Attach(Order(), "mail.eml", Eml());
+            var msg = Attach(Order("P002"), "mail.msg", Msg());   // read while the message is collected
 
-            var files = Children(mail).Where(c => c.isParent_E2 == NoYes.No).ToList();
-            Assert.Equal("invoice.txt", Assert.Single(files).Name);
-            Assert.StartsWith("amount 42", Content(files[0]));
+            DocuRef[] Files(DocuRef mail) => Children(mail).Where(c => c.isParent_E2 == NoYes.No).OrderBy(c => c.Name).ToArray();
+            Assert.Equal(new[] { "invoice.txt" }, Files(eml).Select(c => c.Name));
+            Assert.Equal(new[] { "invoice.txt", "scan.pdf" }, Files(msg).Select(c => c.Name));
+            Assert.StartsWith("amount 42", Content(Files(msg)[0]));
+            Assert.StartsWith("amount 42", Content(Files(eml)[0]));
         }
 
         [Fact]

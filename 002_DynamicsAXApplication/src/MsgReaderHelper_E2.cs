@@ -711,6 +711,7 @@ namespace Dynamics.AX.Application
                         MsgReaderHelper_E2.attachDocument(memoryStream, fileName, _attachRecord);
                     }
                 }
+                System.GC.KeepAlive(msg);
                 if (bmn != null)
                 {
                     args.setArg("_stream",_stream);

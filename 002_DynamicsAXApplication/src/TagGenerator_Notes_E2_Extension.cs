@@ -276,6 +276,7 @@ namespace Dynamics.AX.Application
                 relatedDocuRefQuery.EndFind();
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(relatedDocuRefQuery))
                 {
+                    createNoteDocuRefTagsAsync();
                 }
 
                 if (postCheckInitRelatedNoteTags != null)

@@ -416,7 +416,7 @@ namespace Tests
             while (tags.next() != 0) rows++;
             Assert.Equal(2, rows);
             Assert.True(HostForms.MoveTo(tags, vendorTag.RecId));
-            tags.cursor().setFieldValue("TagName", "Main vendor");
+            HostForms.SetValue(form, "TagDefinition_E2_TagName", "Main vendor");
             tags.write();
 
             Assert.Equal("PurchTable P001, VendTable Main vendor", TagsOf(note));

@@ -132,7 +132,7 @@ namespace Tests
         }
 
         /// <summary>A setting saved on the parameters form reaches the parts opened afterwards (its cached flag is renewed
-        /// on save): hiding the help link hides the part's About button, and back.</summary>
+        /// on save): hiding the help link hides the part's About button, and back (saved as the form closes).</summary>
         [Fact]
         public void HelpLinkSettingReachesThePartsOpenedAfterwards()
         {
@@ -146,7 +146,7 @@ namespace Tests
             Assert.False(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
 
             HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", 0);
-            HostForms.DataSource(parameters, "DragDropParameters_E2").write();
+            HostForms.Close(parameters);
             Assert.True(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
         }
 
@@ -200,7 +200,7 @@ namespace Tests
             Assert.True(DragDropHelper_E2.checkFeatureStr("showUploadMessages"));
             HostForms.MoveTo(ds, row.RecId);
             HostForms.SetValue(features, "DragDropFeatureTable_E2_DragDropFunctionality", "Disabled");
-            ds.write();
+            HostForms.MoveTo(ds, Shown(ds).First(r => r.RecId != row.RecId).RecId);   // leaving the record saves it
             TagGenerator_E2.initializeFeatureTable();
 
             Assert.False(DragDropHelper_E2.checkFeatureStr("showUploadMessages"));

@@ -389,7 +389,9 @@ namespace Tests
             var first = Note(order, "first");
             var second = Note(order, "second");
 
-            first.Delete();
+            var documents = HostForms.DataSource(HostForms.Open("DocuView", null, order), "DocuRef");
+            HostForms.MoveTo(documents, first.RecId);
+            documents.delete();
             Assert.Equal(new[] { second.RecId }, Links().Select(l => l.RefRecId).Distinct());
             Assert.NotEqual(0, TagDefinition_E2.findFromRecord(order).RecId);
 

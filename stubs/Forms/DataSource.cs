@@ -337,17 +337,26 @@ namespace Dynamics.AX.Application
             foreach (var j in AllJoined()) j.active();
         }
 
-        public virtual int first() { var root = RootSource; if (root.Rows.Count == 0) return 0; root.MoveTo(0); return 1; }
-        public virtual int last() { var root = RootSource; if (root.Rows.Count == 0) return 0; root.MoveTo(root.Rows.Count - 1); return 1; }
-        public virtual int next() { var root = RootSource; if (root.Position + 1 >= root.Rows.Count) return 0; root.MoveTo(root.Position + 1); return 1; }
-        public virtual int prev() { var root = RootSource; if (root.Position <= 0) return 0; root.MoveTo(root.Position - 1); return 1; }
+        public virtual int first() { var root = RootSource; if (root.Rows.Count == 0 || !root.LeaveRecord()) return 0; root.MoveTo(0); return 1; }
+        public virtual int last() { var root = RootSource; if (root.Rows.Count == 0 || !root.LeaveRecord()) return 0; root.MoveTo(root.Rows.Count - 1); return 1; }
+        public virtual int next() { var root = RootSource; if (root.Position + 1 >= root.Rows.Count || !root.LeaveRecord()) return 0; root.MoveTo(root.Position + 1); return 1; }
+        public virtual int prev() { var root = RootSource; if (root.Position <= 0 || !root.LeaveRecord()) return 0; root.MoveTo(root.Position - 1); return 1; }
+
+        /// <summary>The user leaves the current record (moves, starts a new one, closes the form): it is written when it
+        /// changed; false when it stays (validateWrite refused it).</summary>
+        internal bool LeaveRecord()
+        {
+            if (FollowsCaller || RootSource.Position < 0 || !Cursor.Changed) return true;
+            write();
+            return !Cursor.Changed;
+        }
 
         /// <summary>Makes the record with the same RecId the current one (when the data source shows it).</summary>
         public virtual void positionToRecord(Common record)
         {
             var root = RootSource;
             int at = root.Rows.FindIndex(r => r.TryGetValue(this, out Common c) && record != null && c.RecId == record.RecId && c.TableId == record.TableId);
-            if (at >= 0) root.MoveTo(at);
+            if (at >= 0 && root.LeaveRecord()) root.MoveTo(at);
         }
 
         /// <summary>Asks the next run of the query to start on this record.</summary>
@@ -428,10 +437,12 @@ namespace Dynamics.AX.Application
             Raise(OnWritten, FormDataSourceEventType.Written);
         }
 
-        /// <summary>Starts a new record (the table's initValue runs); write() saves it.</summary>
+        /// <summary>Starts a new record after leaving the current one (the table's initValue runs); it is written when
+        /// the user leaves it, or by write().</summary>
         public virtual void create(bool append = false)
         {
             var root = RootSource;
+            if (!root.LeaveRecord()) return;
             var rec = NewCursor();
             rec.initValue();
             var row = new Dictionary<FormDataSource, Common> { { this, rec } };
@@ -440,6 +451,7 @@ namespace Dynamics.AX.Application
             root.Position = at;
             Cursor.SetNullCursor();
             Cursor.data(rec);
+            Cursor.MarkSaved();
             Raise(OnCreated, FormDataSourceEventType.Created);
             active();
         }

@@ -144,6 +144,7 @@ namespace Dynamics.AX.Application
         void CloseKernel()
         {
             if (Closed) return;
+            foreach (var ds in DataSourceList) ds.LeaveRecord();
             Closed = true;
             foreach (var part in Parts.ToList()) part.close();
             Running = false;

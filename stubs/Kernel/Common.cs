@@ -135,6 +135,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal void MarkSaved() { origValues = new Dictionary<int, object>(values); }
 
+        /// <summary>Whether a field changed since the buffer was read or last saved (MarkSaved).</summary>
+        internal bool Changed => values.Count != origValues.Count || values.Any(v => !origValues.TryGetValue(v.Key, out object o) || !Equals(o, v.Value));
+
         public bool isTmp() => tmpData != null || Store.IsTempTable(TableId);
 
         public void setTmp() { if (tmpData == null) tmpData = new TempData(); }

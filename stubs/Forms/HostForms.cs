@@ -205,6 +205,15 @@ namespace Dynamics.AX.Application
             else lookup.closeSelectRecord(lookup.docCursor());
         }
 
+        /// <summary>The user picks the row of a lookup form whose field shows that value (false when none does).</summary>
+        public static bool Choose(FormRun lookup, string field, string value)
+        {
+            var ds = lookup.FirstDataSource();
+            for (var row = ds?.getFirst(); row != null; row = ds.getNext())
+                if (CastHelper.ObjectToString(row.getFieldValue(field)) == value) { MoveTo(ds, row.RecId); Choose(lookup); return true; }
+            return false;
+        }
+
         /// <summary>The user moves into a control (selectControl; false when the form keeps the focus elsewhere).</summary>
         public static bool Focus(FormRun form, string control) => form.selectControl(Control(form, control));
 

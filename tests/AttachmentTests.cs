@@ -170,9 +170,9 @@ namespace Tests
             HostForms.Mark(HostForms.DataSource(form, "PurchTable"), first.RecId, third.RecId);
             var control = DropControl(form);
 
-            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "a.txt", Encoding.UTF8.GetBytes("a")));
+            HostForms.Upload(control, "a.txt", Encoding.UTF8.GetBytes("a"));
             HostForms.Mark(HostForms.DataSource(form, "PurchTable"));
-            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "b.txt", Encoding.UTF8.GetBytes("b")));
+            HostForms.Upload(control, "b.txt", Encoding.UTF8.GetBytes("b"));
 
             var docs = All<DocuRef>();
             Assert.Equal(new[] { (first.RecId, "a.txt", NoYes.Yes), (first.RecId, "b.txt", NoYes.No), (third.RecId, "a.txt", NoYes.No) },

@@ -348,7 +348,7 @@ namespace Tests
             var control = HostForms.Control(form, "DragDropControl_E21");
 
             HostForms.Command(control, "setUID", "drop-1");
-            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "hello.txt", Encoding.UTF8.GetBytes("hello")));
+            HostForms.Upload(control, "hello.txt", Encoding.UTF8.GetBytes("hello"));
 
             var docuRef = Rows(new DocuRef()).Single();
             Assert.Equal("hello.txt", docuRef.Name);

@@ -1,6 +1,6 @@
 // Stand-in for the host's client (not the host itself): what the host's user does with forms, for the start and
 // the tests. Open a form by name or menu item name (on a record, with a caller), find a control, type a value,
-// click, send a template control a command or a property, drop a file on an upload control, move a data source
+// click, send a template control a command, drop a file on an upload control, move a data source
 // to a record, mark records, raise the host's form events, list what a form shows, close it.
 using System;
 using System.Collections.Generic;
@@ -212,13 +212,11 @@ namespace Dynamics.AX.Application
         public static object Command(FormControl control, string command, params object[] args) => FormTemplateSupport.SendCommand(control, command, args);
         public static object Command(FormRun form, string control, string command, params object[] args) => Command(Control(form, control), command, args);
 
-        /// <summary>The control's script sets a property by name.</summary>
-        public static object SetProperty(FormControl control, string property, object value) => FormTemplateSupport.SetProperty(control, property, value);
-        public static object SetProperty(FormRun form, string control, string property, object value) => SetProperty(Control(form, control), property, value);
+        /// <summary>A template control's property, by name.</summary>
         public static object GetProperty(FormControl control, string property) => FormTemplateSupport.GetProperty(control, property);
 
-        /// <summary>The user drops a file on an upload control: the host's upload runs (strategy, result) and the
-        /// result string goes back (the control's script then hands it to the control, see SetProperty).</summary>
+        /// <summary>The user drops a file on an upload control: the host's upload runs (strategy, result, the control's
+        /// upload-result property and its handler) and the result string comes back.</summary>
         public static string Upload(FormControl control, string fileName, byte[] content, string contentType = null)
         {
             if (!(control is FileUpload upload)) throw new ArgumentException("control " + control.name() + " is no upload control");

@@ -1,6 +1,6 @@
 // Stand-in for the host's forms runtime (not the host itself): extensible (template) controls. Their browser
-// side is absent: the host's user (the start, or a test) sets their properties and sends their commands by name
-// through HostForms, as the control's script would.
+// side is absent: the host's user (the start, or a test) sends their commands by name through HostForms, and an
+// upload sets the upload control's result property, as the control's script would.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -134,6 +134,13 @@ namespace Dynamics.AX.Application
             if (p == null) throw new ArgumentException("control " + control.name() + " has no property " + name);
             return p.parmValue(value);
         }
+
+        /// <summary>The script sets one of the control's properties: through the property method it is shown by (its name,
+        /// or the name a template extending the control gives it, e.g. FileUploadResult_E2), else straight.</summary>
+        internal static object SetProperty(FormControl control, FormProperty property, object value)
+            => SetProperty(control, Methods(control).Select(m => m.GetCustomAttributes(typeof(global::Dynamics.AX.Application.Attributes.FormPropertyAttribute), true)
+                .Cast<global::Dynamics.AX.Application.Attributes.FormPropertyAttribute>().FirstOrDefault()?.Name)
+                .FirstOrDefault(n => n != null && n.StartsWith(property.Name, StringComparison.OrdinalIgnoreCase)) ?? property.Name, value);
 
         internal static object GetProperty(FormControl control, string name)
         {
@@ -355,8 +362,8 @@ namespace Dynamics.AX.Application
 
         public virtual void OnUploadCompleted() => UploadCompleted?.Invoke(this);
 
-        /// <summary>The host's side of an upload: the file goes to the strategy; the result is kept and handed back
-        /// (as the string the script receives).</summary>
+        /// <summary>The host's side of an upload: the file goes to the strategy; the result is kept, and its string goes
+        /// back to the control's upload-result property as the script sets it (the control's handler runs).</summary>
         internal string Upload(string fileName, byte[] content, string contentType)
         {
             if (baseFileUploadStrategy == null) throw new InvalidOperationException("control " + name() + " has no upload strategy");
@@ -367,7 +374,7 @@ namespace Dynamics.AX.Application
             baseFileUploadResult = result;
             progressPercent(100);
             string packed = FormControlUtil.convertObjectToStr(result);
-            fileUploadResultProperty?.parmValue(packed);
+            if (fileUploadResultProperty != null) FormTemplateSupport.SetProperty(this, fileUploadResultProperty, packed);
             OnUploadCompleted();
             return packed;
         }

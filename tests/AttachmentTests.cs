@@ -96,9 +96,9 @@ namespace Tests
             bool Expanded() => ((FormPartReferenceControl)HostForms.Control(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2")).isExpanded();
             Assert.False(Expanded());
 
-            var user = SysUserInfo.find(null, true);
-            user.setFieldValue("DragDropExpanded_E2", DragDropExpanded_E2.Yes);
-            if (user.RecId == 0) { user.setFieldValue("Id", XppRuntime.CurrentUser); user.Insert(); } else user.Update();
+            var options = HostForms.Open("SysUserSetup", null, Insert(new SysUserInfo(), ("Id", XppRuntime.CurrentUser)));
+            HostForms.SetValue(options, "ettach_DragDropExpanded_E2", "Yes");
+            HostForms.DataSource(options, "SysUserInfo").write();
             Assert.True(Expanded());
         }
 

@@ -141,11 +141,11 @@ namespace Tests
             Assert.True(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
             FormRun parameters = HostForms.Open("DragDropParameters_E2");
 
-            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", 1);
+            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", "Yes");
             HostForms.DataSource(parameters, "DragDropParameters_E2").write();
             Assert.False(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
 
-            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", 0);
+            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", "No");
             HostForms.DataSource(parameters, "DragDropParameters_E2").write();
             Assert.True(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
         }

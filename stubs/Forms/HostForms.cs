@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 case FormStringControl s: s.text(CastHelper.ObjectToString(value)); s.textChange(); break;
                 case FormInt64Control i: i.value(CastHelper.ObjectToInt64(value)); break;
                 case FormComboBoxControl c: c.selection(value is string str && !int.TryParse(str, out _) ? EnumValue(control, str) : CastHelper.ObjectToInt(value)); break;
-                case FormCheckBoxControl b: b.value(value); break;
+                case FormCheckBoxControl b: b.value(value is string yn ? YesNo(yn) : value); break;
                 default: control.SetControlValue(value); break;
             }
             if (!Validate(control)) { control.SetControlValue(old); return false; }
@@ -162,12 +162,25 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>A check box takes Yes/No, true/false, 1/0.</summary>
+        static int YesNo(string text) => bool.TryParse(text, out bool b) ? (b ? 1 : 0) : Convert.ToInt32(Enum.Parse(typeof(NoYes), text, true));
+
+        /// <summary>An enum element name typed into a combo box: its value in the bound field's enum (a table extension's
+        /// enum for a field that a table extension adds).</summary>
         static int EnumValue(FormControl control, string name)
         {
             var ds = control.dataSourceObject();
             string field = control.Build?.dataField();
-            Type t = ds == null || string.IsNullOrEmpty(field) ? null : XppRuntime.FieldType(ds.table(), field);
-            return t != null && t.IsEnum ? Convert.ToInt32(Enum.Parse(t, name, true)) : 0;
+            Type t = ds == null || string.IsNullOrEmpty(field) ? null : EnumType(ds.table(), field);
+            return t != null ? Convert.ToInt32(Enum.Parse(t, name, true)) : throw new ArgumentException("control " + control.name() + " takes no enum element names");
+        }
+
+        /// <summary>The enum type of a field (its own, or the one a table extension gives it), or null.</summary>
+        public static Type EnumType(int table, string field)
+        {
+            Type t = XppRuntime.FieldType(table, field);
+            if (t != null && !t.IsEnum) t = XppRuntime.ExtensionFieldType(table, field);
+            return t != null && t.IsEnum ? t : null;
         }
 
         /// <summary>The user clicks a control: clicked runs, then the handlers of the Clicked event.</summary>

@@ -225,13 +225,7 @@ namespace Tests
             var control = DropControl(form);
             Drop(control, "u1", "a.txt", "a");
 
-            HostUser.Answers.Enqueue((Action<FormRun>)(dialog =>
-            {
-                var records = HostForms.DataSource(dialog, "FormDataRecordSelectorStore_E2");
-                for (var row = (FormDataRecordSelectorStore_E2)records.getFirst(); row != null && row.RecId != 0; row = records.getNext() as FormDataRecordSelectorStore_E2)
-                    if (row.Identifier == "P002") HostForms.MoveTo(records, row.RecId);
-                HostForms.Focus(dialog, "DataSourceRecordSelector");
-            }));
+            HostUser.Answers.Enqueue((Action<FormRun>)(dialog => HostForms.ClickRow(dialog, "FormDataRecordSelectorStore_E2", "Identifier", "P002")));
             HostUser.Answers.Enqueue("ok");
             HostForms.Command(control, "SelectRecord", "Grid", "u1", "", "", "");
 

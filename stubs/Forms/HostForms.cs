@@ -1,7 +1,7 @@
 // Stand-in for the host's client (not the host itself): what the host's user does with forms, for the start and
 // the tests. Open a form by name or menu item name (on a record, with a caller), find a control, type a value,
-// click, send a template control a command, drop a file on an upload control, move a data source
-// to a record, mark records, raise the host's form events, list what a form shows, close it.
+// click, send a template control a command, drop a file on an upload control, move a data source to a record,
+// click a row by field value, mark records, raise the host's form events, list what a form shows, close it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -218,9 +218,6 @@ namespace Dynamics.AX.Application
             else lookup.closeSelectRecord(lookup.docCursor());
         }
 
-        /// <summary>The user moves into a control (selectControl; false when the form keeps the focus elsewhere).</summary>
-        public static bool Focus(FormRun form, string control) => form.selectControl(Control(form, control));
-
         /// <summary>The control's script sends a command with its arguments (in the order of the command's parameters).</summary>
         public static object Command(FormControl control, string command, params object[] args) => FormTemplateSupport.SendCommand(control, command, args);
         public static object Command(FormRun form, string control, string command, params object[] args) => Command(Control(form, control), command, args);
@@ -246,6 +243,19 @@ namespace Dynamics.AX.Application
         }
 
         public static bool MoveTo(FormRun form, string dataSource, long recId) => MoveTo(DataSource(form, dataSource), recId);
+
+        /// <summary>The user clicks the row of a data source whose field shows that value: the data source moves to it and
+        /// the grid that shows the data source takes the focus.</summary>
+        public static void ClickRow(FormRun form, string dataSource, string field, string value)
+        {
+            var ds = DataSource(form, dataSource);
+            var row = ds.getFirst();
+            while (row != null && row.RecId != 0 && !string.Equals(CastHelper.ObjectToString(row.getFieldValue(field)), value, StringComparison.OrdinalIgnoreCase)) row = ds.getNext();
+            if (row == null || row.RecId == 0) throw new ArgumentException("data source " + dataSource + " has no row " + field + "=" + value);
+            MoveTo(ds, row.RecId);
+            var grid = form.form().AllControls().Select(b => b.Runtime).FirstOrDefault(c => c is FormGridControl && c.dataSourceObject() == ds);
+            if (grid != null) form.selectControl(grid);
+        }
 
         /// <summary>The user marks records of a data source (only these are marked afterwards).</summary>
         public static void Mark(FormDataSource ds, params long[] recIds)

@@ -313,7 +313,9 @@ namespace Dynamics.AX.Application
             {
                 var c = b.Runtime;
                 if (c == null || !Visible(c)) continue;
-                string value = c is FormTemplateControl || c is FormTemplateContainerControl ? TemplateValues(c)
+                string value = c is DocuViewerContainer v ? Documents(v)
+                    : c is FormTemplateControl || c is FormTemplateContainerControl ? TemplateValues(c)
+                    : c is FormPartReferenceControl part ? (part.isExpanded() ? "expanded" : "collapsed")
                     : c is FormContainerControl || c is FormButtonControl ? "" : Shown(SafeValue(c));
                 string text = CastHelper.ObjectToString(b.Prop("Text", ""));
                 sb.Append(indent).Append("  ").Append(b.Kind).Append(' ').Append(b.NameValue);
@@ -326,6 +328,16 @@ namespace Dynamics.AX.Application
         }
 
         static string Shown(object v) => v is Common rec ? (rec.RecId == 0 ? "" : XppRuntime.TableName(rec.TableId) + " " + rec.RecId) : CastHelper.ObjectToString(v);
+
+        /// <summary>The documents a document viewer lists (the one it shows marked *).</summary>
+        static string Documents(DocuViewerContainer viewer)
+        {
+            var names = new List<string>();
+            var e = viewer.documents.getEnumerator();
+            while (e.Movenext())
+                if (e.Current() is DocuViewerContainerDocument d) names.Add((ReferenceEquals(d, viewer.selectedDocument) ? "*" : "") + d.parmName());
+            return string.Join(", ", names);
+        }
 
         /// <summary>A template control's properties that hold a value.</summary>
         static string TemplateValues(FormControl c)

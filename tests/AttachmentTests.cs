@@ -90,15 +90,15 @@ namespace Tests
         {
             Licensed();
             var order = Order("P001");
-            var parameters = DragDropParameters_E2.find(true);
-            parameters.DragDropExpanded = DragDropExpanded_E2.No;
-            parameters.Update();
+            var parameters = HostForms.Open("DragDropParameters_E2");
+            HostForms.SetValue(parameters, "DragDropParameters_E2_DragDropExpanded", "No");
+            HostForms.Close(parameters);
             bool Expanded() => ((FormPartReferenceControl)HostForms.Control(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2")).isExpanded();
             Assert.False(Expanded());
 
-            var user = SysUserInfo.find(null, true);
-            user.setFieldValue("DragDropExpanded_E2", DragDropExpanded_E2.Yes);
-            if (user.RecId == 0) { user.setFieldValue("Id", XppRuntime.CurrentUser); user.Insert(); } else user.Update();
+            var options = HostForms.Open("SysUserSetup", null, Insert(new SysUserInfo(), ("Id", XppRuntime.CurrentUser)));
+            HostForms.SetValue(options, "ettach_DragDropExpanded_E2", "Yes");
+            HostForms.Close(options);
             Assert.True(Expanded());
         }
 
@@ -170,9 +170,9 @@ namespace Tests
             HostForms.Mark(HostForms.DataSource(form, "PurchTable"), first.RecId, third.RecId);
             var control = DropControl(form);
 
-            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "a.txt", Encoding.UTF8.GetBytes("a")));
+            HostForms.Upload(control, "a.txt", Encoding.UTF8.GetBytes("a"));
             HostForms.Mark(HostForms.DataSource(form, "PurchTable"));
-            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "b.txt", Encoding.UTF8.GetBytes("b")));
+            HostForms.Upload(control, "b.txt", Encoding.UTF8.GetBytes("b"));
 
             var docs = All<DocuRef>();
             Assert.Equal(new[] { (first.RecId, "a.txt", NoYes.Yes), (first.RecId, "b.txt", NoYes.No), (third.RecId, "a.txt", NoYes.No) },
@@ -225,13 +225,7 @@ namespace Tests
             var control = DropControl(form);
             Drop(control, "u1", "a.txt", "a");
 
-            HostUser.Answers.Enqueue((Action<FormRun>)(dialog =>
-            {
-                var records = HostForms.DataSource(dialog, "FormDataRecordSelectorStore_E2");
-                for (var row = (FormDataRecordSelectorStore_E2)records.getFirst(); row != null && row.RecId != 0; row = records.getNext() as FormDataRecordSelectorStore_E2)
-                    if (row.Identifier == "P002") HostForms.MoveTo(records, row.RecId);
-                HostForms.Focus(dialog, "DataSourceRecordSelector");
-            }));
+            HostUser.Answers.Enqueue((Action<FormRun>)(dialog => HostForms.ClickRow(dialog, "FormDataRecordSelectorStore_E2", "Identifier", "P002")));
             HostUser.Answers.Enqueue("ok");
             HostForms.Command(control, "SelectRecord", "Grid", "u1", "", "", "");
 

@@ -141,11 +141,11 @@ namespace Tests
             Assert.True(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
             FormRun parameters = HostForms.Open("DragDropParameters_E2");
 
-            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", 1);
+            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", "Yes");
             HostForms.DataSource(parameters, "DragDropParameters_E2").write();
             Assert.False(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
 
-            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", 0);
+            HostForms.SetValue(parameters, "DragDropParameters_E2_HideHelpLink", "No");
             HostForms.Close(parameters);
             Assert.True(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
         }
@@ -348,7 +348,7 @@ namespace Tests
             var control = HostForms.Control(form, "DragDropControl_E21");
 
             HostForms.Command(control, "setUID", "drop-1");
-            HostForms.SetProperty(control, "FileUploadResult_E2", HostForms.Upload(control, "hello.txt", Encoding.UTF8.GetBytes("hello")));
+            HostForms.Upload(control, "hello.txt", Encoding.UTF8.GetBytes("hello"));
 
             var docuRef = Rows(new DocuRef()).Single();
             Assert.Equal("hello.txt", docuRef.Name);

@@ -419,7 +419,7 @@ namespace Tests
             Assert.Equal(2, rows);
             Assert.True(HostForms.MoveTo(tags, vendorTag.RecId));
             HostForms.SetValue(form, "TagDefinition_E2_TagName", "Main vendor");
-            tags.write();
+            HostForms.Close(form);
 
             Assert.Equal("PurchTable P001, VendTable Main vendor", TagsOf(note));
         }

@@ -1,7 +1,7 @@
 // Stand-in for the host's client (not the host itself): what the host's user does with forms, for the start and
 // the tests. Open a form by name or menu item name (on a record, with a caller), find a control, type a value,
-// click, send a template control a command or a property, drop a file on an upload control, move a data source
-// to a record, mark records, raise the host's form events, list what a form shows, close it.
+// click, send a template control a command, drop a file on an upload control, move a data source to a record,
+// click a row by field value, mark records, raise the host's form events, list what a form shows, close it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 case FormStringControl s: s.text(CastHelper.ObjectToString(value)); s.textChange(); break;
                 case FormInt64Control i: i.value(CastHelper.ObjectToInt64(value)); break;
                 case FormComboBoxControl c: c.selection(value is string str && !int.TryParse(str, out _) ? EnumValue(control, str) : CastHelper.ObjectToInt(value)); break;
-                case FormCheckBoxControl b: b.value(value); break;
+                case FormCheckBoxControl b: b.value(value is string yn ? YesNo(yn) : value); break;
                 default: control.SetControlValue(value); break;
             }
             if (!Validate(control)) { control.SetControlValue(old); return false; }
@@ -162,12 +162,25 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>A check box takes Yes/No, true/false, 1/0.</summary>
+        static int YesNo(string text) => bool.TryParse(text, out bool b) ? (b ? 1 : 0) : Convert.ToInt32(Enum.Parse(typeof(NoYes), text, true));
+
+        /// <summary>An enum element name typed into a combo box: its value in the bound field's enum (a table extension's
+        /// enum for a field that a table extension adds).</summary>
         static int EnumValue(FormControl control, string name)
         {
             var ds = control.dataSourceObject();
             string field = control.Build?.dataField();
-            Type t = ds == null || string.IsNullOrEmpty(field) ? null : XppRuntime.FieldType(ds.table(), field);
-            return t != null && t.IsEnum ? Convert.ToInt32(Enum.Parse(t, name, true)) : 0;
+            Type t = ds == null || string.IsNullOrEmpty(field) ? null : EnumType(ds.table(), field);
+            return t != null ? Convert.ToInt32(Enum.Parse(t, name, true)) : throw new ArgumentException("control " + control.name() + " takes no enum element names");
+        }
+
+        /// <summary>The enum type of a field (its own, or the one a table extension gives it), or null.</summary>
+        public static Type EnumType(int table, string field)
+        {
+            Type t = XppRuntime.FieldType(table, field);
+            if (t != null && !t.IsEnum) t = XppRuntime.ExtensionFieldType(table, field);
+            return t != null && t.IsEnum ? t : null;
         }
 
         /// <summary>The user clicks a control: clicked runs, then the handlers of the Clicked event.</summary>
@@ -209,25 +222,20 @@ namespace Dynamics.AX.Application
         public static bool Choose(FormRun lookup, string field, string value)
         {
             var ds = lookup.FirstDataSource();
-            for (var row = ds?.getFirst(); row != null; row = ds.getNext())
-                if (CastHelper.ObjectToString(row.getFieldValue(field)) == value) { MoveTo(ds, row.RecId); Choose(lookup); return true; }
-            return false;
+            if (ds == null || !MoveToRow(ds, field, value)) return false;
+            Choose(lookup);
+            return true;
         }
-
-        /// <summary>The user moves into a control (selectControl; false when the form keeps the focus elsewhere).</summary>
-        public static bool Focus(FormRun form, string control) => form.selectControl(Control(form, control));
 
         /// <summary>The control's script sends a command with its arguments (in the order of the command's parameters).</summary>
         public static object Command(FormControl control, string command, params object[] args) => FormTemplateSupport.SendCommand(control, command, args);
         public static object Command(FormRun form, string control, string command, params object[] args) => Command(Control(form, control), command, args);
 
-        /// <summary>The control's script sets a property by name.</summary>
-        public static object SetProperty(FormControl control, string property, object value) => FormTemplateSupport.SetProperty(control, property, value);
-        public static object SetProperty(FormRun form, string control, string property, object value) => SetProperty(Control(form, control), property, value);
+        /// <summary>A template control's property, by name.</summary>
         public static object GetProperty(FormControl control, string property) => FormTemplateSupport.GetProperty(control, property);
 
-        /// <summary>The user drops a file on an upload control: the host's upload runs (strategy, result) and the
-        /// result string goes back (the control's script then hands it to the control, see SetProperty).</summary>
+        /// <summary>The user drops a file on an upload control: the host's upload runs (strategy, result, the control's
+        /// upload-result property and its handler) and the result string comes back.</summary>
         public static string Upload(FormControl control, string fileName, byte[] content, string contentType = null)
         {
             if (!(control is FileUpload upload)) throw new ArgumentException("control " + control.name() + " is no upload control");
@@ -244,6 +252,24 @@ namespace Dynamics.AX.Application
         }
 
         public static bool MoveTo(FormRun form, string dataSource, long recId) => MoveTo(DataSource(form, dataSource), recId);
+
+        /// <summary>The user clicks the row of a data source whose field shows that value: the data source moves to it and
+        /// the grid that shows the data source takes the focus.</summary>
+        public static void ClickRow(FormRun form, string dataSource, string field, string value)
+        {
+            var ds = DataSource(form, dataSource);
+            if (!MoveToRow(ds, field, value)) throw new ArgumentException("data source " + dataSource + " has no row " + field + "=" + value);
+            var grid = form.form().AllControls().Select(b => b.Runtime).FirstOrDefault(c => c is FormGridControl && c.dataSourceObject() == ds);
+            if (grid != null) form.selectControl(grid);
+        }
+
+        /// <summary>Moves the data source to the first row whose field shows that value (false when none does).</summary>
+        static bool MoveToRow(FormDataSource ds, string field, string value)
+        {
+            for (var row = ds.getFirst(); row != null && row.RecId != 0; row = ds.getNext())
+                if (string.Equals(CastHelper.ObjectToString(row.getFieldValue(field)), value, StringComparison.OrdinalIgnoreCase)) return MoveTo(ds, row.RecId);
+            return false;
+        }
 
         /// <summary>The user marks records of a data source (only these are marked afterwards).</summary>
         public static void Mark(FormDataSource ds, params long[] recIds)
@@ -301,7 +327,9 @@ namespace Dynamics.AX.Application
             {
                 var c = b.Runtime;
                 if (c == null || !Visible(c)) continue;
-                string value = c is FormTemplateControl || c is FormTemplateContainerControl ? TemplateValues(c)
+                string value = c is DocuViewerContainer v ? Documents(v)
+                    : c is FormTemplateControl || c is FormTemplateContainerControl ? TemplateValues(c)
+                    : c is FormPartReferenceControl part ? (part.isExpanded() ? "expanded" : "collapsed")
                     : c is FormContainerControl || c is FormButtonControl ? "" : Shown(SafeValue(c));
                 string text = CastHelper.ObjectToString(b.Prop("Text", ""));
                 sb.Append(indent).Append("  ").Append(b.Kind).Append(' ').Append(b.NameValue);
@@ -314,6 +342,16 @@ namespace Dynamics.AX.Application
         }
 
         static string Shown(object v) => v is Common rec ? (rec.RecId == 0 ? "" : XppRuntime.TableName(rec.TableId) + " " + rec.RecId) : CastHelper.ObjectToString(v);
+
+        /// <summary>The documents a document viewer lists (the one it shows marked *).</summary>
+        static string Documents(DocuViewerContainer viewer)
+        {
+            var names = new List<string>();
+            var e = viewer.documents.getEnumerator();
+            while (e.Movenext())
+                if (e.Current() is DocuViewerContainerDocument d) names.Add((ReferenceEquals(d, viewer.selectedDocument) ? "*" : "") + d.parmName());
+            return string.Join(", ", names);
+        }
 
         /// <summary>A template control's properties that hold a value.</summary>
         static string TemplateValues(FormControl c)

@@ -301,6 +301,9 @@ namespace Tests
             Assert.Equal("2", Content(files[1]));
             var copy = children.Single(c => c.isParent_E2 == NoYes.Yes);
             Assert.Equal(pack.ValueRecId, copy.ValueRecId);
+
+            var broken = Attach(Order("P002"), "broken.msg", Encoding.UTF8.GetBytes("no mail"));   // its extraction fails in a session of its own
+            Assert.Equal("no mail", Content(broken));
         }
 
         [Fact]

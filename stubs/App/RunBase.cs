@@ -505,20 +505,24 @@ namespace Dynamics.AX.Application
     public static partial class Global
     {
         /// <summary>Runs a static method (of the class or of its extension classes) taking (container, CancellationToken), then the
-        /// callback method with its AsyncTaskResult. The stand-in runs both at once, in the caller's session.</summary>
+        /// callback method with its AsyncTaskResult. The stand-in runs both at once: the method in a session of its own
+        /// (its own transaction and try levels), the callback in the caller's.</summary>
         public static void runAsync(int _classId, string _staticMethodName, object[] _params, System.Threading.CancellationToken _cancellationToken,
             int _callbackClassId = 0, string _callbackStaticMethodName = "", bool _reportProgress = false)
         {
             MethodInfo method = AsyncMethod(_classId, _staticMethodName, typeof(object[]), typeof(System.Threading.CancellationToken));
             if (method == null) throw new ErrorException(PredefinedFunctions.strfmt("Method %1.%2 does not exist.", XppRuntime.ClassName(_classId), _staticMethodName));
             AsyncTaskResult result;
+            int tryLevel = PredefinedFunctions.TryBlockLevelCount();
             try
             {
                 _cancellationToken.ThrowIfCancellationRequested();
-                result = new AsyncTaskResult(method.Invoke(null, new object[] { _params ?? ContainerHelper.connull, _cancellationToken }) as object[], null);
+                PredefinedFunctions.SetTryBlockLevelCount(0);
+                result = new AsyncTaskResult(Microsoft.Dynamics.Ax.Xpp.Kernel.Store.OwnSession(() => method.Invoke(null, new object[] { _params ?? ContainerHelper.connull, _cancellationToken })) as object[], null);
             }
             catch (TargetInvocationException e) { result = new AsyncTaskResult(null, e.InnerException); }
             catch (OperationCanceledException e) { result = new AsyncTaskResult(null, e); }
+            finally { PredefinedFunctions.SetTryBlockLevelCount(tryLevel); }
 
             if (_callbackClassId == 0 || string.IsNullOrEmpty(_callbackStaticMethodName)) return;
             MethodInfo callback = AsyncMethod(_callbackClassId, _callbackStaticMethodName, typeof(AsyncTaskResult));

@@ -42,6 +42,9 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
         static long nextRecId = 5637144576L;
         static int ttsLevel;
         static SqliteTransaction transaction;
+        static SqliteTransaction inherited;    // in a session of its own: the caller's open transaction (not its own)
+        static string savepoint;               // and then its own transaction, a savepoint inside the caller's
+        static int sessions;
 
         /// <summary>Tables whose rows belong to no company (SaveDataPerCompany off in the host's metadata).</summary>
         public static readonly HashSet<string> SharedTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
@@ -83,6 +86,8 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
             lock (Gate)
             {
                 transaction = null;
+                inherited = null;
+                savepoint = null;
                 ttsLevel = 0;
                 connection?.Close();
                 connection = null;
@@ -98,7 +103,9 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
         {
             lock (Gate)
             {
-                if (ttsLevel++ == 0) transaction = Connection.BeginTransaction();
+                if (ttsLevel++ != 0) return;
+                if (transaction == null) transaction = Connection.BeginTransaction();
+                else Command("SAVEPOINT " + (savepoint = "session" + sessions)).ExecuteNonQuery();
             }
         }
 
@@ -107,7 +114,9 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
             lock (Gate)
             {
                 if (ttsLevel == 0) return;
-                if (--ttsLevel == 0) { transaction?.Commit(); transaction = null; }
+                if (--ttsLevel != 0) return;
+                if (savepoint != null) { Command("RELEASE " + savepoint).ExecuteNonQuery(); savepoint = null; }
+                else { transaction?.Commit(); transaction = null; }
             }
         }
 
@@ -116,8 +125,24 @@ namespace Microsoft.Dynamics.Ax.Xpp.Kernel
             lock (Gate)
             {
                 ttsLevel = 0;
-                transaction?.Rollback();
-                transaction = null;
+                if (savepoint != null) { Command("ROLLBACK TO " + savepoint + "; RELEASE " + savepoint).ExecuteNonQuery(); savepoint = null; }
+                else if (transaction != inherited) { transaction.Rollback(); transaction = null; }
+            }
+        }
+
+        /// <summary>Runs the body in a session of its own: its own tts level, so its ttsabort rolls back only its own
+        /// work (inside the caller's open transaction its transactions are savepoints).</summary>
+        public static T OwnSession<T>(Func<T> body)
+        {
+            int level;
+            string outer;
+            SqliteTransaction outerInherited;
+            lock (Gate) { level = ttsLevel; outer = savepoint; outerInherited = inherited; inherited = transaction; ttsLevel = 0; savepoint = null; sessions++; }
+            try { return body(); }
+            finally
+            {
+                if (ttsLevel > 0) TtsAbort();
+                lock (Gate) { ttsLevel = level; savepoint = outer; inherited = outerInherited; sessions--; }
             }
         }
 

@@ -226,6 +226,9 @@ namespace Tests
             var row = Rows(new Dynamics.AX.Application.DocuTypeRelation_E2()).Single();
             Assert.Equal("PurchTable", row.Tablelabel);
             Assert.Equal(PurchTable.__k_PurchTableId, row.Table_Id);
+
+            HostForms.SetValue(form, "DocuTypeRelation_E2_Tablelabel", "NoSuchTable");
+            Assert.Equal(0, ((Dynamics.AX.Application.DocuTypeRelation_E2)ds.cursor()).Table_Id);
         }
 
         [Fact]

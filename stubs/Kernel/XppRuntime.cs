@@ -39,7 +39,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 if (string.IsNullOrEmpty(name)) return 0;
                 if (tableIds.TryGetValue(name, out int id)) return id;
                 Type t = FindType(name, typeof(Common));
-                string canonical = t != null ? t.Name : name;
+                if (t == null) return 0;    // no table of that name
+                string canonical = t.Name;
                 if (tableIds.TryGetValue(canonical, out id)) { tableIds[name] = id; return id; }
                 id = nextTableId++;
                 tableIds[canonical] = id;

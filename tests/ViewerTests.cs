@@ -20,7 +20,6 @@ namespace Tests
         /// <summary>Attaches a file to a record as the host's document handling does (reference, then the file).</summary>
         static DocuRef Attach(Common owner, string fileName, byte[] content)
         {
-            DocuType.createDefaults();
             var docuRef = Insert(new DocuRef(), ("TypeId", "File"), ("RefTableId", owner.TableId), ("RefRecId", owner.RecId),
                 ("RefCompanyId", owner.dataAreaId), ("Name", Path.GetFileNameWithoutExtension(fileName)));
             new DocuActionFile().attachFile(docuRef, fileName, MimeMapping.GetMimeMapping(fileName), new MemoryStream(content));
@@ -28,11 +27,8 @@ namespace Tests
         }
 
         static DocuRef AttachText(Common owner, string typeId, string name, string notes)
-        {
-            DocuType.createDefaults();
-            return Insert(new DocuRef(), ("TypeId", typeId), ("RefTableId", owner.TableId), ("RefRecId", owner.RecId),
+            => Insert(new DocuRef(), ("TypeId", typeId), ("RefTableId", owner.TableId), ("RefRecId", owner.RecId),
                 ("RefCompanyId", owner.dataAreaId), ("Name", name), ("Notes", notes));
-        }
 
         static PurchTable Order(string purchId = "P001") => Insert(new PurchTable(), ("PurchId", purchId), ("OrderAccount", "V001"));
 

@@ -333,7 +333,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static object SessionGet(string key) { lock (session) return session.TryGetValue(key, out object v) ? v : null; }
         public static void SessionSet(string key, object value) { lock (session) session[key] = value; }
 
-        /// <summary>Starts a fresh session: empty database, caches and infolog (used by the start and by tests).</summary>
+        /// <summary>Starts a fresh session: empty database, caches and infolog, and the company's standard document types
+        /// (used by the start and by tests).</summary>
         public static event Action Resetting;
         public static void Reset()
         {
@@ -342,6 +343,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             CurrentCompany = "dat";
             CurrentUser = "Admin";
             Resetting?.Invoke();
+            global::Dynamics.AX.Application.DocuType.createDefaults();
         }
     }
 }

@@ -180,6 +180,8 @@ namespace Tests
             var names = Rows(new TmpFormName_E2()).Select(r => r.TableSysName).ToList();
             Assert.DoesNotContain("GoneForm", names);
             Assert.Contains("DocuParameters", names);
+            Assert.Contains("PurchTable", names);
+            Assert.DoesNotContain("TableForm", names);
         }
 
         // ---- P3: feature switches ----

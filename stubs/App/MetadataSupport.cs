@@ -190,21 +190,38 @@ namespace Microsoft.Dynamics.Ax.Xpp
             => LoadedTypes().Where(t => !t.IsNested && IsForm(t) && string.Equals(t.Name, name, StringComparison.OrdinalIgnoreCase))
                 .OrderBy(t => (t.Namespace ?? "").EndsWith(".Forms") ? 0 : 1).FirstOrDefault();
 
-        /// <summary>The names of the loaded forms (classes deriving FormRun).</summary>
+        /// <summary>The stand-in's own form classes, which are no forms of the host.</summary>
+        static readonly string[] internalForms = { "SysFormRun", "TableForm", "LookupForm" };
+
+        /// <summary>A standard application table (not temporary): the host offers a plain form of it.</summary>
+        static bool HasTableForm(Type table)
+            => table != null && table.Assembly == typeof(MetadataSupport).Assembly && !Kernel.Store.TempTables.Contains(table.Name);
+
+        /// <summary>The names of the forms the host can open: the loaded forms (classes deriving FormRun) and the plain
+        /// forms of the standard application's tables.</summary>
         public static StringEnumerator FormNames()
         {
             var names = new StringCollection();
-            foreach (string n in LoadedTypes().Where(t => !t.IsNested && IsForm(t) && t.Name != "SysFormRun").Select(t => t.Name)
+            foreach (string n in LoadedTypes().Where(t => !t.IsNested && IsForm(t) && !internalForms.Contains(t.Name)).Select(t => t.Name)
+                         .Concat(XppRuntime.TableTypes().Where(HasTableForm).Select(t => t.Name))
                          .Distinct(StringComparer.OrdinalIgnoreCase).OrderBy(n => n, StringComparer.OrdinalIgnoreCase))
                 names.Add(n);
             return names.GetEnumerator();
         }
 
-        /// <summary>A form's metadata: its design and its data sources (the form class's X_ds members, typed by the table member of the same name).</summary>
+        /// <summary>A form's metadata: its design and its data sources (the form class's X_ds members, typed by the table
+        /// member of the same name); a standard table's plain form: a details form on the table.</summary>
         public static AxForm GetForm(string name)
         {
             Type t = FormType(name);
-            if (t == null) return null;
+            if (t == null)
+            {
+                Type table = XppRuntime.TableType(XppRuntime.TableId(name));
+                if (!HasTableForm(table)) return null;
+                var plain = new AxForm { Name = table.Name, Design = new AxFormDesign { Style = Microsoft.Dynamics.AX.Metadata.Core.MetaModel.FormStyle.DetailsFormMaster } };
+                plain.DataSources.Add(new AxFormDataSource { Name = table.Name, Table = table.Name });
+                return plain;
+            }
             var form = new AxForm { Name = t.Name, Design = FormDesigns.TryGetValue(t.Name, out AxFormDesign d) ? d : new AxFormDesign() };
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
             var members = t.GetFields(all).Cast<MemberInfo>().Concat(t.GetProperties(all)).ToList();

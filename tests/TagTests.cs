@@ -176,6 +176,7 @@ namespace Tests
             var marked = Attachment(order, "memo.pdf");
             TagRef_E2.LinkTagToRecord("urgent", marked, true);
             HostUser.Answers.Enqueue(true);
+            HostUser.Answers.Enqueue(false);
             HostUser.Answers.Enqueue(DialogButton.Ok);
 
             HostForms.RunMenuItem("TagGenerator_Periodic_E2", MenuItemType.Action, new Args());
@@ -327,14 +328,8 @@ namespace Tests
             var gone = Insert(new VendTable(), ("AccountNum", "V001"));
             TagDefinition_E2.createTagFromRecord(gone);
             gone.Delete();
-            var cleanup = new TagGenerator_PeriodicCleanup_E2();
-            HostUser.Answers.Enqueue(100);
-            HostUser.Answers.Enqueue(false);
-            HostUser.Answers.Enqueue(DialogButton.Ok);
-            Assert.True(cleanup.prompt());
-            var job = BatchHeader.construct();
-            job.addTask(cleanup);
-            job.save();
+            RunOrphanCleanup(100, batch: true);
+            Assert.NotEqual(0, TagDefinition_E2.findFromRecord(gone).RecId);
 
             BatchServer.RunWaiting();
             Assert.NotEqual(0, TagDefinition_E2.findFromRecord(gone).RecId);
@@ -353,6 +348,7 @@ namespace Tests
             XppRuntime.Now = null;
             DocuMDTable_E2.populateFileContent(999, "recent");
             HostUser.Answers.Enqueue(5);
+            HostUser.Answers.Enqueue(false);
             HostUser.Answers.Enqueue(DialogButton.Ok);
 
             HostForms.RunMenuItem("TagDocuMD_PeriodicCleanup_E2", MenuItemType.Action, new Args());
@@ -420,11 +416,12 @@ namespace Tests
             Assert.Equal("PurchTable P001, VendTable Main vendor", TagsOf(note));
         }
 
-        /// <summary>The orphan cleanup as its menu item runs it: records per run, not daily (when the dialog asks), OK.</summary>
-        static void RunOrphanCleanup(int records, bool asksRunDaily = true)
+        /// <summary>The orphan cleanup as its menu item runs it: records per run, not daily (when the dialog asks), now or as a batch job, OK.</summary>
+        static void RunOrphanCleanup(int records, bool asksRunDaily = true, bool batch = false)
         {
             HostUser.Answers.Enqueue(records);
             if (asksRunDaily) HostUser.Answers.Enqueue(false);
+            HostUser.Answers.Enqueue(batch);
             HostUser.Answers.Enqueue(DialogButton.Ok);
             HostForms.RunMenuItem("TagGenerator_PeriodicCleanup_E2", MenuItemType.Action, new Args());
         }

@@ -1,7 +1,7 @@
 // Stand-in for the host's RunBase framework, batch framework and dialogs (not the host itself): RunBase and
-// RunBaseBatch (prompt, dialog, pack/unpack, runOperation), task bundles, batch jobs saved as BatchJob and Batch
-// rows and run by the stand-in's batch server (BatchServer.RunWaiting), recurrences, Box and dialogs that take
-// their answers from HostUser.Answers.
+// RunBaseBatch (prompt, dialog with its batch processing choice, pack/unpack, runOperation), task bundles, batch jobs
+// saved as BatchJob and Batch rows and run by the stand-in's batch server (BatchServer.RunWaiting), recurrences, Box
+// and dialogs that take their answers from HostUser.Answers.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -161,11 +161,14 @@ namespace Dynamics.AX.Application
 
         public virtual bool getFromDialog() => true;
 
-        /// <summary>Shows the dialog; true when the user confirmed it and its values were taken.</summary>
+        /// <summary>Shows the dialog; true when the user confirmed it and its values were taken. A class that can go to
+        /// batch asks last whether it runs as a batch job (Batch processing).</summary>
         public virtual bool prompt()
         {
             XppObjectBase d = dialog();
+            DialogField batch = this is RunBaseBatch && d is Dialog b ? b.addFieldValue("NoYesId", NoYes.No, "Batch processing") : null;
             if (d is Dialog dlg && !dlg.run()) return false;
+            if (batch != null) ((RunBaseBatch)this).batchProcessing = NoYes.Yes.Equals(batch.value());
             return getFromDialog();
         }
 
@@ -191,6 +194,17 @@ namespace Dynamics.AX.Application
     public partial class RunBaseBatch : RunBase
     {
         Batch currentBatch;
+        internal bool batchProcessing;
+
+        /// <summary>Runs now, or, when the user chose batch processing, saves a batch job with this task for the batch server.</summary>
+        public override void runOperation()
+        {
+            if (!batchProcessing || isInBatch()) { run(); return; }
+            BatchHeader job = BatchHeader.construct();
+            job.addTask(this);
+            job.save();
+            Global.info(PredefinedFunctions.strfmt("%1 was added to the batch queue.", caption()));
+        }
 
         public virtual bool canGoBatchJournal() => false;
         protected virtual bool canRunInNewSession() => true;

@@ -119,17 +119,17 @@ namespace Tests
         }
 
         [Fact]
-        public void InvoicePostingReselectTagsDocumentsAddedToTheOrderMeanwhile()
+        public void InvoicePostingTagsTheOrderDocumentsForThePendingInvoice()
         {
             Licensed();
             var order = Insert(new PurchTable(), ("PurchId", "P001"));
             var line = Insert(new PurchLine(), ("PurchId", "P001"), ("ItemId", "I1"), ("InventTransId", "T1"));
-            var parmData = new FormletterParmData(order);
-            parmData.createData(false);
             var note = Note(line);
             Assert.Equal("PurchLine I1, PurchTable P001", TagsOf(note));
+            var args = new Args();
+            args.record(order);
 
-            parmData.reSelectEnd();
+            HostForms.RunMenuItem("PurchInvoicePosting", MenuItemType.Action, args);
 
             Assert.Equal("PurchLine I1, PurchTable P001, VendInvoiceInfoLine I1, VendInvoiceInfoTable", TagsOf(note));
         }

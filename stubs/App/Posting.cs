@@ -1,7 +1,8 @@
 // Stand-in for the host's posting and image viewer classes (not the host itself): FormletterParmData prepares
-// the pending vendor invoice of a purchase order (header and lines) before posting, and
-// DocuRefImageAnnotatorController lists a record's image attachments for the image viewer. Both run their
-// wrapped methods through the chain of command of the add-on's extension classes.
+// the pending vendor invoice of a purchase order (header and lines) before posting, PurchInvoicePosting (the
+// invoice posting's menu item) posts it, and DocuRefImageAnnotatorController lists a record's image attachments
+// for the image viewer. FormletterParmData and the controller run their wrapped methods through the chain of
+// command of the add-on's extension classes.
 using System;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -104,6 +105,34 @@ namespace Dynamics.AX.Application
 
             public static void __nee93e6f07500a9393e779e17(FormletterParmData _this)
                 => ChainOfCommand.Next(_this, "reSelectEnd", new object[0]);
+        }
+    }
+
+    /// <summary>The host's invoice posting of a purchase order, run by its menu item on the order: the posting data
+    /// prepares the pending invoice, selects it again before posting, and each pending header goes to the vendor
+    /// invoice journal.</summary>
+    public partial class PurchInvoicePosting : XppObjectBase
+    {
+        public static void main(Args _args)
+        {
+            PurchTable order = _args?.record() as PurchTable;
+            if (order == null || order.RecId == 0) throw new ErrorException("The invoice posting runs on a purchase order.");
+            var data = new FormletterParmData(order);
+            data.createData(false);
+            data.reSelectEnd();
+            PredefinedFunctions.ttsbegin();
+            var e = data.parmTableMap.getEnumerator();
+            while (e.Movenext())
+            {
+                var header = (VendInvoiceInfoTable)e.currentValue();
+                var journal = new VendInvoiceJour();
+                journal.PurchId = header.PurchId;
+                journal.InvoiceId = header.Num;
+                journal.InvoiceAccount = header.InvoiceAccount;
+                journal.InvoiceDate = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(XppRuntime.UtcNow.Date);
+                journal.insert();
+            }
+            PredefinedFunctions.ttscommit();
         }
     }
 

@@ -180,6 +180,8 @@ namespace Tests
             var names = Rows(new TmpFormName_E2()).Select(r => r.TableSysName).ToList();
             Assert.DoesNotContain("GoneForm", names);
             Assert.Contains("DocuParameters", names);
+            Assert.Contains("PurchTable", names);
+            Assert.DoesNotContain("TableForm", names);
         }
 
         // ---- P3: feature switches ----
@@ -226,6 +228,9 @@ namespace Tests
             var row = Rows(new Dynamics.AX.Application.DocuTypeRelation_E2()).Single();
             Assert.Equal("PurchTable", row.Tablelabel);
             Assert.Equal(PurchTable.__k_PurchTableId, row.Table_Id);
+
+            HostForms.SetValue(form, "DocuTypeRelation_E2_Tablelabel", "NoSuchTable");
+            Assert.Equal(0, ((Dynamics.AX.Application.DocuTypeRelation_E2)ds.cursor()).Table_Id);
         }
 
         [Fact]

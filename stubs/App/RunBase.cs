@@ -1,7 +1,7 @@
 // Stand-in for the host's RunBase framework, batch framework and dialogs (not the host itself): RunBase and
-// RunBaseBatch (prompt, dialog, pack/unpack, runOperation), task bundles, batch jobs saved as BatchJob and Batch
-// rows and run by the stand-in's batch server (BatchServer.RunWaiting), recurrences, Box and dialogs that take
-// their answers from HostUser.Answers.
+// RunBaseBatch (prompt, dialog with its batch processing choice, pack/unpack, runOperation), task bundles, batch jobs
+// saved as BatchJob and Batch rows and run by the stand-in's batch server (BatchServer.RunWaiting), recurrences, Box
+// and dialogs that take their answers from HostUser.Answers.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -161,11 +161,14 @@ namespace Dynamics.AX.Application
 
         public virtual bool getFromDialog() => true;
 
-        /// <summary>Shows the dialog; true when the user confirmed it and its values were taken.</summary>
+        /// <summary>Shows the dialog; true when the user confirmed it and its values were taken. A class that can go to
+        /// batch asks last whether it runs as a batch job (Batch processing).</summary>
         public virtual bool prompt()
         {
             XppObjectBase d = dialog();
+            DialogField batch = this is RunBaseBatch && d is Dialog b ? b.addFieldValue("NoYesId", NoYes.No, "Batch processing") : null;
             if (d is Dialog dlg && !dlg.run()) return false;
+            if (batch != null) ((RunBaseBatch)this).batchProcessing = NoYes.Yes.Equals(batch.value());
             return getFromDialog();
         }
 
@@ -191,6 +194,17 @@ namespace Dynamics.AX.Application
     public partial class RunBaseBatch : RunBase
     {
         Batch currentBatch;
+        internal bool batchProcessing;
+
+        /// <summary>Runs now, or, when the user chose batch processing, saves a batch job with this task for the batch server.</summary>
+        public override void runOperation()
+        {
+            if (!batchProcessing || isInBatch()) { run(); return; }
+            BatchHeader job = BatchHeader.construct();
+            job.addTask(this);
+            job.save();
+            Global.info(PredefinedFunctions.strfmt("%1 was added to the batch queue.", caption()));
+        }
 
         public virtual bool canGoBatchJournal() => false;
         protected virtual bool canRunInNewSession() => true;
@@ -505,20 +519,24 @@ namespace Dynamics.AX.Application
     public static partial class Global
     {
         /// <summary>Runs a static method (of the class or of its extension classes) taking (container, CancellationToken), then the
-        /// callback method with its AsyncTaskResult. The stand-in runs both at once, in the caller's session.</summary>
+        /// callback method with its AsyncTaskResult. The stand-in runs both at once: the method in a session of its own
+        /// (its own transaction and try levels), the callback in the caller's.</summary>
         public static void runAsync(int _classId, string _staticMethodName, object[] _params, System.Threading.CancellationToken _cancellationToken,
             int _callbackClassId = 0, string _callbackStaticMethodName = "", bool _reportProgress = false)
         {
             MethodInfo method = AsyncMethod(_classId, _staticMethodName, typeof(object[]), typeof(System.Threading.CancellationToken));
             if (method == null) throw new ErrorException(PredefinedFunctions.strfmt("Method %1.%2 does not exist.", XppRuntime.ClassName(_classId), _staticMethodName));
             AsyncTaskResult result;
+            int tryLevel = PredefinedFunctions.TryBlockLevelCount();
             try
             {
                 _cancellationToken.ThrowIfCancellationRequested();
-                result = new AsyncTaskResult(method.Invoke(null, new object[] { _params ?? ContainerHelper.connull, _cancellationToken }) as object[], null);
+                PredefinedFunctions.SetTryBlockLevelCount(0);
+                result = new AsyncTaskResult(Microsoft.Dynamics.Ax.Xpp.Kernel.Store.OwnSession(() => method.Invoke(null, new object[] { _params ?? ContainerHelper.connull, _cancellationToken })) as object[], null);
             }
             catch (TargetInvocationException e) { result = new AsyncTaskResult(null, e.InnerException); }
             catch (OperationCanceledException e) { result = new AsyncTaskResult(null, e); }
+            finally { PredefinedFunctions.SetTryBlockLevelCount(tryLevel); }
 
             if (_callbackClassId == 0 || string.IsNullOrEmpty(_callbackStaticMethodName)) return;
             MethodInfo callback = AsyncMethod(_callbackClassId, _callbackStaticMethodName, typeof(AsyncTaskResult));

@@ -39,7 +39,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 if (string.IsNullOrEmpty(name)) return 0;
                 if (tableIds.TryGetValue(name, out int id)) return id;
                 Type t = FindType(name, typeof(Common));
-                string canonical = t != null ? t.Name : name;
+                if (t == null) return 0;    // no table of that name
+                string canonical = t.Name;
                 if (tableIds.TryGetValue(canonical, out id)) { tableIds[name] = id; return id; }
                 id = nextTableId++;
                 tableIds[canonical] = id;
@@ -332,7 +333,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static object SessionGet(string key) { lock (session) return session.TryGetValue(key, out object v) ? v : null; }
         public static void SessionSet(string key, object value) { lock (session) session[key] = value; }
 
-        /// <summary>Starts a fresh session: empty database, caches and infolog (used by the start and by tests).</summary>
+        /// <summary>Starts a fresh session: empty database, caches and infolog, and the company's standard document types
+        /// (used by the start and by tests).</summary>
         public static event Action Resetting;
         public static void Reset()
         {
@@ -341,6 +343,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             CurrentCompany = "dat";
             CurrentUser = "Admin";
             Resetting?.Invoke();
+            global::Dynamics.AX.Application.DocuType.createDefaults();
         }
     }
 }

@@ -24,12 +24,12 @@ namespace Tests
             return list;
         }
 
-        static PurchTable Order(string id) => Insert(new PurchTable(), ("PurchId", id), ("OrderAccount", "V001"));
+        internal static PurchTable Order(string id) => Insert(new PurchTable(), ("PurchId", id), ("OrderAccount", "V001"));
 
-        static FormControl DropControl(FormRun form) => HostForms.Control(HostForms.Part(form, "DragDropFormPart_E2"), "DragDropControl_E21");
+        internal static FormControl DropControl(FormRun form) => HostForms.Control(HostForms.Part(form, "DragDropFormPart_E2"), "DragDropControl_E21");
 
         /// <summary>The control's script: a new drop gets an id, each file goes up as Base64.</summary>
-        static void Drop(FormControl control, string uid, string fileName, string content)
+        internal static void Drop(FormControl control, string uid, string fileName, string content)
         {
             HostForms.Command(control, "setUID", uid);
             HostForms.Command(control, "UploadFile", fileName, Convert.ToBase64String(Encoding.UTF8.GetBytes(content)), "", uid);
@@ -41,7 +41,7 @@ namespace Tests
             using (var r = new StreamReader(s)) return r.ReadToEnd();
         }
 
-        static void DocuType(string id) => Insert(new DocuType(), ("TypeId", id), ("TypeGroup", DocuTypeGroup.File));
+        internal static void DocuType(string id) => Insert(new DocuType(), ("TypeId", id), ("TypeGroup", DocuTypeGroup.File));
 
         // ---- S1: start-up ----
 

@@ -221,13 +221,23 @@ namespace Tests
             var ds = HostForms.DataSource(form, "DocuTypeRelation_E2");
             ds.create();
 
+            AttachmentTests.DocuType("Scan");
+            HostForms.SetValue(form, "DocuTypeRelation_E2_ModuleTableRel", "Table");
             HostForms.SetValue(form, "DocuTypeRelation_E2_Tablelabel", PurchTable.__k_PurchTableId.ToString());
-            HostForms.SetValue(form, "DocuTypeRelation_E2_DocuTypeId", "File");
+            HostForms.SetValue(form, "DocuTypeRelation_E2_DocuTypeId", "Scan");
             ds.write();
 
             var row = Rows(new Dynamics.AX.Application.DocuTypeRelation_E2()).Single();
             Assert.Equal("PurchTable", row.Tablelabel);
             Assert.Equal(PurchTable.__k_PurchTableId, row.Table_Id);
+
+            var parameters = DragDropParameters_E2.find(true);   // a file dropped with the default type takes the table's
+            parameters.DocuTypeId = "File";
+            parameters.Update();
+            var control = AttachmentTests.DropControl(HostForms.Open("PurchTable", null, AttachmentTests.Order("P001")));
+            AttachmentTests.Drop(control, "u1", "a.txt", "a");
+            HostForms.Command(control, "SelectRecord", "", "u1", "", "", "");
+            Assert.Equal("Scan", Rows(new DocuRef()).Single().TypeId);
 
             HostForms.SetValue(form, "DocuTypeRelation_E2_Tablelabel", "NoSuchTable");
             Assert.Equal(0, ((Dynamics.AX.Application.DocuTypeRelation_E2)ds.cursor()).Table_Id);

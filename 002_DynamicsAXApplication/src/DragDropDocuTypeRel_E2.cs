@@ -1,10 +1,11 @@
 namespace Dynamics.AX.Application
 {
     /// <summary>
-    /// What a DocuTypeRelation_E2 row relates a document type to. The table's finds query the
-    /// stored values directly: 1 for a module (findByModule), 2 for a table (findByTableId).
+    /// What a DocuTypeRelation_E2 row relates a document type to: a module (findByModule) or a table (findByTableId).
     /// </summary>
     public enum DragDropDocuTypeRel_E2
     {
+        Module = 1,
+        Table = 2
     }
 }

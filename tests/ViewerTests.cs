@@ -238,7 +238,7 @@ namespace Tests
             Assert.Equal("Ring Anna on Monday", Text(viewer, "DocuViewerContainer1TextBox"));
             HostForms.Click(viewer, "NextRecord");
             Assert.False(Has(viewer, "DocuViewerContainer1TextBox"));
-            ((FormStringControl)HostForms.Control(viewer, "DocuViewerContainer1URLLink")).jumpRef();
+            HostForms.Click(viewer, "DocuViewerContainer1URLLink");
             Assert.Contains("navigate: https://example.com/p001", HostUser.Shown);
             HostForms.Click(viewer, "NextRecord");
             Assert.True(Has(viewer, "DocuViewerContainer1ImageAnnotator1"));
@@ -369,7 +369,7 @@ namespace Tests
             var link = AttachText(Order(), "URL", "Share", "file://server/share/x.txt");
             FormRun viewer = HostForms.Open("DocumentView_E2", null, link);
 
-            ((FormStringControl)HostForms.Control(viewer, "DocuViewerContainer1URLLink")).jumpRef();
+            HostForms.Click(viewer, "DocuViewerContainer1URLLink");
 
             Assert.DoesNotContain(HostUser.Shown, s => s.StartsWith("navigate:"));
             Assert.Contains(Global.infolog.Lines, l => l.Key == InfologType.Error);

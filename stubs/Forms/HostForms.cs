@@ -128,6 +128,7 @@ namespace Dynamics.AX.Application
         /// and the handlers of the Modified event (the old value comes back when validation fails).</summary>
         public static bool SetValue(FormControl control, object value)
         {
+            Reachable(control);
             object old = control.ControlValue();
             switch (control)
             {
@@ -183,19 +184,28 @@ namespace Dynamics.AX.Application
             return t != null && t.IsEnum ? t : null;
         }
 
-        /// <summary>The user clicks a control: clicked runs, then the handlers of the Clicked event.</summary>
+        /// <summary>The user clicks a control: a button saves the form's changed record first, then clicked runs (a string
+        /// control follows its link), then the handlers of the Clicked event.</summary>
         public static void Click(FormControl control)
         {
+            Reachable(control);
             if (!control.enabled()) throw new InvalidOperationException("control " + control.name() + " is disabled");
             switch (control)
             {
-                case FormButtonControl b: b.clicked(); break;
+                case FormButtonControl b: foreach (var ds in control.Run.DataSourceList) ds.LeaveRecord(); b.clicked(); break;
                 case FormWindowControl w: w.clicked(); break;
+                case FormStringControl s: s.jumpRef(); break;
             }
             FormControlEventManager.Raise(control, FormControlEventType.Clicked);
         }
 
         public static void Click(FormRun form, string control) => Click(Control(form, control));
+
+        /// <summary>The user reaches only what is shown: a control that is hidden, or sits in a hidden one, is refused.</summary>
+        static void Reachable(FormControl control)
+        {
+            if (!Visible(control)) throw new InvalidOperationException("control " + control.name() + " is hidden");
+        }
 
         /// <summary>The user opens a control's lookup; the lookup form it opens (if any) is returned.</summary>
         public static FormRun Lookup(FormControl control)
@@ -327,7 +337,9 @@ namespace Dynamics.AX.Application
             {
                 var c = b.Runtime;
                 if (c == null || !Visible(c)) continue;
-                string value = c is DocuViewerContainer v ? Documents(v)
+                var addOnViewer = c.GetType().GetMethod("parmDocuments", Type.EmptyTypes);
+                string value = c is DocuViewerContainer v ? Documents(v.documents, v.selectedDocument)
+                    : addOnViewer != null ? Documents(addOnViewer.Invoke(c, null) as List, c.GetType().GetField("selectedDocument")?.GetValue(c))
                     : c is FormTemplateControl || c is FormTemplateContainerControl ? TemplateValues(c)
                     : c is FormPartReferenceControl part ? (part.isExpanded() ? "expanded" : "collapsed")
                     : c is FormContainerControl || c is FormButtonControl ? "" : Shown(SafeValue(c));
@@ -344,12 +356,12 @@ namespace Dynamics.AX.Application
         static string Shown(object v) => v is Common rec ? (rec.RecId == 0 ? "" : XppRuntime.TableName(rec.TableId) + " " + rec.RecId) : CastHelper.ObjectToString(v);
 
         /// <summary>The documents a document viewer lists (the one it shows marked *).</summary>
-        static string Documents(DocuViewerContainer viewer)
+        static string Documents(List documents, object selected)
         {
             var names = new List<string>();
-            var e = viewer.documents.getEnumerator();
-            while (e.Movenext())
-                if (e.Current() is DocuViewerContainerDocument d) names.Add((ReferenceEquals(d, viewer.selectedDocument) ? "*" : "") + d.parmName());
+            var e = documents?.getEnumerator();
+            while (e != null && e.Movenext())
+                if (e.Current() is DocuViewerContainerDocument d) names.Add((ReferenceEquals(d, selected) ? "*" : "") + d.parmName());
             return string.Join(", ", names);
         }
 

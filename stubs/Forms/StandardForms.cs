@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
         {
             form.Design.StyleValue = FormStyle.DetailsFormMaster;
             form.Design.CaptionValue = "Options";
-            AddTableDataSource(form, "SysUserInfo");
+            AddTableDataSource(form, "SysUserInfo").RuntimeType = typeof(CurrentUserDataSource);
             var general = AddFieldControl(form.Design, "Group", "General", "SysUserInfo");
             AddFieldControl(general, "String", "SysUserInfo_Id", "SysUserInfo", "Id");
         }
@@ -149,6 +149,13 @@ namespace Dynamics.AX.Application
         public static partial class SysUserSetupCoCHelper
         {
             public static void __nedf5550e2b3a412e32b4d4bc(SysUserSetup _this) => ChainOfCommand.Next(_this, "init", new object[0]);
+        }
+
+        /// <summary>The options of the current user only.</summary>
+        internal class CurrentUserDataSource : FormDataSource
+        {
+            internal override void BeforeQuery()
+                => SysQuery.findOrCreateRange(queryBuildDataSource(), SysUserInfo.__k_Id_ID).value(SysQuery.value(XppRuntime.CurrentUser));
         }
     }
 

@@ -168,6 +168,8 @@ namespace Tests
             Assert.True(HostForms.MoveTo(subs, two.RecId));
             HostForms.Click(viewer, "ViewAttachments");
             Assert.Equal("two.csv", CurrentName(HostForms.Current));
+            var one = Children(DocuRef.findRecId(two.RefRecId)).Single(c => c.Name == "one.txt");
+            Assert.True(HostForms.MoveTo(HostForms.DataSource(HostForms.Current, "DocuRef_Rel"), one.RecId));   // a file's related list holds the other files of its zip
 
             HostForms.Click(viewer, "NextRecord");
             Assert.Equal("letter", CurrentName(viewer));   // past the last one the viewer starts again

@@ -1681,21 +1681,21 @@ public partial class DocumentView_E2 : FormRun
                     SysQuery.value(Dynamics.AX.Application.DocuRef.__k_DocuRefId),
                     SysQuery.value(docuRef.RefTableId)
                 };
-                queryBuildRange.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1",obj));
+                queryBuildRange.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1,%2",obj));
                 QueryBuildRange queryBuildRange2=SysQuery.findOrCreateRange(form.DocuRef_Rel_ds.queryBuildDataSource(),Dynamics.AX.Application.DocuRef.__k_RefCompanyId_ID);
                 object[] obj2 =new object[]
                 {
                     SysQuery.value(docuRef.dataAreaId),
                     SysQuery.valueEmptyString()
                 };
-                queryBuildRange2.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1",obj2));
+                queryBuildRange2.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1,%2",obj2));
                 QueryBuildRange queryBuildRange3=SysQuery.findOrCreateRange(form.DocuRef_Rel_ds.queryBuildDataSource(),Dynamics.AX.Application.DocuRef.__k_RefRecId_ID);
                 object[] obj3 =new object[]
                 {
                     SysQuery.value(docuRef.RecId),
                     SysQuery.value(docuRef.RefRecId)
                 };
-                queryBuildRange3.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1",obj3));
+                queryBuildRange3.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1,%2",obj3));
                 form.DocuRef_Rel_ds.queryBuildDataSource().addSortField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DocuRef"),"isParent_E2"),Microsoft.Dynamics.Ax.Xpp.SortOrder.Descending);
                 form.DocuRef_Rel_ds.queryBuildDataSource().addSortField(65534,Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
                 base.executeQuery();

@@ -281,9 +281,13 @@ namespace Tests
             var general = Insert(new DocuRef(), ("RefTableId", order.TableId), ("RefRecId", order.RecId + 1000), ("RefCompanyId", "dat"), ("Name", "general.txt"), ("TypeId", "Note"));
             var tag = Insert(new TagDefinition_E2(), ("Name", "General"), ("RefTableId", 0), ("RefRecId", 0L), ("RefCompanyId", ""));
             TagRef_E2.LinkTagRefToRecord(tag.RecId, general);
+            var shared = Insert(new DocuRef(), ("RefTableId", order.TableId), ("RefRecId", order.RecId + 2000), ("RefCompanyId", "dat"), ("Name", "shared.txt"), ("TypeId", "Note"));
+            var sharedTag = Insert(new TagDefinition_E2(), ("Name", "P001"), ("RefTableId", order.TableId), ("RefRecId", order.RecId), ("RefCompanyId", ""));
+            TagRef_E2.LinkTagRefToRecord(sharedTag.RecId, shared);
             var form = HostForms.Open("PurchTable", null, order);
             var part = HostForms.Part(form, "DragDropFormPart_E2");
             Assert.DoesNotContain("general.txt", HostForms.Describe(part));
+            Assert.Contains("shared.txt", HostForms.Describe(part));   // a tag of the order kept for no company counts too
 
             HostForms.SetValue(part, "ShowAll", NoYes.Yes);
             HostForms.DataSource(part, "DocuRef").research();

@@ -1832,12 +1832,12 @@ namespace Dynamics.AX.Application.Forms {
                         object[] range2parameters = new object [2];
                         range2parameters[0] = SysQuery.value(this.form.callerDocCursor.dataAreaId);
                         range2parameters[1] = SysQuery.valueEmptyString();
-                        range2.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", range2parameters));
+                        range2.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1,%2", range2parameters));
                         QueryBuildRange range3 = SysQuery.findOrCreateRange(this.form.TagDefinition_E2_ds.queryBuildDataSource(), Dynamics.AX.Application.TagDefinition_E2.__k_RefRecId_ID);
                         object[] range3parameters = new object [2];
                         range3parameters[0] = SysQuery.value(this.form.callerDocCursor.RecId);
                         range3parameters[1] = 0;
-                        range3.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", range3parameters));
+                        range3.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1,%2", range3parameters));
                     }
                     else {
                         QueryBuildRange range1 = SysQuery.findOrCreateRange(this.form.TagDefinition_E2_ds.queryBuildDataSource(), Dynamics.AX.Application.TagDefinition_E2.__k_RefTableId_ID);

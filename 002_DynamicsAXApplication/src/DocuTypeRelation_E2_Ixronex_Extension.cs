@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 }
                 if (azj != null)
                 {
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     azj(xppPrePostArgs);
                 }
             }

@@ -476,12 +476,12 @@ namespace Dynamics.AX.Application
                 }
                 DocuViewerIFrameControlBuild_ettach EmailVDCBuild = (object)((FormControl)__GetExtensionFromHost__(@this).htmlViewer).build() as DocuViewerIFrameControlBuild_ettach;
                 Common datasourceRecord = @this.datasourceRecord;
-                DocuRef mappedDocuRef;
+                DocuRef mappedDocuRef = null;
                 if ((object)datasourceRecord.GetType() != typeof(Common))
                 {
-                    mappedDocuRef = (DocuRef)datasourceRecord.GetMapTable();
+                    mappedDocuRef = datasourceRecord.GetMapTable() as DocuRef;
                 }
-                else
+                if (mappedDocuRef == null)
                 {
                     mappedDocuRef = new DocuRef();
                     ((Common)mappedDocuRef).SetNullCursor();

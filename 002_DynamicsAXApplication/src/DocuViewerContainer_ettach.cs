@@ -1236,6 +1236,11 @@ namespace Dynamics.AX.Application
                 else
                 {
                     actionPaneCtrl = formDesign.controlName(((FormContainerControl)this).name() + "ImageAnnotator1" + "ActionPane") as FormActionPaneControl;
+                    if (actionPaneCtrl == null)
+                    {
+                        actionPaneCtrl = (FormActionPaneControl)((FormContainerControl)this).addControl(FormControlType.ActionPane, ((FormContainerControl)this).name() + "DocumentViewer1Actionpane");
+                        actionPaneCtrl.style(FormActionPaneStyle.Strip);
+                    }
                     buttonGroupCtrl = formDesign.controlName(((FormContainerControl)this).name() + "ButtonGroup_E2") as FormButtonGroupControl;
                     if (buttonGroupCtrl == null)
                     {
@@ -1435,6 +1440,11 @@ namespace Dynamics.AX.Application
                                 do
                                 {
                                     it.Next();
+                                    if (!it.More())
+                                    {
+                                        container = null;
+                                        break;
+                                    }
                                     obj = it.Value();
                                     container = obj as DocuViewerContainerDocument;
                                 }
@@ -1494,9 +1504,11 @@ namespace Dynamics.AX.Application
 
             selectedDocument = dvc;
 
-            // Dereferences selectedDocument unchecked; when the wrap finds the first entry hidden,
-            // dvc stays null.
-            fileNameControl.text(selectedDocument.parmName());
+            // When the wrap finds the first entry hidden, dvc stays null and the label is left.
+            if (selectedDocument != null)
+            {
+                fileNameControl.text(selectedDocument.parmName());
+            }
             this.parmDocuments(documents);
         }
 

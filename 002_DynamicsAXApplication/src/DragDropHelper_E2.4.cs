@@ -227,6 +227,8 @@ namespace Dynamics.AX.Application
                                 // the same record take the found branch above. Every success path
                                 // below removes it again.
                                 statement_7.insert(@"thumbnail", cacheValue_7, data_7);
+                                try
+                                {
                                 
                                 EcoResProductImage image = new EcoResProductImage();
                                 image.Find(image.__tablehandle());
@@ -335,6 +337,12 @@ namespace Dynamics.AX.Application
                                         // have to accept both shapes.
                                         ret0 = Microsoft.Dynamics.Ax.Xpp.Binary.constructFromMemoryStream(jpegMemoryStream).Getcontainer();
                                     }
+                                }
+                                }
+                                catch
+                                {
+                                    statement_7.remove(@"thumbnail", cacheValue_7);
+                                    throw;
                                 }
                             }
                         }

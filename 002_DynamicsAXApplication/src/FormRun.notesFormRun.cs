@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                     {
 						throw new System.NullReferenceException();
 					}
-					if (SysFormRun.hasMethod(__GetExtensionFromHost__(checkHost).notesFormRun, "onCallerContextChange"))
+					if (SysFormRun.hasMethod(__GetExtensionFromHost__(checkHost).notesFormRun, "onCallerRecordChange"))
                     {
 						FormRun notesHost = @this;
 						if (@this == null)

@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                             object[] removeKey = new object[1];
                             PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(docId), 0, removeKey);
                             // Removing the flag allows the document to be queued again. If
-                            // GenerateTags throws, this step is skipped and the flag stays set.
+                            // GenerateTags throws, the flag is removed in the catch block below.
                             globalCache.remove(TagConstants_E2.TagDocPopulationGlobalCacheScope, removeKey);
                         }
                         catch (System.Exception caught)
@@ -207,12 +207,17 @@ namespace Dynamics.AX.Application
                             CLRInterop.setCLRException(ex);
                             PredefinedFunctions.ttsabort();
                             // A nonzero tryState rethrows to an enclosing handler. Otherwise the
-                            // error is kept and execution continues, and the success message below
-                            // is still set.
+                            // flag is removed so the document can be queued again, and the error
+                            // is passed on to the job result.
                             if (tryState != 0)
                             {
                                 throw;
                             }
+                            SysGlobalObjectCache failedCache = new SysGlobalObjectCache();
+                            object[] failedKey = new object[1];
+                            PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(Global.guid2StrWithoutBraces(DocuRef.findRecId(CastHelper.ObjectToInt64(PredefinedFunctions.qpeek(@params, 1))).DocumentId)), 0, failedKey);
+                            failedCache.remove(TagConstants_E2.TagDocPopulationGlobalCacheScope, failedKey);
+                            throw;
                         }
                     }
                     finally
@@ -221,8 +226,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
                         PredefinedFunctions.ReplaceRetryCount(retryCount);
                     }
-                    // This line is also reached after an error that was caught and not rethrown.
-                    // The message alone therefore does not prove that the tags were created.
+                    // This line is reached only when the tags were created without an error.
                     msg = "Document Tag References Created";
                 }
 
@@ -427,7 +431,7 @@ namespace Dynamics.AX.Application
                             throw;
                         }
                         // When no outer handler takes the exception, it is rethrown as an X++
-                        // error with a fixed message. Unlike the single-document job, a failure
+                        // error with a fixed message. As in the single-document job, a failure
                         // here always ends the method.
                         throw XppExceptions.Throw((int)Global.error("Error Initializing Tags"));
                     }

@@ -123,9 +123,9 @@ namespace Dynamics.AX.Application
 
                         Microsoft.Dynamics.Ax.Xpp.binNode duplicateRefMatch = PredefinedFunctions.newBinNode(duplicateTableMatch, PredefinedFunctions.newBinNode(originalRecIdField, PredefinedFunctions.newFieldExpr(duplicateTagRef, TagRef_E2.__k_RefRecId_ID), WhereEqual), WhereAnd);
 
-                        // An original counts only if it sits on a different table than the copy,
+                        // An original counts only if it sits on a different record than the copy,
                         // so a copy is never matched against attachments of its own record.
-                        Microsoft.Dynamics.Ax.Xpp.binNode otherTableMatch = PredefinedFunctions.newBinNode(duplicateRefMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(originalDocuRef, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(copiedDocuRef.RefTableId), WhereNotEqual), WhereAnd);
+                        Microsoft.Dynamics.Ax.Xpp.binNode otherTableMatch = PredefinedFunctions.newBinNode(duplicateRefMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(originalDocuRef, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(copiedDocuRef.RefTableId), WhereNotEqual), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(originalDocuRef, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(copiedDocuRef.RefRecId), WhereNotEqual), WhereOr), WhereAnd);
 
                         Microsoft.Dynamics.Ax.Xpp.binNode nameMatch = PredefinedFunctions.newBinNode(otherTableMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(originalDocuRef, DocuRef.__k_Name_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(copiedDocuRef.Name), WhereEqual), WhereAnd);
 

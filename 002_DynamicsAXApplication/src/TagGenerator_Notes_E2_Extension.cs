@@ -698,6 +698,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,EditorBrowsable(EditorBrowsableState.Never)]
         private static void initializeRelatedNoteTags(object[] @params, [DefaultParameterValue(true)] bool useDefaultParams)
         {
+            bool populationMarkerSet = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Notes_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Notes_E2_Extension::initializeRelatedNoteTags", 215U);
@@ -818,6 +819,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(true, 0, populationInsertValue);
                     _39_entry = populationInsertValue;
                     _36_globalCache.insert(_37_valueExpression, populationInsertKey, _39_entry);
+                    populationMarkerSet = true;
                     var _41_tagGeneratorCustomization = new  TagDefinition_E2();
                     long _42_custTagId = 0;
                     // In a manual (rebuild) run, the existing tag data is removed before
@@ -865,8 +867,7 @@ namespace Dynamics.AX.Application
                     }
 
                     // _isGen is set here only after the loop completes. If GenerateTags throws,
-                    // the population scope is not cleared and later runs see the marker as still
-                    // set.
+                    // the population scope is cleared when the method exits.
                     _5_isGen = true;
                 }
 
@@ -875,11 +876,16 @@ namespace Dynamics.AX.Application
                     // The whole note population scope is cleared, not just its key. Both the
                     // population marker and anything else stored under that scope are dropped.
                     _4_globalCache.clear(TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope);
+                    populationMarkerSet = false;
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_Notes_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Notes_E2_Extension::initializeRelatedNoteTags", 215U);
+                if (populationMarkerSet)
+                {
+                    new Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache().clear(TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope);
+                }
             }
         }
         

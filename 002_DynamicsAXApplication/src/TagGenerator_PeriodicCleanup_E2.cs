@@ -1072,6 +1072,7 @@ namespace Dynamics.AX.Application
                     statement = connection.createStatement();
                     statement.executeUpdateWithParameters(sql, sqlParams);
                     statement.close();
+                    CodeAccessPermission.revertAssert();
 
                     sql = PredefinedFunctions.strfmt("DELETE top(@rowCount) FROM [dbo].[TagREF_E2] where [reftableid] = @docureftable AND [Partition] = @partition AND NOT EXISTS (SELECT recid from [dbo].docuref docuref WHERE docuref.RecId = [dbo].[TagREF_E2].[RefRecId])", new object[0]);
                     Map_Extension.add(sqlParams, "docureftable", DocuRef.__k_DocuRefId);
@@ -1080,6 +1081,7 @@ namespace Dynamics.AX.Application
                     statement = connection.createStatement();
                     statement.executeUpdateWithParameters(sql, sqlParams);
                     statement.close();
+                    CodeAccessPermission.revertAssert();
 
                     sql = PredefinedFunctions.strfmt("DELETE top(@rowCount) FROM [dbo].[TagDefinition_E2]  WHERE " +
                         "[dbo].[TagDefinition_E2].Partition = @partition AND" +

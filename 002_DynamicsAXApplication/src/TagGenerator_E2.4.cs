@@ -22,6 +22,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         private static void initializeRelatedDocTags(object[] @params, bool e = true)
         {
+            bool populationMarkerSet = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeRelatedDocTags", 417u);
@@ -119,6 +120,7 @@ namespace Dynamics.AX.Application
                     object[] globalInsertValue = new object[1];
                     PredefinedFunctions.AddToContainer(true, 0, globalInsertValue);
                     globalCache.insert(TagConstants_E2.TagDocPopulationGlobalCacheScope, globalInsertKey, globalInsertValue);
+                    populationMarkerSet = true;
 
                     // The reset runs only in the session that won the flag, so two sessions cannot
                     // delete tags at the same time.
@@ -164,11 +166,17 @@ namespace Dynamics.AX.Application
                 if (populated)
                 {
                     globalCache.clear(TagConstants_E2.TagDocPopulationGlobalCacheScope);
+                    populationMarkerSet = false;
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeRelatedDocTags", 417u);
+                // A run that fails after setting the population flag clears it, so later runs are not skipped.
+                if (populationMarkerSet)
+                {
+                    new SysGlobalObjectCache().clear(TagConstants_E2.TagDocPopulationGlobalCacheScope);
+                }
             }
         }
 

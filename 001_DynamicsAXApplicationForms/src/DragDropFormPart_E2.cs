@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application.Forms {
                 return (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(design) 
                             && ((design.windowType() == Microsoft.Dynamics.Ax.Xpp.FormWindowType.ContentWindow) 
                             || (design.windowType() == Microsoft.Dynamics.Ax.Xpp.FormWindowType.FlyoutWindow) 
-                            || (design.style() == Microsoft.Dynamics.Ax.Xpp.FormStyle.DefaultStyle)));
+                            || (design.style() == Microsoft.Dynamics.Ax.Xpp.FormStyle.Auto)));
             }
             finally {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/Ixronex\\AxForm_DragDropFormPart_E2.xpp", "Dynamics.AX.Application.Forms.DragDropFormPart_E2::isContentForm", 317);

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
 
     [System.SerializableAttribute]
-    [CompilerType(CompilerElementType.TABLE)]
+    [CompilerType(CompilerElementType.Table)]
     [DebuggerTypeProxyAttribute(typeof(DocuMDTmp_E2.DocuMDTmp_E2DebuggerProxy))]
     public class DocuMDTmp_E2 : Common
     {
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
 
     [System.SerializableAttribute]
-    [CompilerType(CompilerElementType.TABLE)]
+    [CompilerType(CompilerElementType.Table)]
     [DebuggerTypeProxyAttribute(typeof(TmpTableName_E2.TmpTableName_E2DebuggerProxy))]
     public class TmpTableName_E2 : Common
     {
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
 
     [ExtensionOfAttribute(@"DocuView", @"DocuRef")]
-    [CompilerType(CompilerElementType.CLASS)]
+    [CompilerType(CompilerElementType.Class)]
     public sealed class DocuView_DocuRef_ettachnotes_Extension : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

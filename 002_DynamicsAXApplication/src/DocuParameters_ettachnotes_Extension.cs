@@ -11,7 +11,7 @@ using Dynamics.AX.Application.Forms;
 
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.@class)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Class)]
 	[ExtensionOf("DocuParameters")]
 	public sealed class DocuParameters_ettachnotes_Extension : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{

@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
                                 {
                                     ssusHelper.UploadData(ssus, _stream);
                                 }
-                                ssusResult = ssusHelper.GetData(ssus.Id, ssus.Category, Microsoft.DynamicsOnline.Infrastructure.Components.SharedServiceUnitStorage.BlobUrlPermission.ReadAccess, System.TimeSpan.FromMinutes(this.getBlobLinkExpirationTimeSpanInMinutes()));
+                                ssusResult = ssusHelper.GetData(ssus.Id, ssus.Category, Microsoft.DynamicsOnline.Infrastructure.Components.SharedServiceUnitStorage.BlobUrlPermission.Read, System.TimeSpan.FromMinutes(this.getBlobLinkExpirationTimeSpanInMinutes()));
                                 if(!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(ssusResult.BlobLink, @""))
                                 {
                                     allowSASDownload = true;

@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                 }
                 if (azh != null)
                 {
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     azh(xppPrePostArgs);
                 }
             }

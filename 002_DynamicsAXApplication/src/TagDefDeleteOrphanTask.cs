@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                 if (postCreateHandler != null)
                 {
                     xppPrePostArgs.setArg("_pack", _pack);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(taskInstance);
                     postCreateHandler(xppPrePostArgs);
                     taskInstance = (TagDefDeleteOrphanTask)xppPrePostArgs.getReturnValue();
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                 TagDefDeleteOrphanTask taskInstance = instance;
                 if (postConstructHandler != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(taskInstance);
                     postConstructHandler(xppPrePostArgs);
                     taskInstance = (TagDefDeleteOrphanTask)xppPrePostArgs.getReturnValue();
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
                 if (postNewTaskHandler != null)
                 {
                     xppPrePostArgs.setArg("_docuRefId", _docuRefId);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(taskInstance);
                     postNewTaskHandler(xppPrePostArgs);
                     taskInstance = (TagDefDeleteOrphanTask)xppPrePostArgs.getReturnValue();
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                 if (postParmDocuRefIdHandler != null)
                 {
                     xppPrePostArgs.setArg("_docuRefId", _docuRefId);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postParmDocuRefIdHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToInt64(xppPrePostArgs.getReturnValue());
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                 object[] result = packed;
                 if (postPackHandler != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postPackHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
                             if (postUnpackHandler != null)
                             {
                                 xppPrePostArgs.setArg("_packedClass", _packedClass);
-                                xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                                xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                                 xppPrePostArgs.setReturnValue(result);
                                 postUnpackHandler(xppPrePostArgs);
                                 result = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
                     if (postUnpackHandler != null)
                     {
                         xppPrePostArgs.setArg("_packedClass", _packedClass);
-                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(result);
                         postUnpackHandler(xppPrePostArgs);
                         result = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
 
                 if (postRunHandler != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postRunHandler(xppPrePostArgs);
                 }
             }
@@ -783,7 +783,7 @@ namespace Dynamics.AX.Application
                 string taskDescription = "Deletes Orphaned Ettach Tag Definition Record";
                 if (postDescriptionHandler != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(taskDescription);
                     postDescriptionHandler(xppPrePostArgs);
                     taskDescription = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());

@@ -73,7 +73,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             if (bcj != null)
             {
                 eventContext.setArg("_tagDefinition", _tagDefinition);
-                eventContext.setCalledWhen(XppEventHandlerCalledWhen.eventIsPost);
+                eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventContext.setReturnValue(_retVal);
                 bcj(eventContext);
                 // A post handler can change the returned definition but not the one already stored
@@ -172,7 +172,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             {
                 eventContext.setArg("_cursor", _cursor);
                 eventContext.setArg("_isDocuCopy", _isDocuCopy);
-                eventContext.setCalledWhen(XppEventHandlerCalledWhen.eventIsPost);
+                eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventContext.setReturnValue(_retVal);
                 bcl(eventContext);
                 // A post handler may return a different generator, and that one is returned to the
@@ -378,7 +378,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 eventContext.setArg("_cursor", _cursor);
                 eventContext.setArg("_isDocuCopy", _isDocuCopy);
                 eventContext.setArg("_skipUpdate", _skipUpdate);
-                eventContext.setCalledWhen(XppEventHandlerCalledWhen.eventIsPost);
+                eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 bcn(eventContext);
             }
         }
@@ -457,7 +457,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             if (bcp != null)
             {
                 eventContext.setArg("_cursor", _cursor);
-                eventContext.setCalledWhen(XppEventHandlerCalledWhen.eventIsPost);
+                eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 bcp(eventContext);
             }
         }
@@ -515,7 +515,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             }
             if (bcr != null)
             {
-                eventContext.setCalledWhen(XppEventHandlerCalledWhen.eventIsPost);
+                eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 bcr(eventContext);
             }
         }
@@ -580,7 +580,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             if (bct != null)
             {
                 eventContext.setArg("_custTable", _custTable);
-                eventContext.setCalledWhen(XppEventHandlerCalledWhen.eventIsPost);
+                eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 bct(eventContext);
             }
         }

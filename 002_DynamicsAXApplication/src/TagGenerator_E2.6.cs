@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
             {
                 @__xpp_args.setArg(@"params", @params);
                 @__xpp_args.setArg(@"cancellationToken", cancellationToken);
-                @__xpp_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventCalledWhen_Post);
+                @__xpp_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 @__xpp_args.setReturnValue(ret);
                 bdp(@__xpp_args);
                 ret = ((Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(@__xpp_args.getReturnValue())));

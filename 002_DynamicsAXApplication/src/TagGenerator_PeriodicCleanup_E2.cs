@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                 result = true;
                 if (canGoBatchJournalPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     canGoBatchJournalPost(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                 result = packed;
                 if (packPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     packPost(prePostArgs);
                     result = CastHelper.ObjectToContainer(prePostArgs.getReturnValue());
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                 if (unpackPost != null)
                 {
                     prePostArgs.setArg("_packedClass", _packedClass);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     unpackPost(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                 result = dialogRunbase;
                 if (dialogPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     dialogPost(prePostArgs);
                     result = (XppObjectBase)prePostArgs.getReturnValue();
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
                 result = ret;
                 if (getFromDialogPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getFromDialogPost(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                 result = new TagGenerator_PeriodicCleanup_E2();
                 if (constructPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     constructPost(prePostArgs);
                     result = (TagGenerator_PeriodicCleanup_E2)prePostArgs.getReturnValue();
@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
                 result = @"Orphaned Document Tag Cleanup task ";
                 if (descriptionPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     descriptionPost(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -804,7 +804,7 @@ namespace Dynamics.AX.Application
                 if (mainPost != null)
                 {
                     prePostArgs.setArg("_args", _args);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     mainPost(prePostArgs);
                 }
 
@@ -972,7 +972,7 @@ namespace Dynamics.AX.Application
 
                 if (runPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     runPost(prePostArgs);
                 }
 
@@ -1142,7 +1142,7 @@ namespace Dynamics.AX.Application
 
                 if (runNumOfRecordsPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     runNumOfRecordsPost(prePostArgs);
                 }
 
@@ -1230,7 +1230,7 @@ namespace Dynamics.AX.Application
                 {
                     prePostArgs.setArg("_refTableId", _refTableId);
                     prePostArgs.setArg("_refCompanyId", _refCompanyId);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     deleteOrphanedDefinitionPost(prePostArgs);
                 }
 
@@ -1364,7 +1364,7 @@ namespace Dynamics.AX.Application
 
                 if (batchTaskOrphanCleanupPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     batchTaskOrphanCleanupPost(prePostArgs);
                 }
 
@@ -1483,7 +1483,7 @@ namespace Dynamics.AX.Application
                 if (findBatchJobPost != null)
                 {
                     prePostArgs.setArg("_batchClassId", _batchClassId);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     findBatchJobPost(prePostArgs);
                     result = CastHelper.ObjectToInt64(prePostArgs.getReturnValue());
@@ -1561,7 +1561,7 @@ namespace Dynamics.AX.Application
                 if (deleteBatchRecordsPost != null)
                 {
                     prePostArgs.setArg("_batchClassId", _batchClassId);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     deleteBatchRecordsPost(prePostArgs);
                 }
 
@@ -1658,7 +1658,7 @@ namespace Dynamics.AX.Application
 
                 if (schedulePost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     schedulePost(prePostArgs);
                 }
 
@@ -1724,7 +1724,7 @@ namespace Dynamics.AX.Application
                 result = true;
                 if (shouldBeRunningPost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     shouldBeRunningPost(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -1766,7 +1766,7 @@ namespace Dynamics.AX.Application
                 result = true;
                 if (isRetryablePost != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppMethodExit);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     isRetryablePost(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());

@@ -18,7 +18,7 @@ namespace Microsoft.DynamicsOnline.Infrastructure.Components.SharedServiceUnitSt
 {
     public enum Accessibility { Private_Access = 0, Public_Access = 1 }
     public enum Retention { None = 0, Temporary = 1, Permanent = 2 }
-    public enum BlobUrlPermission { Read = 0, ReadAccess = 0, Write = 1, ReadWrite = 2 }
+    public enum BlobUrlPermission { Read = 0, Write = 1, ReadWrite = 2 }
 
     /// <summary>A blob that does not exist (any more); when it expired, Id, Name and ExpirationDate say which and when.</summary>
     public partial class SharedServiceUnitNotFoundException : Exception

@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>Form styles, numbered as the metadata's form styles.</summary>
-    public enum FormStyle { Auto = 0, DefaultStyle = 0, SimpleList = 1, SimpleListDetails = 2, ListPage = 3, DetailsFormMaster = 4, DetailsFormTransaction = 5, Dialog = 6, DropDialog = 7, Lookup = 8, TableOfContents = 9, Workspace = 10, FormPart = 11, Wizard = 12, Simple = 13 }
+    public enum FormStyle { Auto = 0, SimpleList = 1, SimpleListDetails = 2, ListPage = 3, DetailsFormMaster = 4, DetailsFormTransaction = 5, Dialog = 6, DropDialog = 7, Lookup = 8, TableOfContents = 9, Workspace = 10, FormPart = 11, Wizard = 12, Simple = 13 }
     public enum FormWindowType { ContentWindow = 0, Popup = 1, FlyoutWindow = 2, Dialog = 3, Workspace = 4, SlideIn = 5 }
     public enum JoinMode { InnerJoin = 1, OuterJoin = 2, ExistsJoin = 3, NoExistsJoin = 4 }
     public enum SortOrder { Ascending = 0, Descending = 1 }

@@ -4,7 +4,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { Class = 0, CLASS = 0, @class = 0, FormBuildControl = 6, Table = 1, TABLE = 1, Form = 2, FORM = 2, Extension = 3, Enum = 4, View = 5 }
+    public enum CompilerElementType { Class = 0, FormBuildControl = 6, Table = 1, Form = 2, Extension = 3, Enum = 4, View = 5 }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public partial class CompilerTypeAttribute : Attribute { public readonly CompilerElementType Type; public CompilerTypeAttribute(CompilerElementType type) { Type = type; } }

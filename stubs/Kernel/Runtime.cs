@@ -7,7 +7,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 {
     public delegate void XppPrePostDelegate(XppPrePostArgs args);
 
-    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1, PostCalled = 1, XppMethodExit = 1, eventIsPost = 1, POST = 1, XppEventCalledWhen_Post = 1 }
+    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1 }
 
     public enum InstrumentationLevel { None = 0, Trace = 1 }
 

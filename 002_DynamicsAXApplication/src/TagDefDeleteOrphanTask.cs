@@ -346,22 +346,22 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual long parmDocuRefId([In] long _docuRefId, [In, DefaultParameterValue(true)] bool _set)
+        public virtual long parmDocuRefId([In] long _docuRefId, [In, DefaultParameterValue(true)] bool _docuRefId_IsDefault)
         {
-            if (_set)
+            if (_docuRefId_IsDefault)
             {
                 _docuRefId = this.docuRefId;
             }
             if (TagDefDeleteOrphanTask.TagDefDeleteOrphanTaskCoCHelper.parmDocuRefIdList.Count <= 0)
             {
-                return this.parmDocuRefIdImpl(_docuRefId, _set);
+                return this.parmDocuRefIdImpl(_docuRefId, _docuRefId_IsDefault);
             }
             System.Collections.Generic.Stack<int> stack = null;
             try
             {
                 stack = this.getCocStack("parmDocuRefId");
                 stack.Push(0);
-                return TagDefDeleteOrphanTask.TagDefDeleteOrphanTaskCoCHelper.parmDocuRefIdNext(this, _docuRefId, _set);
+                return TagDefDeleteOrphanTask.TagDefDeleteOrphanTaskCoCHelper.parmDocuRefIdNext(this, _docuRefId, _docuRefId_IsDefault);
             }
             finally
             {
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public long parmDocuRefIdImpl([In] long _docuRefId, [In, DefaultParameterValue(true)] bool _set)
+        public long parmDocuRefIdImpl([In] long _docuRefId, [In, DefaultParameterValue(true)] bool _docuRefId_IsDefault)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool flag = false;
@@ -993,7 +993,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static long parmDocuRefIdNext(TagDefDeleteOrphanTask instance, long _docuRefId, bool _set)
+            public static long parmDocuRefIdNext(TagDefDeleteOrphanTask instance, long _docuRefId, bool _docuRefId_IsDefault)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmDocuRefId");
                 if (stack != null && parmDocuRefIdList != null && stack.Count != 0)
@@ -1016,7 +1016,7 @@ namespace Dynamics.AX.Application
                         stack.Push(pos);
                     }
                 }
-                return instance.parmDocuRefIdImpl(_docuRefId, _set);
+                return instance.parmDocuRefIdImpl(_docuRefId, _docuRefId_IsDefault);
             }
 
             [DebuggerHidden]

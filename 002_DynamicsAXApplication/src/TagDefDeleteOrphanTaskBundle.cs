@@ -110,11 +110,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual int parmRecordCount([In] int _recordCount, [In, DefaultParameterValue(true)] bool _set)
+        public virtual int parmRecordCount([In] int _recordCount, [In, DefaultParameterValue(true)] bool _recordCount_IsDefault)
         {
-            // When _set is true, the incoming value is replaced by the current capacity before the
+            // When _recordCount_IsDefault is true, the incoming value is replaced by the current capacity before the
             // wrapper chain or handlers see it.
-            if (_set)
+            if (_recordCount_IsDefault)
             {
                 _recordCount = this.MaximumOrphansPerBundle;
             }
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                     // positions keeps a re-entrant call from resetting the position of an outer
                     // walk that is still in progress.
                     times.Push(0);
-                    return TagDefDeleteOrphanTaskBundleCoCHelper.parmRecordCountNext(this, _recordCount, _set);
+                    return TagDefDeleteOrphanTaskBundleCoCHelper.parmRecordCountNext(this, _recordCount, _recordCount_IsDefault);
                 }
                 finally
                 {
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.parmRecordCountFromOriginalClass(_recordCount, _set);
+            return this.parmRecordCountFromOriginalClass(_recordCount, _recordCount_IsDefault);
         }
 
         [DebuggerHidden]
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public int parmRecordCountFromOriginalClass([In] int _recordCount, [In, DefaultParameterValue(true)] bool _set)
+        public int parmRecordCountFromOriginalClass([In] int _recordCount, [In, DefaultParameterValue(true)] bool _recordCount_IsDefault)
         {
             int num;
             XppPrePostArgs args = default(XppPrePostArgs);
@@ -826,7 +826,7 @@ namespace Dynamics.AX.Application
                             // instead of re-entering the same wrapper.
                             stack3.Pop();
                             stack3.Push(num + 1);
-                            // Only the record count is forwarded to the wrapper; the _set flag is
+                            // Only the record count is forwarded to the wrapper; the _recordCount_IsDefault flag is
                             // not part of the wrapper delegate's signature.
                             return next(bundle, num2);
                         }

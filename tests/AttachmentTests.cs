@@ -9,8 +9,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>A1-A6: the attachment part on host forms, dropping files on records, choosing the record, browsing,
-    /// thumbnails and the upload storage; and S1's record handler for invoice lines.</summary>
+    /// <summary>The attachment part on host forms, dropping files on records, choosing the record, browsing,
+    /// thumbnails and the upload storage; and the start-up's record handler for invoice lines.</summary>
     public class AttachmentTests : HostTest
     {
         // ---- helpers ----
@@ -43,7 +43,7 @@ namespace Tests
 
         internal static void DocuType(string id) => Insert(new DocuType(), ("TypeId", id), ("TypeGroup", DocuTypeGroup.File));
 
-        // ---- S1: start-up ----
+        // ---- start-up ----
 
         [Fact]
         public void InvoiceLineInsertedGetsThePurchaseLineAttachments()
@@ -59,7 +59,7 @@ namespace Tests
             Assert.Contains(All<TagRef_E2>(), r => r.TagRefId == tag.RecId && r.RefTableId == docu.TableId && r.RefRecId == docu.RecId);
         }
 
-        // ---- A1: the part on host forms ----
+        // ---- the part on host forms ----
 
         [Fact]
         public void FormSetupRowDisablingAFormKeepsThePartOff()
@@ -102,7 +102,7 @@ namespace Tests
             Assert.True(Expanded());
         }
 
-        // ---- A2: drop files on a record ----
+        // ---- drop files on a record ----
 
         [Fact]
         public void DroppedFileIsStoredOnTheOrderWithTheParameterDocumentType()
@@ -213,7 +213,7 @@ namespace Tests
             Assert.Equal("Buying", Assert.Single(All<DocuRef>()).TypeId);
         }
 
-        // ---- A3: choose the record ----
+        // ---- choose the record ----
 
         [Fact]
         public void DropOnTheGridAsksWhichOrderAndAttachesToTheChosenOne()
@@ -246,7 +246,7 @@ namespace Tests
             Assert.Equal(DragDropDocTable_E2.__k_DragDropDocTable_E2Id, Assert.Single(All<DocuRef>()).RefTableId);
         }
 
-        // ---- A4: browse ----
+        // ---- browse ----
 
         [Fact]
         public void PartShowsTheAttachmentsOfTheCurrentOrder()
@@ -308,7 +308,7 @@ namespace Tests
             Assert.Equal("", HostForms.Command(control, "getAttachment", 2));
         }
 
-        // ---- A5: thumbnails ----
+        // ---- thumbnails ----
 
         [Fact]
         public void ImageAttachmentShowsItsPictureWhenThumbnailsAreOnOthersAnIcon()
@@ -355,7 +355,7 @@ namespace Tests
             }
         }
 
-        // ---- A6: upload storage ----
+        // ---- upload storage ----
 
         /// <summary>A licensed order's drop control takes an upload; its result comes back through pack/unpack.</summary>
         static FileUploadStorageResult_E2 UploadAndRepackResult() => UploadAndRepackResult(out _);

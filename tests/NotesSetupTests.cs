@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Notes (N1, N2) and setup (P1-P7): the notes part, the host attachments form for one record, the
+    /// <summary>Notes and setup: the notes part, the host attachments form for one record, the
     /// parameters and licence, form setup, feature switches, document type relations, form extensions and the
     /// stand-alone drop form.</summary>
     public class NotesSetupTests : HostTest
@@ -62,9 +62,9 @@ namespace Tests
             return true;
         }
 
-        // ---- N1: the notes part ----
+        // ---- the notes part ----
 
-        /// <summary>N1 is gated on a licence level (Notes) that the check never returns: on a licensed host form the notes
+        /// <summary>The notes part is gated on a licence level (Notes) that the check never returns: on a licensed host form the notes
         /// part stays closed while the attachment part opens.</summary>
         [Fact]
         public void NotesPartStaysClosedOnALicensedHostForm()
@@ -78,7 +78,7 @@ namespace Tests
             Assert.Null(HostForms.Part(form, "RecordNotesFormPart_E2"));
         }
 
-        // ---- N2: the host attachments form for one record ----
+        // ---- the host attachments form for one record ----
 
         [Fact]
         public void OpenDocHandlingShowsTheGivenRecordsNotesInDocuView()
@@ -98,7 +98,7 @@ namespace Tests
             Assert.Equal(new[] { wanted.RecId }, Shown(HostForms.DataSource(view, "DocuRef")).Select(r => r.RecId));
         }
 
-        // ---- P1: parameters form, licence entry and re-check ----
+        // ---- parameters form, licence entry and re-check ----
 
         [Fact]
         public void ParametersFormRecheckCallsTheLicenceServerAndKeepsTheLicence()
@@ -150,7 +150,7 @@ namespace Tests
             Assert.True(Visible(HostForms.Part(HostForms.Open("PurchTable", null, order), "DragDropFormPart_E2"), "AboutEttach"));
         }
 
-        // ---- P2: form setup and form names ----
+        // ---- form setup and form names ----
 
         [Fact]
         public void FormSetupLooksUpHostFormNamesFilledInTheBackground()
@@ -184,7 +184,7 @@ namespace Tests
             Assert.DoesNotContain("TableForm", names);
         }
 
-        // ---- P3: feature switches ----
+        // ---- feature switches ----
 
         [Fact]
         public void FeatureSwitchesBehindTheHiddenTabTurnAFeatureOff()
@@ -211,7 +211,7 @@ namespace Tests
             Assert.Equal(DragDropFunctionalityType_E2_Values.Disabled, DragDropFeatureTable_E2.find("showUploadMessages").DragDropFunctionality);
         }
 
-        // ---- P4: document type per table, per field or control; table and module list ----
+        // ---- document type per table, per field or control; table and module list ----
 
         [Fact]
         public void DocumentTypePerTableTakesATableIdOrName()
@@ -279,7 +279,7 @@ namespace Tests
             Assert.Contains(rows, r => r.TableSysName == "DocuRef" && r.RefTableStr == "Doc");
         }
 
-        // ---- P5: licence gates and the call-home ----
+        // ---- licence gates and the call-home ----
 
         [Fact]
         public void LicenceLevelsFollowTheCheckAndTheFunctionalityParameter()
@@ -336,7 +336,7 @@ namespace Tests
             Assert.DoesNotContain(Global.infolog.Lines, l => l.Key == InfologType.Error);
         }
 
-        // ---- P1, P6: controls the form extensions show only at the full licence level ----
+        // ---- controls the form extensions show only at the full licence level ----
 
         [Fact]
         public void ExtensionsShowTheirControlsOnlyAtTheFullLicenceLevel()
@@ -353,7 +353,7 @@ namespace Tests
             Assert.True(Visible(HostForms.Open("DocuTypeRelation_E2"), "DocuTypeColumnRelation_E2"));
         }
 
-        // ---- P7: the stand-alone drop form ----
+        // ---- the stand-alone drop form ----
 
         [Fact]
         public void StandAloneFormStoresADroppedFile()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>S1: after start-up the host's events reach the add-on.</summary>
+    /// <summary>After start-up the host's events reach the add-on.</summary>
     public class StartTests : HostTest
     {
         [Fact]

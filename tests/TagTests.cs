@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>T1-T8: tags on attachments and notes.</summary>
+    /// <summary>Tags on attachments and notes.</summary>
     public class TagTests : HostTest
     {
         [Fact]

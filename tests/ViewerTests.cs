@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>V1-V8: the attachment viewer, its tags, files out of it, its container, the previews, e-mails,
+    /// <summary>The attachment viewer, its tags, files out of it, its container, the previews, e-mails,
     /// extracted sub-attachments and the host's image list.</summary>
     public class ViewerTests : HostTest
     {
@@ -148,7 +148,7 @@ namespace Tests
         // ---- one test a job ----
 
         [Fact]
-        public void V1_ViewerMovesThroughTheAttachmentsAndOpensASubAttachment()
+        public void ViewerMovesThroughTheAttachmentsAndOpensASubAttachment()
         {
             Licensed();
             Feature(DragDropFeature_E2.FileType); Feature(DragDropFeature_E2.ZipImportFile); Feature(DragDropFeature_E2.Attachment);
@@ -176,7 +176,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V2_TaggingInTheViewerLinksAChosenRecordAndAnExistingTag()
+        public void TaggingInTheViewerLinksAChosenRecordAndAnExistingTag()
         {
             Licensed();
             Insert(new CustTable(), ("AccountNum", "C001"));
@@ -199,7 +199,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V3_FilesComeOutOfTheViewerOneByOneOrAsAZip()
+        public void FilesComeOutOfTheViewerOneByOneOrAsAZip()
         {
             Licensed();
             var order = Order();
@@ -225,7 +225,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V4_ViewerContainerShowsNoteLinkImageEmailAndDocument()
+        public void ViewerContainerShowsNoteLinkImageEmailAndDocument()
         {
             Licensed();
             Feature(DragDropFeature_E2.FileType);
@@ -252,7 +252,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V5_PreviewsShowOneAttachmentAndOneNoteWithItsTags()
+        public void PreviewsShowOneAttachmentAndOneNoteWithItsTags()
         {
             Licensed();
             Feature(DragDropFeature_E2.FileType);
@@ -270,7 +270,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V6_EmailIsReadForDisplayAndItsRenderingCached()
+        public void EmailIsReadForDisplayAndItsRenderingCached()
         {
             Licensed();
             Feature(DragDropFeature_E2.FileType);
@@ -287,7 +287,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V6_HostAttachmentsFormShowsTheEmailWhenTheFeatureIsOn()
+        public void HostAttachmentsFormShowsTheEmailWhenTheFeatureIsOn()
         {
             Licensed();
             var order = Order();
@@ -302,7 +302,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V7_AttachedZipIsExtractedIntoChildAttachments()
+        public void AttachedZipIsExtractedIntoChildAttachments()
         {
             Licensed();
             Feature(DragDropFeature_E2.Attachment);
@@ -321,7 +321,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V8_PendingInvoiceViewerListsTheDocumentsOfItsPurchaseOrder()
+        public void PendingInvoiceViewerListsTheDocumentsOfItsPurchaseOrder()
         {
             Licensed();
             Attach(Order(), "scan.png", Convert.FromBase64String(Png1x1));

@@ -8,48 +8,48 @@ namespace Dynamics.AX.Application
     public class TagGenerator_Periodic_E2 : RunBaseBatch
     {
 
-        public delegate bool d(TagGenerator_Periodic_E2 p0);
+        public delegate bool CanGoBatchJournalDelegate(TagGenerator_Periodic_E2 p0);
 
-        public delegate TagGenerator_Periodic_E2 k();
+        public delegate TagGenerator_Periodic_E2 ConstructDelegate();
 
-        public delegate string l();
+        public delegate string DescriptionDelegate();
 
-        public delegate XppObjectBase h(TagGenerator_Periodic_E2 p0);
+        public delegate XppObjectBase DialogDelegate(TagGenerator_Periodic_E2 p0);
 
-        public delegate bool j(TagGenerator_Periodic_E2 p0);
+        public delegate bool GetFromDialogDelegate(TagGenerator_Periodic_E2 p0);
 
-        public delegate void n(Args p0);
+        public delegate void MainDelegate(Args p0);
 
-        public delegate object[] f(TagGenerator_Periodic_E2 p0);
+        public delegate object[] PackDelegate(TagGenerator_Periodic_E2 p0);
 
-        public delegate bool m(TagGenerator_Periodic_E2 p0);
+        public delegate bool CanRunInNewSessionDelegate(TagGenerator_Periodic_E2 p0);
 
-        public delegate void o(TagGenerator_Periodic_E2 p0);
+        public delegate void RunDelegate(TagGenerator_Periodic_E2 p0);
 
-        public delegate bool g(TagGenerator_Periodic_E2 p0, object[] p1);
+        public delegate bool UnpackDelegate(TagGenerator_Periodic_E2 p0, object[] p1);
 
         public class TagGenerator_Periodic_E2CoCHelper
         {
-            public static System.Collections.Generic.List<d> canGoBatchJournalList = new System.Collections.Generic.List<d>(4);
+            public static System.Collections.Generic.List<CanGoBatchJournalDelegate> canGoBatchJournalList = new System.Collections.Generic.List<CanGoBatchJournalDelegate>(4);
             public static System.Collections.Generic.List<System.Type> canGoBatchJournalTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<f> packList = new System.Collections.Generic.List<f>(4);
+            public static System.Collections.Generic.List<PackDelegate> packList = new System.Collections.Generic.List<PackDelegate>(4);
             public static System.Collections.Generic.List<System.Type> packTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<g> unpackList = new System.Collections.Generic.List<g>(4);
+            public static System.Collections.Generic.List<UnpackDelegate> unpackList = new System.Collections.Generic.List<UnpackDelegate>(4);
             public static System.Collections.Generic.List<System.Type> unpackTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<h> dialogList = new System.Collections.Generic.List<h>(4);
+            public static System.Collections.Generic.List<DialogDelegate> dialogList = new System.Collections.Generic.List<DialogDelegate>(4);
             public static System.Collections.Generic.List<System.Type> dialogTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<j> getFromDialogList = new System.Collections.Generic.List<j>(4);
+            public static System.Collections.Generic.List<GetFromDialogDelegate> getFromDialogList = new System.Collections.Generic.List<GetFromDialogDelegate>(4);
             public static System.Collections.Generic.List<System.Type> getFromDialogTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<k> constructList = new System.Collections.Generic.List<k>(4);
-            public static System.Collections.Generic.List<l> descriptionList = new System.Collections.Generic.List<l>(4);
-            public static System.Collections.Generic.List<m> canRunInNewSessionList = new System.Collections.Generic.List<m>(4);
+            public static System.Collections.Generic.List<ConstructDelegate> constructList = new System.Collections.Generic.List<ConstructDelegate>(4);
+            public static System.Collections.Generic.List<DescriptionDelegate> descriptionList = new System.Collections.Generic.List<DescriptionDelegate>(4);
+            public static System.Collections.Generic.List<CanRunInNewSessionDelegate> canRunInNewSessionList = new System.Collections.Generic.List<CanRunInNewSessionDelegate>(4);
             public static System.Collections.Generic.List<System.Type> canRunInNewSessionTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<n> mainList = new System.Collections.Generic.List<n>(4);
-            public static System.Collections.Generic.List<o> runList = new System.Collections.Generic.List<o>(4);
+            public static System.Collections.Generic.List<MainDelegate> mainList = new System.Collections.Generic.List<MainDelegate>(4);
+            public static System.Collections.Generic.List<RunDelegate> runList = new System.Collections.Generic.List<RunDelegate>(4);
             public static System.Collections.Generic.List<System.Type> runTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool bwc(TagGenerator_Periodic_E2 instance)
+            public static bool invokeCanGoBatchJournal(TagGenerator_Periodic_E2 instance)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = instance.canGoBatchJournal_SpecialWrappers();
 
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            d method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.canGoBatchJournalList[i];
+                            CanGoBatchJournalDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.canGoBatchJournalList[i];
                             TagGenerator_Periodic_E2 a0 = instance;
 
                             System.Collections.Generic.Stack<int> localStack1 = localStack;
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static object[] bwd(TagGenerator_Periodic_E2 instance)
+            public static object[] invokePack(TagGenerator_Periodic_E2 instance)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = instance.pack_SpecialWrappers();
 
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            f method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.packList[i];
+                            PackDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.packList[i];
                             TagGenerator_Periodic_E2 a0 = instance;
 
                             System.Collections.Generic.Stack<int> localStack1 = localStack;
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool bwe(TagGenerator_Periodic_E2 instance, object[] arg0)
+            public static bool invokeUnpack(TagGenerator_Periodic_E2 instance, object[] arg0)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = instance.unpack_SpecialWrappers();
 
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            g method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.unpackList[i];
+                            UnpackDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.unpackList[i];
                             TagGenerator_Periodic_E2 a0 = instance;
                             object[] a1 = arg0;
 
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static XppObjectBase bwf(TagGenerator_Periodic_E2 instance)
+            public static XppObjectBase invokeDialog(TagGenerator_Periodic_E2 instance)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = instance.dialog_SpecialWrappers();
 
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            h method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.dialogList[i];
+                            DialogDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.dialogList[i];
                             TagGenerator_Periodic_E2 a0 = instance;
 
                             System.Collections.Generic.Stack<int> localStack1 = localStack;
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool bwg(TagGenerator_Periodic_E2 instance)
+            public static bool invokeGetFromDialog(TagGenerator_Periodic_E2 instance)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = instance.getFromDialog_SpecialWrappers();
 
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            j method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.getFromDialogList[i];
+                            GetFromDialogDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.getFromDialogList[i];
                             TagGenerator_Periodic_E2 a0 = instance;
 
                             System.Collections.Generic.Stack<int> localStack1 = localStack;
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static TagGenerator_Periodic_E2 bwh(TagGenerator_Periodic_E2 instance)
+            public static TagGenerator_Periodic_E2 invokeConstruct(TagGenerator_Periodic_E2 instance)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = TagGenerator_Periodic_E2.construct_SpecialWrappers();
 
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
 
                     if ((i = localStack.Peek()) < TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.constructList.Count)
                     {
-                        k method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.constructList[i];
+                        ConstructDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.constructList[i];
 
                         System.Collections.Generic.Stack<int> localStack1 = localStack;
                         localStack1.Pop();
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string bwi(TagGenerator_Periodic_E2 instance)
+            public static string invokeDescription(TagGenerator_Periodic_E2 instance)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = TagGenerator_Periodic_E2.description_SpecialWrappers();
 
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
 
                     if ((i = localStack.Peek()) < TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.descriptionList.Count)
                     {
-                        l method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.descriptionList[i];
+                        DescriptionDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.descriptionList[i];
 
                         System.Collections.Generic.Stack<int> localStack1 = localStack;
                         localStack1.Pop();
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool bwj(TagGenerator_Periodic_E2 instance)
+            public static bool invokeCanRunInNewSession(TagGenerator_Periodic_E2 instance)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = instance.canRunInNewSession_SpecialWrappers();
 
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            m method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.canRunInNewSessionList[i];
+                            CanRunInNewSessionDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.canRunInNewSessionList[i];
                             TagGenerator_Periodic_E2 a0 = instance;
 
                             System.Collections.Generic.Stack<int> localStack1 = localStack;
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void bwk(TagGenerator_Periodic_E2 instance, Args arg0)
+            public static void invokeMain(TagGenerator_Periodic_E2 instance, Args arg0)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = TagGenerator_Periodic_E2.main_SpecialWrappers();
 
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
 
                     if ((i = localStack.Peek()) < TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.mainList.Count)
                     {
-                        n method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.mainList[i];
+                        MainDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.mainList[i];
                         Args a0 = arg0;
 
                         System.Collections.Generic.Stack<int> localStack1 = localStack;
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void bwl(TagGenerator_Periodic_E2 instance)
+            public static void invokeRun(TagGenerator_Periodic_E2 instance)
             {
                 System.Collections.Generic.Stack<int> currentWrappersStack = instance.run_SpecialWrappers();
 
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            o method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.runList[i];
+                            RunDelegate method = TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.runList[i];
                             TagGenerator_Periodic_E2 a0 = instance;
 
                             System.Collections.Generic.Stack<int> localStack1 = localStack;
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DialogRunbase ob;
+        public DialogRunbase dialogRunbase;
 
         public DialogField dlgRebuild;
 
@@ -754,7 +754,7 @@ namespace Dynamics.AX.Application
             {
                 localStack1 = this.canGoBatchJournal_SpecialWrappers();
                 localStack1.Push(0);
-                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwc(this);
+                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeCanGoBatchJournal(this);
             }
             finally
             {
@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application
             {
                 localStack1 = this.pack_SpecialWrappers();
                 localStack1.Push(0);
-                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwd(this);
+                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokePack(this);
             }
             finally
             {
@@ -917,7 +917,7 @@ namespace Dynamics.AX.Application
             {
                 localStack1 = this.unpack_SpecialWrappers();
                 localStack1.Push(0);
-                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwe(this, _packedClass);
+                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeUnpack(this, _packedClass);
             }
             finally
             {
@@ -1019,7 +1019,7 @@ namespace Dynamics.AX.Application
             {
                 localStack1 = this.dialog_SpecialWrappers();
                 localStack1.Push(0);
-                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwf(this);
+                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeDialog(this);
             }
             finally
             {
@@ -1057,9 +1057,9 @@ namespace Dynamics.AX.Application
                 }
 
                 {
-                    ob = (DialogRunbase)base.dialog();
-                    dlgRebuild = ob.addFieldValue("NoYesId", fullRebuild, "Full Rebuild", "Tick to force a full tag rebuild each time batch is run");
-                    ret = ob;
+                    dialogRunbase = (DialogRunbase)base.dialog();
+                    dlgRebuild = dialogRunbase.addFieldValue("NoYesId", fullRebuild, "Full Rebuild", "Tick to force a full tag rebuild each time batch is run");
+                    ret = dialogRunbase;
                 }
 
                 if (dialog_PrePostDelDone != null)
@@ -1099,7 +1099,7 @@ namespace Dynamics.AX.Application
             {
                 localStack1 = this.getFromDialog_SpecialWrappers();
                 localStack1.Push(0);
-                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwg(this);
+                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeGetFromDialog(this);
             }
             finally
             {
@@ -1181,7 +1181,7 @@ namespace Dynamics.AX.Application
                 { TagGenerator_Periodic_E2.construct_SpecialWrappers(new System.Collections.Generic.Stack<int>()); }
 
                 TagGenerator_Periodic_E2.construct_SpecialWrappers().Push(0);
-                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwh(null);
+                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeConstruct(null);
             }
             finally
             {
@@ -1260,7 +1260,7 @@ namespace Dynamics.AX.Application
                 { TagGenerator_Periodic_E2.description_SpecialWrappers(new System.Collections.Generic.Stack<int>()); }
 
                 TagGenerator_Periodic_E2.description_SpecialWrappers().Push(0);
-                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwi(null);
+                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeDescription(null);
             }
             finally
             {
@@ -1337,7 +1337,7 @@ namespace Dynamics.AX.Application
             {
                 localStack1 = this.canRunInNewSession_SpecialWrappers();
                 localStack1.Push(0);
-                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwj(this);
+                return TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeCanRunInNewSession(this);
             }
             finally
             {
@@ -1398,7 +1398,7 @@ namespace Dynamics.AX.Application
                 { TagGenerator_Periodic_E2.main_SpecialWrappers(new System.Collections.Generic.Stack<int>()); }
 
                 TagGenerator_Periodic_E2.main_SpecialWrappers().Push(0);
-                TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwk(null, _args);
+                TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeMain(null, _args);
             }
             finally
             {
@@ -1480,7 +1480,7 @@ namespace Dynamics.AX.Application
             {
                 localStack1 = this.run_SpecialWrappers();
                 localStack1.Push(0);
-                TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.bwl(this);
+                TagGenerator_Periodic_E2.TagGenerator_Periodic_E2CoCHelper.invokeRun(this);
             }
             finally
             {

@@ -21,17 +21,17 @@ namespace Dynamics.AX.Application
         private static ConditionalWeakTable<DocuView, DocuView_ettachnotes_Extension> __HostToExtensionMap__;
 
         public Common ettachRecord_E2;
-        public static XppPrePostDelegate afg;
+        public static XppPrePostDelegate parmEttachRecord_E2PreHandler;
 
-        public static XppPrePostDelegate afh;
+        public static XppPrePostDelegate parmEttachRecord_E2PostHandler;
 
-        public static XppPrePostDelegate afi;
+        public static XppPrePostDelegate updateActuals_E2PreHandler;
 
-        public static XppPrePostDelegate afj;
+        public static XppPrePostDelegate updateActuals_E2PostHandler;
 
-        public static XppPrePostDelegate afk;
+        public static XppPrePostDelegate initPreHandler;
 
-        public static XppPrePostDelegate afl;
+        public static XppPrePostDelegate initPostHandler;
 
         [DebuggerHidden]
         public DocuView_ettachnotes_Extension()
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static Common parmEttachRecord_E2([In] DocuView @this, [In] Common _ettachRecord, [In] [DefaultParameterValue(true)] bool e)
+        public static Common parmEttachRecord_E2([In] DocuView @this, [In] Common _ettachRecord, [In] [DefaultParameterValue(true)] bool _ettachRecordDefaulted)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -85,27 +85,27 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DocuView_ettachnotes_Extension.xpp", "Dynamics.AX.Application.DocuView_ettachnotes_Extension::parmEttachRecord_E2", 10u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DocuView_ettachnotes_Extension.parmEttachRecord_E2", 1, "Fenvaza");
 
-                if (e)
+                if (_ettachRecordDefaulted)
                     _ettachRecord = __GetExtensionFromHost__(@this).ettachRecord_E2;
-                if (DocuView_ettachnotes_Extension.afg != null || DocuView_ettachnotes_Extension.afh != null)
+                if (DocuView_ettachnotes_Extension.parmEttachRecord_E2PreHandler != null || DocuView_ettachnotes_Extension.parmEttachRecord_E2PostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
 
-                    if (DocuView_ettachnotes_Extension.afg != null)
+                    if (DocuView_ettachnotes_Extension.parmEttachRecord_E2PreHandler != null)
                     {
                         xppPrePostArgs.addArg("_ettachRecord", (object)_ettachRecord);
-                        DocuView_ettachnotes_Extension.afg(xppPrePostArgs);
+                        DocuView_ettachnotes_Extension.parmEttachRecord_E2PreHandler(xppPrePostArgs);
                         _ettachRecord = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_ettachRecord")) as Common ?? NullCursor();
                     }
                 }
                 __GetExtensionFromHost__(@this).ettachRecord_E2 = _ettachRecord;
                 common = __GetExtensionFromHost__(@this).ettachRecord_E2;
-                if (DocuView_ettachnotes_Extension.afh != null)
+                if (DocuView_ettachnotes_Extension.parmEttachRecord_E2PostHandler != null)
                 {
                     xppPrePostArgs.setArg("_ettachRecord", (object)_ettachRecord);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((object)common);
-                    DocuView_ettachnotes_Extension.afh(xppPrePostArgs);
+                    DocuView_ettachnotes_Extension.parmEttachRecord_E2PostHandler(xppPrePostArgs);
                     common = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue()) as Common ?? NullCursor();
                 }
             }
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static void updateActuals_E2([In] DocuView @this, [In] Common _cursor, [In] [DefaultParameterValue(true)] bool e)
+        public static void updateActuals_E2([In] DocuView @this, [In] Common _cursor, [In] [DefaultParameterValue(true)] bool _cursorDefaulted)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -135,16 +135,16 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DocuView_ettachnotes_Extension.xpp", "Dynamics.AX.Application.DocuView_ettachnotes_Extension::updateActuals_E2", 20u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DocuView_ettachnotes_Extension.updateActuals_E2", 1, "Fenvaza");
 
-                if (e)
+                if (_cursorDefaulted)
                     _cursor = __GetExtensionFromHost__(@this).ettachRecord_E2;
-                if (DocuView_ettachnotes_Extension.afi != null || DocuView_ettachnotes_Extension.afj != null)
+                if (DocuView_ettachnotes_Extension.updateActuals_E2PreHandler != null || DocuView_ettachnotes_Extension.updateActuals_E2PostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
 
-                    if (DocuView_ettachnotes_Extension.afi != null)
+                    if (DocuView_ettachnotes_Extension.updateActuals_E2PreHandler != null)
                     {
                         xppPrePostArgs.addArg("_cursor", (object)_cursor);
-                        DocuView_ettachnotes_Extension.afi(xppPrePostArgs);
+                        DocuView_ettachnotes_Extension.updateActuals_E2PreHandler(xppPrePostArgs);
                         _cursor = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_cursor")) as Common ?? NullCursor();
                     }
                 }
@@ -154,11 +154,11 @@ namespace Dynamics.AX.Application
                     @this.actualCompanyId = EdtHelper.GetEdtStringTruncated(_cursor.dataAreaId, "CompanyId");
                     @this.actualRecId = _cursor.RecId;
                 }
-                if (DocuView_ettachnotes_Extension.afj != null)
+                if (DocuView_ettachnotes_Extension.updateActuals_E2PostHandler != null)
                 {
                     xppPrePostArgs.setArg("_cursor", (object)_cursor);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DocuView_ettachnotes_Extension.afj(xppPrePostArgs);
+                    DocuView_ettachnotes_Extension.updateActuals_E2PostHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -183,11 +183,11 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DocuView_ettachnotes_Extension.xpp", "Dynamics.AX.Application.DocuView_ettachnotes_Extension::init", 33u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DocuView_ettachnotes_Extension.init", 1, "Fenvaza");
-                if (DocuView_ettachnotes_Extension.afk != null || DocuView_ettachnotes_Extension.afl != null)
+                if (DocuView_ettachnotes_Extension.initPreHandler != null || DocuView_ettachnotes_Extension.initPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (DocuView_ettachnotes_Extension.afk != null)
-                        DocuView_ettachnotes_Extension.afk(xppPrePostArgs);
+                    if (DocuView_ettachnotes_Extension.initPreHandler != null)
+                        DocuView_ettachnotes_Extension.initPreHandler(xppPrePostArgs);
                 }
                 DocuView.DocuViewCoCHelper.__nedf5550e2b3a412e32b4d4bc(@this);
                 if (TrueFalseHelper.TrueFalse(@this.args()) && EqualHelper.Equal(@this.args().parm(), "ettach") && TrueFalseHelper.TrueFalse(@this.args().record() ?? NullCursor()))
@@ -195,10 +195,10 @@ namespace Dynamics.AX.Application
                     Common _ettachRecord = @this.args().record() ?? NullCursor();
                     DocuView_ettachnotes_Extension.parmEttachRecord_E2(@this, _ettachRecord);
                 }
-                if (DocuView_ettachnotes_Extension.afl == null)
+                if (DocuView_ettachnotes_Extension.initPostHandler == null)
                     return;
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                DocuView_ettachnotes_Extension.afl(xppPrePostArgs);
+                DocuView_ettachnotes_Extension.initPostHandler(xppPrePostArgs);
             }
             finally
             {

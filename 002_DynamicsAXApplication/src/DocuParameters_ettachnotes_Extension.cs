@@ -61,12 +61,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DocuParameters_ettachnotes_Extension.xpp", "Dynamics.AX.Application.DocuParameters_ettachnotes_Extension::init", 13U);
 				ettran = ManagedSessionState.EnterPublisherScope("class:DocuParameters_ettachnotes_Extension.init", 1, "Fenvaza");
-				if (amn != null || amo != null)
+				if (initPreHandler != null || initPostHandler != null)
 				{
 					args = new XppPrePostArgs(@this);
-					if (amn != null)
+					if (initPreHandler != null)
 					{
-						amn(args);
+						initPreHandler(args);
 					}
 				}
 				Dynamics.AX.Application.Forms.DocuParameters.DocuParametersCoCHelper.__nedf5550e2b3a412e32b4d4bc(@this);
@@ -75,10 +75,10 @@ namespace Dynamics.AX.Application
 				{
 					fnc.visible(DragDropParameters_E2.find().getFunc(true) == DragDropLicenseType_E2.TrialLicense);
 				}
-				if (amo != null)
+				if (initPostHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					amo(args);
+					initPostHandler(args);
 				}
 			}
 			finally
@@ -92,9 +92,9 @@ namespace Dynamics.AX.Application
 		}
 
 
-		public static XppPrePostDelegate amn;
+		public static XppPrePostDelegate initPreHandler;
 
-		public static XppPrePostDelegate amo;
+		public static XppPrePostDelegate initPostHandler;
 	}
 }
 

@@ -58,13 +58,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DocuRef_ettachnotes_Extension.xpp", @"Dynamics.AX.Application.DocuRef_ettachnotes_Extension::getAttachmentCountTop10", 18);
                 publisherCallTraceRecord = ManagedSessionState.EnterPublisherScope("class:DocuRef_ettachnotes_Extension.getAttachmentCountTop10", 1, "Fenvaza");
-                if (bky != null || bkz != null)
+                if (getAttachmentCountTop10PreHandler != null || getAttachmentCountTop10PostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(null);;
-                    if (bky != null)
+                    if (getAttachmentCountTop10PreHandler != null)
                     {
                         prePostArgs.addArg("formRun", formRun);
-                        bky(prePostArgs);
+                        getAttachmentCountTop10PreHandler(prePostArgs);
                         formRun = (FormRun)prePostArgs.getArg("formRun");
                     }
 
@@ -86,12 +86,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 delegateReturnResult = result;
-                if (bkz != null)
+                if (getAttachmentCountTop10PostHandler != null)
                 {
                     prePostArgs.setArg("formRun", formRun);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(delegateReturnResult);
-                    bkz(prePostArgs);
+                    getAttachmentCountTop10PostHandler(prePostArgs);
                     delegateReturnResult = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
 
@@ -117,14 +117,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DocuRef_ettachnotes_Extension.xpp", @"Dynamics.AX.Application.DocuRef_ettachnotes_Extension::openDocHandling_E2", 39);
                 publisherCallTraceRecord = ManagedSessionState.EnterPublisherScope("class:DocuRef_ettachnotes_Extension.openDocHandling_E2", 1, "Fenvaza");
-                if (bla !=  null || blb !=  null)
+                if (openDocHandling_E2PreHandler !=  null || openDocHandling_E2PostHandler !=  null)
                 {
                     prePostArgs = new XppPrePostArgs(null);;
-                    if (bla !=  null)
+                    if (openDocHandling_E2PreHandler !=  null)
                     {
                         prePostArgs.addArg("_common", _common);
                         prePostArgs.addArg("_element", _element);
-                        bla(prePostArgs);
+                        openDocHandling_E2PreHandler(prePostArgs);
                         Common common = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getArg("_common"));
                         if (common == null)
                         {
@@ -151,12 +151,12 @@ namespace Dynamics.AX.Application
                     formRun.detach();
                 }
 
-                if (blb !=  null)
+                if (openDocHandling_E2PostHandler !=  null)
                 {
                     prePostArgs.setArg("_common", _common);
                     prePostArgs.setArg("_element", _element);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    blb(prePostArgs);
+                    openDocHandling_E2PostHandler(prePostArgs);
                 }
 
             }
@@ -172,12 +172,12 @@ namespace Dynamics.AX.Application
 
         }
         
-        public static XppPrePostDelegate bky;
+        public static XppPrePostDelegate getAttachmentCountTop10PreHandler;
         
-        public static XppPrePostDelegate bkz;
+        public static XppPrePostDelegate getAttachmentCountTop10PostHandler;
         
-        public static XppPrePostDelegate bla;
+        public static XppPrePostDelegate openDocHandling_E2PreHandler;
         
-        public static XppPrePostDelegate blb;
+        public static XppPrePostDelegate openDocHandling_E2PostHandler;
     }
 }

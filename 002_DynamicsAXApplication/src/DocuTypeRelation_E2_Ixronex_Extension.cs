@@ -26,8 +26,8 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Prepost Delegates
-        public static XppPrePostDelegate azi;
-        public static XppPrePostDelegate azj;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
         #endregion
 
         [CompilerGenerated, DebuggerHidden]
@@ -74,12 +74,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DocuTypeRelation_E2_Ixronex_Extension.xpp", @"Dynamics.AX.Application.DocuTypeRelation_E2_Ixronex_Extension::init", 15U);
                 xppManagedSessionStatePublisherScopeShouldLeave = ManagedSessionState.EnterPublisherScope(@"class:DocuTypeRelation_E2_Ixronex_Extension.init", 1, @"Fenvaza");
-                if (azi != null || azj != null)
+                if (initPreHandler != null || initPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(_this);
-                    if (azi != null)
+                    if (initPreHandler != null)
                     {
-                        azi(xppPrePostArgs);
+                        initPreHandler(xppPrePostArgs);
                     }
                 }
                 Forms.DocuTypeRelation_E2.DocuTypeRelation_E2CoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
@@ -89,10 +89,10 @@ namespace Dynamics.AX.Application
                 {
                     _FormControl.visible(isenter);
                 }
-                if (azj != null)
+                if (initPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    azj(xppPrePostArgs);
+                    initPostHandler(xppPrePostArgs);
                 }
             }
             finally

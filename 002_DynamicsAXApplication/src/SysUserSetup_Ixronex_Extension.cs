@@ -26,8 +26,8 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Prepost Delegates
-        public static XppPrePostDelegate azg;
-        public static XppPrePostDelegate azh;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
         #endregion
 
         [CompilerGenerated, DebuggerHidden]
@@ -74,12 +74,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_SysUserSetup_Ixronex_Extension.xpp", @"Dynamics.AX.Application.SysUserSetup_Ixronex_Extension::init", 13U);
                 xppManagedSessionStatePublisherScopeShouldLeave = ManagedSessionState.EnterPublisherScope(@"class:SysUserSetup_Ixronex_Extension.init", 1, @"Fenvaza");
-                if (azg != null || azh != null)
+                if (initPreHandler != null || initPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(_this);
-                    if (azg != null)
+                    if (initPreHandler != null)
                     {
-                        azg(xppPrePostArgs);
+                        initPreHandler(xppPrePostArgs);
                     }
                 }
                 SysUserSetup.SysUserSetupCoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
@@ -88,10 +88,10 @@ namespace Dynamics.AX.Application
                 {
                     _FormControl.visible(DragDropParameters_E2.find().getFunc(true) == DragDropLicenseType_E2.Ent);
                 }
-                if (azh != null)
+                if (initPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    azh(xppPrePostArgs);
+                    initPostHandler(xppPrePostArgs);
                 }
             }
             finally

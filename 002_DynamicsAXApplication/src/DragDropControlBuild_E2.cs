@@ -14,9 +14,9 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DragDropControlBuild_E2Id;
 
-        public static XppPrePostDelegate bbo;
+        public static XppPrePostDelegate finalizePreHandler;
 
-        public static XppPrePostDelegate bbp;
+        public static XppPrePostDelegate finalizePostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> methodStacks;
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    DragDropControlBuild_E2CoCHelper.cfv(this);
+                    DragDropControlBuild_E2CoCHelper.__interceptfinalize(this);
                     return;
                 }
                 finally
@@ -64,10 +64,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            bbr();
+            finalizeCore();
         }
 
-        public void bbr()
+        public void finalizeCore()
         {
             bool flag = false;
             XppPrePostArgs args = default;
@@ -77,19 +77,19 @@ namespace Dynamics.AX.Application
                     "Dynamics.AX.Application.DragDropControlBuild_E2::finalize",
                     13u);
                 flag = ManagedSessionState.EnterPublisherScope($"class:{nameof(DragDropControlBuild_E2)}.finalize", 1, "Fenvaza");
-                if (bbo != null || bbp != null)
+                if (finalizePreHandler != null || finalizePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bbo != null)
+                    if (finalizePreHandler != null)
                     {
-                        bbo(args);
+                        finalizePreHandler(args);
                     }
                 }
                 Global.info("finalize build");
-                if (bbp != null)
+                if (finalizePostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bbp(args);
+                    finalizePostHandler(args);
                 }
             }
             finally
@@ -131,12 +131,12 @@ namespace Dynamics.AX.Application
 
         public class DragDropControlBuild_E2CoCHelper
         {
-            public static List<jf> finalizeList = new List<jf>(4);
+            public static List<finalizeDelegate> finalizeList = new List<finalizeDelegate>(4);
 
             public static List<Type> finalizeTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void cfv(DragDropControlBuild_E2 instance)
+            public static void __interceptfinalize(DragDropControlBuild_E2 instance)
             {
                 Stack<int> stack = instance.getMethodStack("finalize");
                 Stack<int> stack2 = stack;
@@ -154,22 +154,22 @@ namespace Dynamics.AX.Application
                         }
                         if (num < finalizeList.Count)
                         {
-                            jf jf2 = finalizeList[num];
+                            finalizeDelegate wrapper = finalizeList[num];
                             DragDropControlBuild_E2 instance2 = instance;
                             Stack<int> stack3 = stack2;
                             stack3.Pop();
                             stack3.Push(num + 1);
-                            jf2(instance2);
+                            wrapper(instance2);
                             return;
                         }
                         stack2.Pop();
                         stack2.Push(num);
                     }
                 }
-                instance.bbr();
+                instance.finalizeCore();
             }
         }
 
-        public delegate void jf(DragDropControlBuild_E2 p0);
+        public delegate void finalizeDelegate(DragDropControlBuild_E2 p0);
     }
 }

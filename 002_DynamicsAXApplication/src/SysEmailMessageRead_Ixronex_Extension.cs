@@ -19,8 +19,8 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<SysEmailMessageRead, SysEmailMessageRead_Ixronex_Extension> __HostToExtensionMap__;
         public string rtfBody;
-        public static XppPrePostDelegate boo;
-        public static XppPrePostDelegate bop;
+        public static XppPrePostDelegate parmRTFBodyPreHandler;
+        public static XppPrePostDelegate parmRTFBodyPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callDepthStacks;
 
@@ -69,9 +69,9 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden, OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string parmRTFBody([In] SysEmailMessageRead @this, [In] string _body, [DefaultParameterValue(true), In] bool e)
+        public static string parmRTFBody([In] SysEmailMessageRead @this, [In] string _body, [DefaultParameterValue(true), In] bool _bodyDefaulted)
         {
-            if (e)
+            if (_bodyDefaulted)
             {
                 SysEmailMessageRead host = @this;
 
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = SysEmailMessageRead_Ixronex_Extension.__GetExtensionFromHost__(@this).GetCallStack("parmRTFBody");
                     callStack.Push(0);
-                    return SysEmailMessageRead_Ixronex_Extension.SysEmailMessageRead_Ixronex_ExtensionCoCHelper.cis(@this, _body, e);
+                    return SysEmailMessageRead_Ixronex_Extension.SysEmailMessageRead_Ixronex_ExtensionCoCHelper.nextParmRTFBody(@this, _body, _bodyDefaulted);
                 }
                 finally
                 {
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return SysEmailMessageRead_Ixronex_Extension.bor(@this, _body, e);
+                return SysEmailMessageRead_Ixronex_Extension.parmRTFBodyCore(@this, _body, _bodyDefaulted);
             }
         }
 
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public static string bor([In] SysEmailMessageRead @this, [In] string _body, [DefaultParameterValue(true), In] bool e)
+        public static string parmRTFBodyCore([In] SysEmailMessageRead @this, [In] string _body, [DefaultParameterValue(true), In] bool _bodyDefaulted)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             string result = default(string);
@@ -133,14 +133,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_SysEmailMessageRead_Ixronex_Extension.xpp", "Dynamics.AX.Application.SysEmailMessageRead_Ixronex_Extension::parmRTFBody", 16U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:SysEmailMessageRead_Ixronex_Extension.parmRTFBody", 1, "Fenvaza");
-                if ((SysEmailMessageRead_Ixronex_Extension.boo != null) || (SysEmailMessageRead_Ixronex_Extension.bop != null))
+                if ((SysEmailMessageRead_Ixronex_Extension.parmRTFBodyPreHandler != null) || (SysEmailMessageRead_Ixronex_Extension.parmRTFBodyPostHandler != null))
                 {
                     args = new XppPrePostArgs(@this);
 
-                    if (SysEmailMessageRead_Ixronex_Extension.boo != null)
+                    if (SysEmailMessageRead_Ixronex_Extension.parmRTFBodyPreHandler != null)
                     {
                         args.addArg("_body", EdtHelper.GetEdtStringTruncated(_body, "SysEmailReadPlainTextBody"));
-                        SysEmailMessageRead_Ixronex_Extension.boo(args);
+                        SysEmailMessageRead_Ixronex_Extension.parmRTFBodyPreHandler(args);
                         _body = CastHelper.ObjectToString(args.getArg("_body"));
                     }
                 }
@@ -181,12 +181,12 @@ namespace Dynamics.AX.Application
 
                 result = SysEmailMessageRead_Ixronex_Extension.__GetExtensionFromHost__(hostForGet).rtfBody;
 
-                if (SysEmailMessageRead_Ixronex_Extension.bop != null)
+                if (SysEmailMessageRead_Ixronex_Extension.parmRTFBodyPostHandler != null)
                 {
                     args.setArg("_body", _body);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    SysEmailMessageRead_Ixronex_Extension.bop(args);
+                    SysEmailMessageRead_Ixronex_Extension.parmRTFBodyPostHandler(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -230,17 +230,17 @@ namespace Dynamics.AX.Application
 
         public class SysEmailMessageRead_Ixronex_ExtensionCoCHelper
         {
-            public static List<SysEmailMessageRead_Ixronex_Extension.md> parmRTFBodyList;
+            public static List<SysEmailMessageRead_Ixronex_Extension.ParmRTFBodyDelegate> parmRTFBodyList;
             public static List<Type> parmRTFBodyTypeList;
 
             static SysEmailMessageRead_Ixronex_ExtensionCoCHelper()
             {
-                SysEmailMessageRead_Ixronex_ExtensionCoCHelper.parmRTFBodyList = new List<SysEmailMessageRead_Ixronex_Extension.md>(4);
+                SysEmailMessageRead_Ixronex_ExtensionCoCHelper.parmRTFBodyList = new List<SysEmailMessageRead_Ixronex_Extension.ParmRTFBodyDelegate>(4);
                 SysEmailMessageRead_Ixronex_ExtensionCoCHelper.parmRTFBodyTypeList = new List<Type>(4);
             }
 
             [DebuggerHidden]
-            public static string cis(SysEmailMessageRead instance, string arg0, bool e)
+            public static string nextParmRTFBody(SysEmailMessageRead instance, string arg0, bool _bodyDefaulted)
             {
                 Stack<int> foundStack = SysEmailMessageRead_Ixronex_Extension.__GetExtensionFromHost__(instance).GetCallStack("parmRTFBody");
                 Stack<int> callStack = foundStack;
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 
                                 if (index < SysEmailMessageRead_Ixronex_Extension.SysEmailMessageRead_Ixronex_ExtensionCoCHelper.parmRTFBodyList.Count)
                                 {
-                                    SysEmailMessageRead_Ixronex_Extension.md nextHandler = SysEmailMessageRead_Ixronex_Extension.SysEmailMessageRead_Ixronex_ExtensionCoCHelper.parmRTFBodyList[index];
+                                    SysEmailMessageRead_Ixronex_Extension.ParmRTFBodyDelegate nextHandler = SysEmailMessageRead_Ixronex_Extension.SysEmailMessageRead_Ixronex_ExtensionCoCHelper.parmRTFBodyList[index];
                                     SysEmailMessageRead target = instance;
                                     string body = arg0;
                                     Stack<int> stack = callStack;
@@ -279,10 +279,10 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SysEmailMessageRead_Ixronex_Extension.bor(instance, arg0, e);
+                return SysEmailMessageRead_Ixronex_Extension.parmRTFBodyCore(instance, arg0, _bodyDefaulted);
             }
         }
 
-        public delegate string md(SysEmailMessageRead p0, string p1);
+        public delegate string ParmRTFBodyDelegate(SysEmailMessageRead p0, string p1);
     }
 }

@@ -12,11 +12,11 @@ namespace Dynamics.AX.Application.Forms
     public partial class DragDropTableModuleList_E2 : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] 
-        public static readonly int jx;
+        public static readonly int classId;
 
-        public static XppPrePostDelegate jy;
+        public static XppPrePostDelegate initPreHandler;
 
-        public static XppPrePostDelegate jz;
+        public static XppPrePostDelegate initPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] 
         private Dictionary<string, Stack<int>> methodCallStacks;
@@ -57,12 +57,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return jx;
+            return classId;
         }
 
         public override int kernelhandle()
         {
-            return jx;
+            return classId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                jx = PredefinedFunctions.ClassName2Id("FormRun");
+                classId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.DragDropTableModuleList_E2");
             }
             catch (Exception exception)
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack = GetCallStack("init");
                     stack.Push(0);
-                    DragDropTableModuleList_E2CoCHelper.ny(this);
+                    DragDropTableModuleList_E2CoCHelper.nextInit(this);
                 }
                 finally
                 {
@@ -102,14 +102,14 @@ namespace Dynamics.AX.Application.Forms
             }
             else
             {
-                kb();
+                initCore();
             }
         }
 
-        public void kb()
+        public void initCore()
         {
             bool flag = false;
-            XppPrePostArgs jzPrePostArgs = default(XppPrePostArgs);
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxForm_DragDropTableModuleList_E2.xpp", "Dynamics.AX.Application.Forms.DragDropTableModuleList_E2::init", 21u);
@@ -121,12 +121,12 @@ namespace Dynamics.AX.Application.Forms
                     {
                         __InitializeExtDesign(this);
                     }
-                    if (jy != null || jz != null)
+                    if (initPreHandler != null || initPostHandler != null)
                     {
-                        jzPrePostArgs = new XppPrePostArgs(this);
-                        if (jy != null)
+                        prePostArgs = new XppPrePostArgs(this);
+                        if (initPreHandler != null)
                         {
-                            jy(jzPrePostArgs);
+                            initPreHandler(prePostArgs);
                         }
                     }
                     base.init();
@@ -138,10 +138,10 @@ namespace Dynamics.AX.Application.Forms
                     {
                         close();
                     }
-                    if (jz != null)
+                    if (initPostHandler != null)
                     {
-                        jzPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        jz(jzPrePostArgs);
+                        prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                        initPostHandler(prePostArgs);
                     }
                 }
                 finally
@@ -167,8 +167,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxForm_DragDropTableModuleList_E2.xpp", "Dynamics.AX.Application.Forms.DragDropTableModuleList_E2::__InitMember", 0u);
                 flag = ManagedSessionState.EnterPublisherScope("form:DragDropTableModuleList_E2.__InitMember", 1, "Fenvaza");
-                bl bl = (bl)base.dataSource("TmpTableName_E2");
-                TmpTableName_E2_ds = bl;
+                TmpTableNameDataSource dataSource = (TmpTableNameDataSource)base.dataSource("TmpTableName_E2");
+                TmpTableName_E2_ds = dataSource;
             }
             finally
             {

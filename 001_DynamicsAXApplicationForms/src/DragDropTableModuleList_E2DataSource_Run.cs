@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class DragDropTableModuleList_E2
     {
-        private class bl : FormDataSource
+        private class TmpTableNameDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private DragDropTableModuleList_E2 _form;
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public bl(IntPtr _formRunHandle, object _args) : base(_formRunHandle)
+            public TmpTableNameDataSource(IntPtr _formRunHandle, object _args) : base(_formRunHandle)
             {
                 // _args must be this form instance. The cast throws if it is anything else, and
                 // both form and element refer to it.
@@ -48,11 +48,11 @@ namespace Dynamics.AX.Application.Forms
                 element = form;
             }
 
-            public bl()
+            public TmpTableNameDataSource()
             {
             }
 
-            public bl(IntPtr _formRunHandle) : base(_formRunHandle)
+            public TmpTableNameDataSource(IntPtr _formRunHandle) : base(_formRunHandle)
             {
             }
 
@@ -102,12 +102,12 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public class DragDropTableModuleList_E2CoCHelper
         {
-            public static List<bm> initList = new List<bm>(4);
+            public static List<InitDelegate> initList = new List<InitDelegate>(4);
 
             public static List<Type> initTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void ny(DragDropTableModuleList_E2 instance)
+            public static void nextInit(DragDropTableModuleList_E2 instance)
             {
                 Stack<int> stack = instance.GetCallStack("init");
                 Stack<int> stack2 = stack;
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         // Starting from the index on top of the stack, skips registered handlers
                         // whose type is neither this form's type nor a base of it. If none match,
-                        // num ends at the list length and control falls through to kb.
+                        // num ends at the list length and control falls through to initCore.
                         for (; num < initTypeList.Count; num++)
                         {
                             if (instance.GetType().Equals(initTypeList[num]) || instance.GetType().IsSubclassOf(initTypeList[num]))
@@ -128,28 +128,28 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (num < initList.Count)
                         {
-                            bm next = initList[num];
+                            InitDelegate next = initList[num];
                             Stack<int> stack3 = stack2;
                             stack3.Pop();
                             // Records the next index before invoking the handler, so a nested call
-                            // to ny from that handler resumes after this entry instead of
+                            // to nextInit from that handler resumes after this entry instead of
                             // rerunning it.
                             stack3.Push(num + 1);
                             next(instance);
                             return;
                         }
-                        // Stores the exhausted index so that any further ny call on this stack
-                        // goes straight to kb.
+                        // Stores the exhausted index so that any further nextInit call on this stack
+                        // goes straight to initCore.
                         stack2.Pop();
                         stack2.Push(num);
                     }
                 }
                 // Reached when no matching handler remains, or when the stack is empty, so the
                 // form's own init body always runs exactly once at the end of the chain.
-                instance.kb();
+                instance.initCore();
             }
         }
 
-        public delegate void bm(DragDropTableModuleList_E2 instance);
+        public delegate void InitDelegate(DragDropTableModuleList_E2 instance);
     }
 }

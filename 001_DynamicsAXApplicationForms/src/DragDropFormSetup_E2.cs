@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application.Forms
 
 		#region Generated fields
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		public static readonly int cb;
+		public static readonly int classId;
 		public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __XppPreInitEventHandler;
 		public static global::Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __XppPostInitEventHandler;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			try
 			{
-				cb = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+				classId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
 				Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.DragDropFormSetup_E2");
 			}
 			catch (System.Exception exception)
@@ -366,12 +366,12 @@ namespace Dynamics.AX.Application.Forms
 
 		public override int handle()
 		{
-			return cb;
+			return classId;
 		} // End of method handle
 
 		public override int kernelhandle()
 		{
-			return cb;
+			return classId;
 		} // End of method kernelhandle
 
 

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         {
             // Returns the static id resolved for FormRun, so every instance reports the same
             // value.
-            return TagDefinition_E2.lw;
+            return TagDefinition_E2.classId;
         }
 
     }

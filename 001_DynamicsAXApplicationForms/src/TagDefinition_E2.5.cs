@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
         public override int kernelhandle()
         {
             // Returns the same static id as handle.
-            return TagDefinition_E2.lw;
+            return TagDefinition_E2.classId;
         }
 
     }

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         /// kernelhandle.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int lw;
+        public static readonly int classId;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.TagDefinition_E2 _TagDefinition_E2;
         public FormDataSource TagDefinition_E2_ds;
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                lw = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                classId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.TagDefinition_E2");
             }
             catch (System.Exception __exception)
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
     
-        private Dynamics.AX.Application.TagDefinition_E2 oo
+        private Dynamics.AX.Application.TagDefinition_E2 TagDefinitionRecord
         {
             get
             {

@@ -9,43 +9,43 @@ namespace Dynamics.AX.Application
     [CompilerType(CompilerElementType.Class)]
     public class MsgReaderHelper_E2 : XppObjectBase
     {
-        public delegate string ly(Dynamics.AX.Application.DocuRef p0);
-        public delegate Dynamics.AX.Application.SysEmailMessageRead ls(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
-        public delegate Dynamics.AX.Application.DocuRef ma(Microsoft.Dynamics.Ax.Xpp.Common p0, System.String p1, System.String p2);
-        public delegate System.Object[] mc(System.Object[] p0, System.Threading.CancellationToken p1);
-        public delegate void lz(Dynamics.AX.Application.DocuRef p0);
-        public delegate void mb(System.Object[] p0, System.String p1);
-        public delegate void lv(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
-        public delegate void lu(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
-        public delegate void lw(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
-        public delegate System.String lx(System.IO.Stream p0);
-        public delegate Dynamics.AX.Application.SysEmailMessageRead lt(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
+        public delegate string FileContentStrDelegate(Dynamics.AX.Application.DocuRef p0);
+        public delegate Dynamics.AX.Application.SysEmailMessageRead ReadMSGStreamDelegate(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
+        public delegate Dynamics.AX.Application.DocuRef CreateDocuRefFromCommonDelegate(Microsoft.Dynamics.Ax.Xpp.Common p0, System.String p1, System.String p2);
+        public delegate System.Object[] ExtractAttachmentDocRefDelegate(System.Object[] p0, System.Threading.CancellationToken p1);
+        public delegate void ExtractAttachmentsDelegate(Dynamics.AX.Application.DocuRef p0);
+        public delegate void ExtractAttachmentsAsyncDelegate(System.Object[] p0, System.String p1);
+        public delegate void ExtractAttachmentsEMLDelegate(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
+        public delegate void ExtractAttachmentsMSGDelegate(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
+        public delegate void ExtractAttachmentsZipDelegate(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
+        public delegate System.String GetZipFileContentStrDelegate(System.IO.Stream p0);
+        public delegate Dynamics.AX.Application.SysEmailMessageRead ReadEMLStreamDelegate(System.IO.Stream p0, Microsoft.Dynamics.Ax.Xpp.Common p1);
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_MsgReaderHelper_E2Id;
 
-        public static XppPrePostDelegate bmi;
-        public static XppPrePostDelegate bmj;
-        public static XppPrePostDelegate bmk;
-        public static XppPrePostDelegate bml;
-        public static XppPrePostDelegate bmm;
-        public static XppPrePostDelegate bmn;
-        public static XppPrePostDelegate bmo;
-        public static XppPrePostDelegate bmp;
-        public static XppPrePostDelegate bmq;
-        public static XppPrePostDelegate bmr;
-        public static XppPrePostDelegate bms;
-        public static XppPrePostDelegate bmt;
-        public static XppPrePostDelegate bmu;
-        public static XppPrePostDelegate bmv;
-        public static XppPrePostDelegate bmw;
-        public static XppPrePostDelegate bmx;
-        public static XppPrePostDelegate bmy;
-        public static XppPrePostDelegate bmz;
-        public static XppPrePostDelegate bna;
-        public static XppPrePostDelegate bnb;
-        public static XppPrePostDelegate bnc;
-        public static XppPrePostDelegate bnd;
+        public static XppPrePostDelegate ReadMSGStreamPreHandler;
+        public static XppPrePostDelegate ReadMSGStreamPostHandler;
+        public static XppPrePostDelegate readEMLStreamPreHandler;
+        public static XppPrePostDelegate readEMLStreamPostHandler;
+        public static XppPrePostDelegate extractAttachmentsMSGPreHandler;
+        public static XppPrePostDelegate extractAttachmentsMSGPostHandler;
+        public static XppPrePostDelegate extractAttachmentsEMLPreHandler;
+        public static XppPrePostDelegate extractAttachmentsEMLPostHandler;
+        public static XppPrePostDelegate extractAttachmentsZipPreHandler;
+        public static XppPrePostDelegate extractAttachmentsZipPostHandler;
+        public static XppPrePostDelegate getZipFileContentStrPreHandler;
+        public static XppPrePostDelegate getZipFileContentStrPostHandler;
+        public static XppPrePostDelegate FileContentStrPreHandler;
+        public static XppPrePostDelegate FileContentStrPostHandler;
+        public static XppPrePostDelegate extractAttachmentsPreHandler;
+        public static XppPrePostDelegate extractAttachmentsPostHandler;
+        public static XppPrePostDelegate createDocuRefFromCommonPreHandler;
+        public static XppPrePostDelegate createDocuRefFromCommonPostHandler;
+        public static XppPrePostDelegate extractAttachmentsAsyncPreHandler;
+        public static XppPrePostDelegate extractAttachmentsAsyncPostHandler;
+        public static XppPrePostDelegate extractAttachmentDocRefPreHandler;
+        public static XppPrePostDelegate extractAttachmentDocRefPostHandler;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> callStacks;
@@ -90,25 +90,25 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bns() == null)
+                    if (getReadMSGStreamStack() == null)
                     {
-                        bnt(new System.Collections.Generic.Stack<System.Int32>());
+                        setReadMSGStreamStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    bns().Push(0);
-                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cih(null, _stream, _attachRecord, useDefaultAttachRecord);
+                    getReadMSGStreamStack().Push(0);
+                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextReadMSGStream(null, _stream, _attachRecord, useDefaultAttachRecord);
                 }
                 finally
                 {
-                    bns().Pop();
-                    if (bns().Count <= 0)
+                    getReadMSGStreamStack().Pop();
+                    if (getReadMSGStreamStack().Count <= 0)
                     {
-                        bnt(null);
+                        setReadMSGStreamStack(null);
                     }
                 }
             }
             else
             {
-                return bnf(_stream, _attachRecord, useDefaultAttachRecord);
+                return ReadMSGStreamCore(_stream, _attachRecord, useDefaultAttachRecord);
             }
         }
 
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public static Dynamics.AX.Application.SysEmailMessageRead bnf([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
+        public static Dynamics.AX.Application.SysEmailMessageRead ReadMSGStreamCore([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             System.Int32 tryBlockLevel = default(System.Int32);
@@ -140,14 +140,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::ReadMSGStream", 205);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.ReadMSGStream", 1, "Fenvaza");
-                if (bmi != null || bmj != null)
+                if (ReadMSGStreamPreHandler != null || ReadMSGStreamPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bmi != null)
+                    if (ReadMSGStreamPreHandler != null)
                     {
                         args.addArg("_stream",_stream);
                         args.addArg("_attachRecord",_attachRecord);
-                        bmi(args);
+                        ReadMSGStreamPreHandler(args);
                         _stream = (System.IO.Stream)args.getArg("_stream");
                         object attachRecordArg = CastHelper.ObjectToCommon(args.getArg("_attachRecord"));
                         if (attachRecordArg != null)
@@ -325,13 +325,13 @@ namespace Dynamics.AX.Application
                     result.parmBody(strBodyEx);
                     returnValue = result;
                 }
-                if (bmj != null)
+                if (ReadMSGStreamPostHandler != null)
                 {
                     args.setArg("_stream",_stream);
                     args.setArg("_attachRecord",_attachRecord);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    bmj(args);
+                    ReadMSGStreamPostHandler(args);
                     returnValue = (Dynamics.AX.Application.SysEmailMessageRead)args.getReturnValue();
                 }
             }
@@ -362,25 +362,25 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bnu() == null)
+                    if (getReadEMLStreamStack() == null)
                     {
-                        bnv(new System.Collections.Generic.Stack<System.Int32>());
+                        setReadEMLStreamStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    bnu().Push(0);
-                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cii(null, _stream, _attachRecord, useDefaultAttachRecord);
+                    getReadEMLStreamStack().Push(0);
+                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextReadEMLStream(null, _stream, _attachRecord, useDefaultAttachRecord);
                 }
                 finally
                 {
-                    bnu().Pop();
-                    if (bnu().Count <= 0)
+                    getReadEMLStreamStack().Pop();
+                    if (getReadEMLStreamStack().Count <= 0)
                     {
-                        bnv(null);
+                        setReadEMLStreamStack(null);
                     }
                 }
             }
             else
             {
-                return bng(_stream, _attachRecord, useDefaultAttachRecord);
+                return readEMLStreamCore(_stream, _attachRecord, useDefaultAttachRecord);
             }
         }
 
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public static Dynamics.AX.Application.SysEmailMessageRead bng([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
+        public static Dynamics.AX.Application.SysEmailMessageRead readEMLStreamCore([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             System.Int32 tryBlockLevel = default(System.Int32);
@@ -412,14 +412,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::readEMLStream", 381);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.readEMLStream", 1, "Fenvaza");
-                if (bmk != null || bml != null)
+                if (readEMLStreamPreHandler != null || readEMLStreamPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bmk != null)
+                    if (readEMLStreamPreHandler != null)
                     {
                         args.addArg("_stream",_stream);
                         args.addArg("_attachRecord",_attachRecord);
-                        bmk(args);
+                        readEMLStreamPreHandler(args);
                         _stream = (System.IO.Stream)args.getArg("_stream");
                         object attachRecordArg = CastHelper.ObjectToCommon(args.getArg("_attachRecord"));
                         if (attachRecordArg != null)
@@ -575,13 +575,13 @@ namespace Dynamics.AX.Application
                         returnValue = result;
                     }
                 }
-                if (bml != null)
+                if (readEMLStreamPostHandler != null)
                 {
                     args.setArg("_stream",_stream);
                     args.setArg("_attachRecord",_attachRecord);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    bml(args);
+                    readEMLStreamPostHandler(args);
                     returnValue = (Dynamics.AX.Application.SysEmailMessageRead)args.getReturnValue();
                 }
             }
@@ -612,26 +612,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bnw() == null)
+                    if (getExtractAttachmentsMSGStack() == null)
                     {
-                        bnx(new System.Collections.Generic.Stack<System.Int32>());
+                        setExtractAttachmentsMSGStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    bnw().Push(0);
-                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cij(null, _stream, _attachRecord, useDefaultAttachRecord);
+                    getExtractAttachmentsMSGStack().Push(0);
+                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextExtractAttachmentsMSG(null, _stream, _attachRecord, useDefaultAttachRecord);
                     return;
                 }
                 finally
                 {
-                    bnw().Pop();
-                    if (bnw().Count <= 0)
+                    getExtractAttachmentsMSGStack().Pop();
+                    if (getExtractAttachmentsMSGStack().Count <= 0)
                     {
-                        bnx(null);
+                        setExtractAttachmentsMSGStack(null);
                     }
                 }
             }
             else
             {
-                bnh(_stream, _attachRecord, useDefaultAttachRecord);
+                extractAttachmentsMSGCore(_stream, _attachRecord, useDefaultAttachRecord);
                 return;
             }
         }
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public static void bnh([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
+        public static void extractAttachmentsMSGCore([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
         {
             System.Boolean publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -660,14 +660,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::extractAttachmentsMSG", 438);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.extractAttachmentsMSG", 1, "Fenvaza");
-                if (bmm != null || bmn != null)
+                if (extractAttachmentsMSGPreHandler != null || extractAttachmentsMSGPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bmm != null)
+                    if (extractAttachmentsMSGPreHandler != null)
                     {
                         args.addArg("_stream",_stream);
                         args.addArg("_attachRecord",_attachRecord);
-                        bmm(args);
+                        extractAttachmentsMSGPreHandler(args);
                         _stream = (System.IO.Stream)args.getArg("_stream");
                         object attachRecordArg = CastHelper.ObjectToCommon(args.getArg("_attachRecord"));
                         if (attachRecordArg != null)
@@ -712,12 +712,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 System.GC.KeepAlive(msg);
-                if (bmn != null)
+                if (extractAttachmentsMSGPostHandler != null)
                 {
                     args.setArg("_stream",_stream);
                     args.setArg("_attachRecord",_attachRecord);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bmn(args);
+                    extractAttachmentsMSGPostHandler(args);
                 }
             }
             finally
@@ -746,26 +746,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bny() == null)
+                    if (getExtractAttachmentsEMLStack() == null)
                     {
-                        bnz(new System.Collections.Generic.Stack<System.Int32>());
+                        setExtractAttachmentsEMLStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    bny().Push(0);
-                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cik(null, _stream, _attachRecord, useDefaultAttachRecord);
+                    getExtractAttachmentsEMLStack().Push(0);
+                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextExtractAttachmentsEML(null, _stream, _attachRecord, useDefaultAttachRecord);
                     return;
                 }
                 finally
                 {
-                    bny().Pop();
-                    if (bny().Count <= 0)
+                    getExtractAttachmentsEMLStack().Pop();
+                    if (getExtractAttachmentsEMLStack().Count <= 0)
                     {
-                        bnz(null);
+                        setExtractAttachmentsEMLStack(null);
                     }
                 }
             }
             else
             {
-                bni(_stream, _attachRecord, useDefaultAttachRecord);
+                extractAttachmentsEMLCore(_stream, _attachRecord, useDefaultAttachRecord);
                 return;
             }
         }
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public static void bni([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
+        public static void extractAttachmentsEMLCore([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
         {
             System.Boolean publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -794,14 +794,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::extractAttachmentsEML", 475);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.extractAttachmentsEML", 1, "Fenvaza");
-                if (bmo != null || bmp != null)
+                if (extractAttachmentsEMLPreHandler != null || extractAttachmentsEMLPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bmo != null)
+                    if (extractAttachmentsEMLPreHandler != null)
                     {
                         args.addArg("_stream",_stream);
                         args.addArg("_attachRecord",_attachRecord);
-                        bmo(args);
+                        extractAttachmentsEMLPreHandler(args);
                         _stream = (System.IO.Stream)args.getArg("_stream");
                         object attachRecordArg = CastHelper.ObjectToCommon(args.getArg("_attachRecord"));
                         if (attachRecordArg != null)
@@ -833,12 +833,12 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (bmp != null)
+                if (extractAttachmentsEMLPostHandler != null)
                 {
                     args.setArg("_stream",_stream);
                     args.setArg("_attachRecord",_attachRecord);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bmp(args);
+                    extractAttachmentsEMLPostHandler(args);
                 }
             }
             finally
@@ -867,26 +867,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (boa() == null)
+                    if (getExtractAttachmentsZipStack() == null)
                     {
-                        bob(new System.Collections.Generic.Stack<System.Int32>());
+                        setExtractAttachmentsZipStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    boa().Push(0);
-                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cil(null, _stream, _attachRecord, useDefaultAttachRecord);
+                    getExtractAttachmentsZipStack().Push(0);
+                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextExtractAttachmentsZip(null, _stream, _attachRecord, useDefaultAttachRecord);
                     return;
                 }
                 finally
                 {
-                    boa().Pop();
-                    if (boa().Count <= 0)
+                    getExtractAttachmentsZipStack().Pop();
+                    if (getExtractAttachmentsZipStack().Count <= 0)
                     {
-                        bob(null);
+                        setExtractAttachmentsZipStack(null);
                     }
                 }
             }
             else
             {
-                bnj(_stream, _attachRecord, useDefaultAttachRecord);
+                extractAttachmentsZipCore(_stream, _attachRecord, useDefaultAttachRecord);
                 return;
             }
         }
@@ -906,7 +906,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public static void bnj([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
+        public static void extractAttachmentsZipCore([In()] System.IO.Stream _stream, [In()] Microsoft.Dynamics.Ax.Xpp.Common _attachRecord, [In(), DefaultParameterValue(true)] System.Boolean useDefaultAttachRecord)
         {
             System.Boolean publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -915,14 +915,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::extractAttachmentsZip", 504);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.extractAttachmentsZip", 1, "Fenvaza");
-                if (bmq != null || bmr != null)
+                if (extractAttachmentsZipPreHandler != null || extractAttachmentsZipPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bmq != null)
+                    if (extractAttachmentsZipPreHandler != null)
                     {
                         args.addArg("_stream",_stream);
                         args.addArg("_attachRecord",_attachRecord);
-                        bmq(args);
+                        extractAttachmentsZipPreHandler(args);
                         _stream = (System.IO.Stream)args.getArg("_stream");
                         object attachRecordArg = CastHelper.ObjectToCommon(args.getArg("_attachRecord"));
                         if (attachRecordArg != null)
@@ -954,12 +954,12 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.ttscommit();
                     }
                 }
-                if (bmr != null)
+                if (extractAttachmentsZipPostHandler != null)
                 {
                     args.setArg("_stream",_stream);
                     args.setArg("_attachRecord",_attachRecord);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bmr(args);
+                    extractAttachmentsZipPostHandler(args);
                 }
             }
             finally
@@ -979,29 +979,29 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (boc() == null)
+                    if (getGetZipFileContentStrStack() == null)
                     {
-                        bod(new System.Collections.Generic.Stack<System.Int32>());
+                        setGetZipFileContentStrStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    boc().Push(0);
-                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cim(null, _stream);
+                    getGetZipFileContentStrStack().Push(0);
+                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextGetZipFileContentStr(null, _stream);
                 }
                 finally
                 {
-                    boc().Pop();
-                    if (boc().Count <= 0)
+                    getGetZipFileContentStrStack().Pop();
+                    if (getGetZipFileContentStrStack().Count <= 0)
                     {
-                        bod(null);
+                        setGetZipFileContentStrStack(null);
                     }
                 }
             }
             else
             {
-                return bnk(_stream);
+                return getZipFileContentStrCore(_stream);
             }
         }
 
-        public static System.String bnk([In()] System.IO.Stream _stream)
+        public static System.String getZipFileContentStrCore([In()] System.IO.Stream _stream)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             System.Boolean publisherScopeEntered = false;
@@ -1011,13 +1011,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::getZipFileContentStr", 528);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.getZipFileContentStr", 1, "Fenvaza");
-                if (bms != null || bmt != null)
+                if (getZipFileContentStrPreHandler != null || getZipFileContentStrPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bms != null)
+                    if (getZipFileContentStrPreHandler != null)
                     {
                         args.addArg("_stream",_stream);
-                        bms(args);
+                        getZipFileContentStrPreHandler(args);
                         _stream = (System.IO.Stream)args.getArg("_stream");
                     }
                 }
@@ -1038,12 +1038,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 returnValue = content;
-                if (bmt != null)
+                if (getZipFileContentStrPostHandler != null)
                 {
                     args.setArg("_stream",_stream);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    bmt(args);
+                    getZipFileContentStrPostHandler(args);
                     returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -1065,29 +1065,29 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (boe() == null)
+                    if (getFileContentStrStack() == null)
                     {
-                        bof(new System.Collections.Generic.Stack<System.Int32>());
+                        setFileContentStrStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    boe().Push(0);
-                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cin(null, _docuRef);
+                    getFileContentStrStack().Push(0);
+                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextFileContentStr(null, _docuRef);
                 }
                 finally
                 {
-                    boe().Pop();
-                    if (boe().Count <= 0)
+                    getFileContentStrStack().Pop();
+                    if (getFileContentStrStack().Count <= 0)
                     {
-                        bof(null);
+                        setFileContentStrStack(null);
                     }
                 }
             }
             else
             {
-                return bnl(_docuRef);
+                return FileContentStrCore(_docuRef);
             }
         }
 
-        public static System.String bnl([In()] Dynamics.AX.Application.DocuRef _docuRef)
+        public static System.String FileContentStrCore([In()] Dynamics.AX.Application.DocuRef _docuRef)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             System.Boolean publisherScopeEntered = false;
@@ -1097,13 +1097,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::FileContentStr", 601);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.FileContentStr", 1, "Fenvaza");
-                if (bmu != null || bmv != null)
+                if (FileContentStrPreHandler != null || FileContentStrPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bmu != null)
+                    if (FileContentStrPreHandler != null)
                     {
                         args.addArg("_docuRef",_docuRef);
-                        bmu(args);
+                        FileContentStrPreHandler(args);
                         Microsoft.Dynamics.Ax.Xpp.Common docuRefArg = CastHelper.ObjectToCommon(args.getArg("_docuRef")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (docuRefArg != null && docuRefArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
@@ -1162,12 +1162,12 @@ namespace Dynamics.AX.Application
                         returnValue = content;
                     }
                 }
-                if (bmv != null)
+                if (FileContentStrPostHandler != null)
                 {
                     args.setArg("_docuRef",_docuRef);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    bmv(args);
+                    FileContentStrPostHandler(args);
                     returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -1189,31 +1189,31 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bog() == null)
+                    if (getExtractAttachmentsStack() == null)
                     {
-                        boh(new System.Collections.Generic.Stack<System.Int32>());
+                        setExtractAttachmentsStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    bog().Push(0);
-                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cio(null, _docuRef);
+                    getExtractAttachmentsStack().Push(0);
+                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextExtractAttachments(null, _docuRef);
                     return;
                 }
                 finally
                 {
-                    bog().Pop();
-                    if (bog().Count <= 0)
+                    getExtractAttachmentsStack().Pop();
+                    if (getExtractAttachmentsStack().Count <= 0)
                     {
-                        boh(null);
+                        setExtractAttachmentsStack(null);
                     }
                 }
             }
             else
             {
-                bnm(_docuRef);
+                extractAttachmentsCore(_docuRef);
                 return;
             }
         }
 
-        public static void bnm([In()] Dynamics.AX.Application.DocuRef _docuRef)
+        public static void extractAttachmentsCore([In()] Dynamics.AX.Application.DocuRef _docuRef)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             System.Boolean publisherScopeEntered = false;
@@ -1222,13 +1222,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::extractAttachments", 690);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.extractAttachments", 1, "Fenvaza");
-                if (bmw != null || bmx != null)
+                if (extractAttachmentsPreHandler != null || extractAttachmentsPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bmw != null)
+                    if (extractAttachmentsPreHandler != null)
                     {
                         args.addArg("_docuRef",_docuRef);
-                        bmw(args);
+                        extractAttachmentsPreHandler(args);
                         Microsoft.Dynamics.Ax.Xpp.Common docuRefArg = CastHelper.ObjectToCommon(args.getArg("_docuRef")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (docuRefArg != null && docuRefArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
@@ -1316,11 +1316,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (bmx != null)
+                if (extractAttachmentsPostHandler != null)
                 {
                     args.setArg("_docuRef",_docuRef);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bmx(args);
+                    extractAttachmentsPostHandler(args);
                 }
             }
             finally
@@ -1400,25 +1400,25 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (boi() == null)
+                    if (getCreateDocuRefFromCommonStack() == null)
                     {
-                        boj(new System.Collections.Generic.Stack<System.Int32>());
+                        setCreateDocuRefFromCommonStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    boi().Push(0);
-                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cip(null, record, _fileName, _docuType, useDefaultFileName, useDefaultDocuType);
+                    getCreateDocuRefFromCommonStack().Push(0);
+                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextCreateDocuRefFromCommon(null, record, _fileName, _docuType, useDefaultFileName, useDefaultDocuType);
                 }
                 finally
                 {
-                    boi().Pop();
-                    if (boi().Count <= 0)
+                    getCreateDocuRefFromCommonStack().Pop();
+                    if (getCreateDocuRefFromCommonStack().Count <= 0)
                     {
-                        boj(null);
+                        setCreateDocuRefFromCommonStack(null);
                     }
                 }
             }
             else
             {
-                return bnn(record, _fileName, _docuType, useDefaultFileName, useDefaultDocuType);
+                return createDocuRefFromCommonCore(record, _fileName, _docuType, useDefaultFileName, useDefaultDocuType);
             }
         }
 
@@ -1446,7 +1446,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public static Dynamics.AX.Application.DocuRef bnn([In()] Microsoft.Dynamics.Ax.Xpp.Common record, [In()] System.String _fileName, [In()] System.String _docuType, [In(), DefaultParameterValue(true)] System.Boolean useDefaultFileName, [In(), DefaultParameterValue(true)] System.Boolean useDefaultDocuType)
+        public static Dynamics.AX.Application.DocuRef createDocuRefFromCommonCore([In()] Microsoft.Dynamics.Ax.Xpp.Common record, [In()] System.String _fileName, [In()] System.String _docuType, [In(), DefaultParameterValue(true)] System.Boolean useDefaultFileName, [In(), DefaultParameterValue(true)] System.Boolean useDefaultDocuType)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             Dynamics.AX.Application.DocuRef returnValue;
@@ -1462,16 +1462,16 @@ namespace Dynamics.AX.Application
                 context._docuType = _docuType;
                 context.useDefaultFileName = useDefaultFileName;
                 context.useDefaultDocuType = useDefaultDocuType;
-                if (bmy != null || bmz != null)
+                if (createDocuRefFromCommonPreHandler != null || createDocuRefFromCommonPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bmy != null)
+                    if (createDocuRefFromCommonPreHandler != null)
                     {
                         args.addArg("record",record);
                         args.addArg("_fileName",_fileName);
                         args.addArg("_docuType",EdtHelper.GetEdtStringTruncated(_docuType, 
                             "DocuTypeId"));
-                        bmy(args);
+                        createDocuRefFromCommonPreHandler(args);
                         object recordArg = CastHelper.ObjectToCommon(args.getArg("record"));
                         if (recordArg != null)
                         {
@@ -1526,14 +1526,14 @@ namespace Dynamics.AX.Application
                     context.docuRef.insert();
                     returnValue = context.docuRef;
                 }
-                if (bmz != null)
+                if (createDocuRefFromCommonPostHandler != null)
                 {
                     args.setArg("record",record);
                     args.setArg("_fileName",_fileName);
                     args.setArg("_docuType",_docuType);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    bmz(args);
+                    createDocuRefFromCommonPostHandler(args);
                     Microsoft.Dynamics.Ax.Xpp.Common returnArg = CastHelper.ObjectToCommon(args.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
                     if (returnArg != null && returnArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
@@ -1573,26 +1573,26 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bok() == null)
+                    if (getExtractAttachmentsAsyncStack() == null)
                     {
-                        bol(new System.Collections.Generic.Stack<System.Int32>());
+                        setExtractAttachmentsAsyncStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    bok().Push(0);
-                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.ciq(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
+                    getExtractAttachmentsAsyncStack().Push(0);
+                    MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextExtractAttachmentsAsync(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                     return;
                 }
                 finally
                 {
-                    bok().Pop();
-                    if (bok().Count <= 0)
+                    getExtractAttachmentsAsyncStack().Pop();
+                    if (getExtractAttachmentsAsyncStack().Count <= 0)
                     {
-                        bol(null);
+                        setExtractAttachmentsAsyncStack(null);
                     }
                 }
             }
             else
             {
-                bno(@params, _cacheKey, useDefaultParams, useDefaultCacheKey);
+                extractAttachmentsAsyncCore(@params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                 return;
             }
         }
@@ -1621,7 +1621,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public static void bno([In()] System.Object[] @params, [In()] System.String _cacheKey, [In(), DefaultParameterValue(true)] System.Boolean useDefaultParams, [In(), DefaultParameterValue(true)] System.Boolean useDefaultCacheKey)
+        public static void extractAttachmentsAsyncCore([In()] System.Object[] @params, [In()] System.String _cacheKey, [In(), DefaultParameterValue(true)] System.Boolean useDefaultParams, [In(), DefaultParameterValue(true)] System.Boolean useDefaultCacheKey)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             System.Boolean publisherScopeEntered = false;
@@ -1630,14 +1630,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::extractAttachmentsAsync", 839);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.extractAttachmentsAsync", 1, "Fenvaza");
-                if (bna != null || bnb != null)
+                if (extractAttachmentsAsyncPreHandler != null || extractAttachmentsAsyncPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bna != null)
+                    if (extractAttachmentsAsyncPreHandler != null)
                     {
                         args.addArg("params",@params);
                         args.addArg("_cacheKey",_cacheKey);
-                        bna(args);
+                        extractAttachmentsAsyncPreHandler(args);
                         @params = CastHelper.ObjectToContainer(args.getArg("params"));
                         _cacheKey = CastHelper.ObjectToString(args.getArg("_cacheKey"));
                     }
@@ -1657,12 +1657,12 @@ namespace Dynamics.AX.Application
                           MsgReaderHelper_E2.__k_MsgReaderHelper_E2Id,"extractAttachmentDocRef",@params,tokenSource.Token,Dynamics.AX.Application.TagGenerator_E2.__k_TagGenerator_E2Id,"processAsyncDataExecutionResult");
                     }
                 }
-                if (bnb != null)
+                if (extractAttachmentsAsyncPostHandler != null)
                 {
                     args.setArg("params",@params);
                     args.setArg("_cacheKey",_cacheKey);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    bnb(args);
+                    extractAttachmentsAsyncPostHandler(args);
                 }
             }
             finally
@@ -1683,29 +1683,29 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bom() == null)
+                    if (getExtractAttachmentDocRefStack() == null)
                     {
-                        bon(new System.Collections.Generic.Stack<System.Int32>());
+                        setExtractAttachmentDocRefStack(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    bom().Push(0);
-                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.cir(null, @params, cancellationToken);
+                    getExtractAttachmentDocRefStack().Push(0);
+                    return MsgReaderHelper_E2.MsgReaderHelper_E2CoCHelper.nextExtractAttachmentDocRef(null, @params, cancellationToken);
                 }
                 finally
                 {
-                    bom().Pop();
-                    if (bom().Count <= 0)
+                    getExtractAttachmentDocRefStack().Pop();
+                    if (getExtractAttachmentDocRefStack().Count <= 0)
                     {
-                        bon(null);
+                        setExtractAttachmentDocRefStack(null);
                     }
                 }
             }
             else
             {
-                return bnp(@params, cancellationToken);
+                return extractAttachmentDocRefCore(@params, cancellationToken);
             }
         }
 
-        public static System.Object[] bnp([In()] System.Object[] @params, [In()] System.Threading.CancellationToken cancellationToken)
+        public static System.Object[] extractAttachmentDocRefCore([In()] System.Object[] @params, [In()] System.Threading.CancellationToken cancellationToken)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             System.Int32 tryBlockLevel = default(System.Int32);
@@ -1716,14 +1716,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_MsgReaderHelper_E2.xpp", "Dynamics.AX.Application.MsgReaderHelper_E2::extractAttachmentDocRef", 884);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:MsgReaderHelper_E2.extractAttachmentDocRef", 1, "Fenvaza");
-                if (bnc != null || bnd != null)
+                if (extractAttachmentDocRefPreHandler != null || extractAttachmentDocRefPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (bnc != null)
+                    if (extractAttachmentDocRefPreHandler != null)
                     {
                         args.addArg("params",@params);
                         args.addArg("cancellationToken",cancellationToken);
-                        bnc(args);
+                        extractAttachmentDocRefPreHandler(args);
                         @params = CastHelper.ObjectToContainer(args.getArg("params"));
                         cancellationToken = args.getArg("cancellationToken") is System.Threading.CancellationToken token ? token : (System.Threading.CancellationToken)Convert.ChangeType(args.getArg("cancellationToken"), typeof(System.Threading.CancellationToken));
                     }
@@ -1791,13 +1791,13 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(resultValue), 0, 
                   resultContainer);
                 returnValue = resultContainer;
-                if (bnd != null)
+                if (extractAttachmentDocRefPostHandler != null)
                 {
                     args.setArg("params",@params);
                     args.setArg("cancellationToken",cancellationToken);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
-                    bnd(args);
+                    extractAttachmentDocRefPostHandler(args);
                     returnValue = CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
@@ -1906,133 +1906,133 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> bns()
+        public static System.Collections.Generic.Stack<System.Int32> getReadMSGStreamStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 1));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bnt(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setReadMSGStreamStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 1), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> bnu()
+        public static System.Collections.Generic.Stack<System.Int32> getReadEMLStreamStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 2));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bnv(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setReadEMLStreamStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 2), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> bnw()
+        public static System.Collections.Generic.Stack<System.Int32> getExtractAttachmentsMSGStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 3));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bnx(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setExtractAttachmentsMSGStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 3), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> bny()
+        public static System.Collections.Generic.Stack<System.Int32> getExtractAttachmentsEMLStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 4));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bnz(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setExtractAttachmentsEMLStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 4), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> boa()
+        public static System.Collections.Generic.Stack<System.Int32> getExtractAttachmentsZipStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 5));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bob(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setExtractAttachmentsZipStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 5), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> boc()
+        public static System.Collections.Generic.Stack<System.Int32> getGetZipFileContentStrStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 6));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bod(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setGetZipFileContentStrStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 6), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> boe()
+        public static System.Collections.Generic.Stack<System.Int32> getFileContentStrStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 7));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bof(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setFileContentStrStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 7), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> bog()
+        public static System.Collections.Generic.Stack<System.Int32> getExtractAttachmentsStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 8));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void boh(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setExtractAttachmentsStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 8), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> boi()
+        public static System.Collections.Generic.Stack<System.Int32> getCreateDocuRefFromCommonStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 9));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void boj(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setCreateDocuRefFromCommonStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 9), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> bok()
+        public static System.Collections.Generic.Stack<System.Int32> getExtractAttachmentsAsyncStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 10));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bol(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setExtractAttachmentsAsyncStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 10), callStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<System.Int32> bom()
+        public static System.Collections.Generic.Stack<System.Int32> getExtractAttachmentDocRefStack()
         {
             return (System.Collections.Generic.Stack<System.Int32>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 11));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void bon(System.Collections.Generic.Stack<System.Int32> callStack)
+        public static void setExtractAttachmentDocRefStack(System.Collections.Generic.Stack<System.Int32> callStack)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MsgReaderHelper_E2).TypeHandle.Value.ToInt64(), 11), callStack);
         }
@@ -2048,29 +2048,29 @@ namespace Dynamics.AX.Application
 
         public class MsgReaderHelper_E2CoCHelper
         {
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.ls> ReadMSGStreamList = new System.Collections.Generic.List<MsgReaderHelper_E2.ls>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.lt> readEMLStreamList = new System.Collections.Generic.List<MsgReaderHelper_E2.lt>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.lu> extractAttachmentsMSGList = new System.Collections.Generic.List<MsgReaderHelper_E2.lu>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.lv> extractAttachmentsEMLList = new System.Collections.Generic.List<MsgReaderHelper_E2.lv>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.lw> extractAttachmentsZipList = new System.Collections.Generic.List<MsgReaderHelper_E2.lw>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.lx> getZipFileContentStrList = new System.Collections.Generic.List<MsgReaderHelper_E2.lx>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.ly> FileContentStrList = new System.Collections.Generic.List<MsgReaderHelper_E2.ly>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.lz> extractAttachmentsList = new System.Collections.Generic.List<MsgReaderHelper_E2.lz>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.ma> createDocuRefFromCommonList = new System.Collections.Generic.List<MsgReaderHelper_E2.ma>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.mb> extractAttachmentsAsyncList = new System.Collections.Generic.List<MsgReaderHelper_E2.mb>(4);
-            public static System.Collections.Generic.List<MsgReaderHelper_E2.mc> extractAttachmentDocRefList = new System.Collections.Generic.List<MsgReaderHelper_E2.mc>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.ReadMSGStreamDelegate> ReadMSGStreamList = new System.Collections.Generic.List<MsgReaderHelper_E2.ReadMSGStreamDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.ReadEMLStreamDelegate> readEMLStreamList = new System.Collections.Generic.List<MsgReaderHelper_E2.ReadEMLStreamDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsMSGDelegate> extractAttachmentsMSGList = new System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsMSGDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsEMLDelegate> extractAttachmentsEMLList = new System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsEMLDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsZipDelegate> extractAttachmentsZipList = new System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsZipDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.GetZipFileContentStrDelegate> getZipFileContentStrList = new System.Collections.Generic.List<MsgReaderHelper_E2.GetZipFileContentStrDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.FileContentStrDelegate> FileContentStrList = new System.Collections.Generic.List<MsgReaderHelper_E2.FileContentStrDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsDelegate> extractAttachmentsList = new System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.CreateDocuRefFromCommonDelegate> createDocuRefFromCommonList = new System.Collections.Generic.List<MsgReaderHelper_E2.CreateDocuRefFromCommonDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsAsyncDelegate> extractAttachmentsAsyncList = new System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentsAsyncDelegate>(4);
+            public static System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentDocRefDelegate> extractAttachmentDocRefList = new System.Collections.Generic.List<MsgReaderHelper_E2.ExtractAttachmentDocRefDelegate>(4);
 
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.SysEmailMessageRead cih(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
+            public static Dynamics.AX.Application.SysEmailMessageRead nextReadMSGStream(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
             {
-                var callStack = MsgReaderHelper_E2.bns();
+                var callStack = MsgReaderHelper_E2.getReadMSGStreamStack();
                 var index = callStack; 
                 if(callStack != null && ReadMSGStreamList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < ReadMSGStreamList.Count)
                     {
-                        MsgReaderHelper_E2.ls method = ReadMSGStreamList[currentIndex];
+                        MsgReaderHelper_E2.ReadMSGStreamDelegate method = ReadMSGStreamList[currentIndex];
                         System.IO.Stream p0 = arg0;
                         Microsoft.Dynamics.Ax.Xpp.Common p1 = arg1;
                         
@@ -2080,20 +2080,20 @@ namespace Dynamics.AX.Application
                         return method(p0, p1);
                     }
                 }
-                return MsgReaderHelper_E2.bnf(arg0, arg1, useDefaultAttachRecord);
+                return MsgReaderHelper_E2.ReadMSGStreamCore(arg0, arg1, useDefaultAttachRecord);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.SysEmailMessageRead cii(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
+            public static Dynamics.AX.Application.SysEmailMessageRead nextReadEMLStream(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
             {
-                var callStack = MsgReaderHelper_E2.bnu();
+                var callStack = MsgReaderHelper_E2.getReadEMLStreamStack();
                 var index = callStack; 
                 if(callStack != null && readEMLStreamList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < readEMLStreamList.Count)
                     {
-                        MsgReaderHelper_E2.lt method = readEMLStreamList[currentIndex];
+                        MsgReaderHelper_E2.ReadEMLStreamDelegate method = readEMLStreamList[currentIndex];
                         System.IO.Stream p0 = arg0;
                         Microsoft.Dynamics.Ax.Xpp.Common p1 = arg1;
                         
@@ -2103,20 +2103,20 @@ namespace Dynamics.AX.Application
                         return method(p0, p1);
                     }
                 }
-                return MsgReaderHelper_E2.bng(arg0, arg1, useDefaultAttachRecord);
+                return MsgReaderHelper_E2.readEMLStreamCore(arg0, arg1, useDefaultAttachRecord);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void cij(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
+            public static void nextExtractAttachmentsMSG(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
             {
-                var callStack = MsgReaderHelper_E2.bnw();
+                var callStack = MsgReaderHelper_E2.getExtractAttachmentsMSGStack();
                 var index = callStack; 
                 if(callStack != null && extractAttachmentsMSGList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < extractAttachmentsMSGList.Count)
                     {
-                        MsgReaderHelper_E2.lu method = extractAttachmentsMSGList[currentIndex];
+                        MsgReaderHelper_E2.ExtractAttachmentsMSGDelegate method = extractAttachmentsMSGList[currentIndex];
                         System.IO.Stream p0 = arg0;
                         Microsoft.Dynamics.Ax.Xpp.Common p1 = arg1;
                         
@@ -2127,21 +2127,21 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MsgReaderHelper_E2.bnh(arg0, arg1, useDefaultAttachRecord);
+                MsgReaderHelper_E2.extractAttachmentsMSGCore(arg0, arg1, useDefaultAttachRecord);
                 return;
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void cik(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
+            public static void nextExtractAttachmentsEML(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
             {
-                var callStack = MsgReaderHelper_E2.bny();
+                var callStack = MsgReaderHelper_E2.getExtractAttachmentsEMLStack();
                 var index = callStack; 
                 if(callStack != null && extractAttachmentsEMLList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < extractAttachmentsEMLList.Count)
                     {
-                        MsgReaderHelper_E2.lv method = extractAttachmentsEMLList[currentIndex];
+                        MsgReaderHelper_E2.ExtractAttachmentsEMLDelegate method = extractAttachmentsEMLList[currentIndex];
                         System.IO.Stream p0 = arg0;
                         Microsoft.Dynamics.Ax.Xpp.Common p1 = arg1;
                         
@@ -2152,21 +2152,21 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MsgReaderHelper_E2.bni(arg0, arg1, useDefaultAttachRecord);
+                MsgReaderHelper_E2.extractAttachmentsEMLCore(arg0, arg1, useDefaultAttachRecord);
                 return;
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void cil(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
+            public static void nextExtractAttachmentsZip(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0, Microsoft.Dynamics.Ax.Xpp.Common arg1, System.Boolean useDefaultAttachRecord)
             {
-                var callStack = MsgReaderHelper_E2.boa();
+                var callStack = MsgReaderHelper_E2.getExtractAttachmentsZipStack();
                 var index = callStack; 
                 if(callStack != null && extractAttachmentsZipList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < extractAttachmentsZipList.Count)
                     {
-                        MsgReaderHelper_E2.lw method = extractAttachmentsZipList[currentIndex];
+                        MsgReaderHelper_E2.ExtractAttachmentsZipDelegate method = extractAttachmentsZipList[currentIndex];
                         System.IO.Stream p0 = arg0;
                         Microsoft.Dynamics.Ax.Xpp.Common p1 = arg1;
                         
@@ -2177,21 +2177,21 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MsgReaderHelper_E2.bnj(arg0, arg1, useDefaultAttachRecord);
+                MsgReaderHelper_E2.extractAttachmentsZipCore(arg0, arg1, useDefaultAttachRecord);
                 return;
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static System.String cim(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0)
+            public static System.String nextGetZipFileContentStr(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.IO.Stream arg0)
             {
-                var callStack = MsgReaderHelper_E2.boc();
+                var callStack = MsgReaderHelper_E2.getGetZipFileContentStrStack();
                 var index = callStack; 
                 if(callStack != null && getZipFileContentStrList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < getZipFileContentStrList.Count)
                     {
-                        MsgReaderHelper_E2.lx method = getZipFileContentStrList[currentIndex];
+                        MsgReaderHelper_E2.GetZipFileContentStrDelegate method = getZipFileContentStrList[currentIndex];
                         System.IO.Stream p0 = arg0;
                         
                         var range = index;
@@ -2200,20 +2200,20 @@ namespace Dynamics.AX.Application
                         return method(p0);
                     }
                 }
-                return MsgReaderHelper_E2.bnk(arg0);
+                return MsgReaderHelper_E2.getZipFileContentStrCore(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static System.String cin(Dynamics.AX.Application.MsgReaderHelper_E2 instance, Dynamics.AX.Application.DocuRef arg0)
+            public static System.String nextFileContentStr(Dynamics.AX.Application.MsgReaderHelper_E2 instance, Dynamics.AX.Application.DocuRef arg0)
             {
-                var callStack = MsgReaderHelper_E2.boe();
+                var callStack = MsgReaderHelper_E2.getFileContentStrStack();
                 var index = callStack; 
                 if(callStack != null && FileContentStrList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < FileContentStrList.Count)
                     {
-                        MsgReaderHelper_E2.ly method = FileContentStrList[currentIndex];
+                        MsgReaderHelper_E2.FileContentStrDelegate method = FileContentStrList[currentIndex];
                         Dynamics.AX.Application.DocuRef p0 = arg0;
                         
                         var range = index;
@@ -2222,20 +2222,20 @@ namespace Dynamics.AX.Application
                         return method(p0);
                     }
                 }
-                return MsgReaderHelper_E2.bnl(arg0);
+                return MsgReaderHelper_E2.FileContentStrCore(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void cio(Dynamics.AX.Application.MsgReaderHelper_E2 instance, Dynamics.AX.Application.DocuRef arg0)
+            public static void nextExtractAttachments(Dynamics.AX.Application.MsgReaderHelper_E2 instance, Dynamics.AX.Application.DocuRef arg0)
             {
-                var callStack = MsgReaderHelper_E2.bog();
+                var callStack = MsgReaderHelper_E2.getExtractAttachmentsStack();
                 var index = callStack; 
                 if(callStack != null && extractAttachmentsList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < extractAttachmentsList.Count)
                     {
-                        MsgReaderHelper_E2.lz method = extractAttachmentsList[currentIndex];
+                        MsgReaderHelper_E2.ExtractAttachmentsDelegate method = extractAttachmentsList[currentIndex];
                         Dynamics.AX.Application.DocuRef p0 = arg0;
                         
                         var range = index;
@@ -2245,21 +2245,21 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MsgReaderHelper_E2.bnm(arg0);
+                MsgReaderHelper_E2.extractAttachmentsCore(arg0);
                 return;
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.DocuRef cip(Dynamics.AX.Application.MsgReaderHelper_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, System.String arg1, System.String arg2, System.Boolean useDefaultFileName, System.Boolean useDefaultDocuType)
+            public static Dynamics.AX.Application.DocuRef nextCreateDocuRefFromCommon(Dynamics.AX.Application.MsgReaderHelper_E2 instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, System.String arg1, System.String arg2, System.Boolean useDefaultFileName, System.Boolean useDefaultDocuType)
             {
-                var callStack = MsgReaderHelper_E2.boi();
+                var callStack = MsgReaderHelper_E2.getCreateDocuRefFromCommonStack();
                 var index = callStack; 
                 if(callStack != null && createDocuRefFromCommonList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < createDocuRefFromCommonList.Count)
                     {
-                        MsgReaderHelper_E2.ma method = createDocuRefFromCommonList[currentIndex];
+                        MsgReaderHelper_E2.CreateDocuRefFromCommonDelegate method = createDocuRefFromCommonList[currentIndex];
                         Microsoft.Dynamics.Ax.Xpp.Common p0 = arg0;
                         System.String p1 = arg1;
                         System.String p2 = arg2;
@@ -2270,20 +2270,20 @@ namespace Dynamics.AX.Application
                         return method(p0, p1, p2);
                     }
                 }
-                return MsgReaderHelper_E2.bnn(arg0, arg1, arg2, useDefaultFileName, useDefaultDocuType);
+                return MsgReaderHelper_E2.createDocuRefFromCommonCore(arg0, arg1, arg2, useDefaultFileName, useDefaultDocuType);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void ciq(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.Object[] arg0, System.String arg1, System.Boolean useDefaultParams, System.Boolean useDefaultCacheKey)
+            public static void nextExtractAttachmentsAsync(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.Object[] arg0, System.String arg1, System.Boolean useDefaultParams, System.Boolean useDefaultCacheKey)
             {
-                var callStack = MsgReaderHelper_E2.bok();
+                var callStack = MsgReaderHelper_E2.getExtractAttachmentsAsyncStack();
                 var index = callStack; 
                 if(callStack != null && extractAttachmentsAsyncList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < extractAttachmentsAsyncList.Count)
                     {
-                        MsgReaderHelper_E2.mb method = extractAttachmentsAsyncList[currentIndex];
+                        MsgReaderHelper_E2.ExtractAttachmentsAsyncDelegate method = extractAttachmentsAsyncList[currentIndex];
                         System.Object[] p0 = arg0;
                         System.String p1 = arg1;
                         
@@ -2294,21 +2294,21 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MsgReaderHelper_E2.bno(arg0, arg1, useDefaultParams, useDefaultCacheKey);
+                MsgReaderHelper_E2.extractAttachmentsAsyncCore(arg0, arg1, useDefaultParams, useDefaultCacheKey);
                 return;
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static System.Object[] cir(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.Object[] arg0, System.Threading.CancellationToken arg1)
+            public static System.Object[] nextExtractAttachmentDocRef(Dynamics.AX.Application.MsgReaderHelper_E2 instance, System.Object[] arg0, System.Threading.CancellationToken arg1)
             {
-                var callStack = MsgReaderHelper_E2.bom();
+                var callStack = MsgReaderHelper_E2.getExtractAttachmentDocRefStack();
                 var index = callStack; 
                 if(callStack != null && extractAttachmentDocRefList != null && index.Count > 0)
                 {
                     int currentIndex;
                     if ((currentIndex = index.Peek()) < extractAttachmentDocRefList.Count)
                     {
-                        MsgReaderHelper_E2.mc method = extractAttachmentDocRefList[currentIndex];
+                        MsgReaderHelper_E2.ExtractAttachmentDocRefDelegate method = extractAttachmentDocRefList[currentIndex];
                         System.Object[] p0 = arg0;
                         System.Threading.CancellationToken p1 = arg1;
                         
@@ -2318,7 +2318,7 @@ namespace Dynamics.AX.Application
                         return method(p0, p1);
                     }
                 }
-                return MsgReaderHelper_E2.bnp(arg0, arg1);
+                return MsgReaderHelper_E2.extractAttachmentDocRefCore(arg0, arg1);
             }
         }
         

@@ -48,13 +48,13 @@ namespace Dynamics.AX.Application
                 // args is created only when at least one of the pre or post handlers is set. That
                 // is why the post branch can call setArg without a null check: a non-null post
                 // handler implies args exists.
-                if (((auz != null) || (ava != null)))
+                if (((createPurchReqTableRelationsPre != null) || (createPurchReqTableRelationsPost != null)))
                 {
                     args = new XppPrePostArgs(@this);
-                    if ((auz != null))
+                    if ((createPurchReqTableRelationsPre != null))
                     {
                         args.addArg("_purchReqTable", _purchReqTable);
-                        auz(args);
+                        createPurchReqTableRelationsPre(args);
                         // Re-read after the pre handler so a record it swapped in is the one that
                         // gets tagged and passed to the post handler.
                         _purchReqTable = recordFromArg<PurchReqTable>(args.getArg("_purchReqTable"));
@@ -66,13 +66,13 @@ namespace Dynamics.AX.Application
                 // The link always targets @this.cursor, the record the tag was attached to,
                 // whatever record the tag was created from.
                 TagRef_E2.LinkTagRefToRecord(tag.RecId, @this.cursor);
-                if ((ava != null))
+                if ((createPurchReqTableRelationsPost != null))
                 {
                     // The post handler receives the possibly replaced record, not the caller's
                     // original.
                     args.setArg("_purchReqTable", _purchReqTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ava(args);
+                    createPurchReqTableRelationsPost(args);
                 }
             }
             finally
@@ -104,9 +104,9 @@ namespace Dynamics.AX.Application
             {
                 // Each wrapper keeps a per-name depth stack on the host extension. The push and
                 // pop pair lets nested or re-entrant calls of the same method share one stack.
-                callDepth = __GetExtensionFromHost__(@this).awy("createPurchLineRelations");
+                callDepth = __GetExtensionFromHost__(@this).getChainStack("createPurchLineRelations");
                 callDepth.Push(0);
-                TagGenerator_Purch_E2_ExtensionCoCHelper.ceo(@this, _purchLine);
+                TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchLineRelationsCoC(@this, _purchLine);
             }
             finally
             {
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                 // is empty. Releasing it earlier would break nested calls still in progress.
                 if (callDepth.Count <= 0)
                 {
-                    __GetExtensionFromHost__(@this).awz("createPurchLineRelations");
+                    __GetExtensionFromHost__(@this).removeChainStack("createPurchLineRelations");
                 }
             }
         }
@@ -132,13 +132,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createPurchLineRelations", 114u);
                 runWithElevatedPrivilege = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createPurchLineRelations", 1, "Fenvaza");
-                if (((avb != null) || (avc != null)))
+                if (((createPurchLineRelationsPre != null) || (createPurchLineRelationsPost != null)))
                 {
                     args = new XppPrePostArgs(@this);
-                    if ((avb != null))
+                    if ((createPurchLineRelationsPre != null))
                     {
                         args.addArg("_purchLine", _purchLine);
-                        avb(args);
+                        createPurchLineRelationsPre(args);
                         _purchLine = recordFromArg<PurchLine>(args.getArg("_purchLine"));
                     }
                 }
@@ -150,11 +150,11 @@ namespace Dynamics.AX.Application
                 {
                     createPurchTableRelations(@this, purchTable);
                 }
-                if ((avc != null))
+                if ((createPurchLineRelationsPost != null))
                 {
                     args.setArg("_purchLine", _purchLine);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    avc(args);
+                    createPurchLineRelationsPost(args);
                 }
             }
             finally
@@ -180,16 +180,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default(Stack<int>);
             try
             {
-                callDepth = __GetExtensionFromHost__(@this).awy("createPurchTableRelations");
+                callDepth = __GetExtensionFromHost__(@this).getChainStack("createPurchTableRelations");
                 callDepth.Push(0);
-                TagGenerator_Purch_E2_ExtensionCoCHelper.cep(@this, _purchTable);
+                TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchTableRelationsCoC(@this, _purchTable);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    __GetExtensionFromHost__(@this).awz("createPurchTableRelations");
+                    __GetExtensionFromHost__(@this).removeChainStack("createPurchTableRelations");
                 }
             }
         }
@@ -204,13 +204,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createPurchTableRelations", 126u);
                 runWithElevatedPrivilege = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createPurchTableRelations", 1, "Fenvaza");
-                if (((avd != null) || (ave != null)))
+                if (((createPurchTableRelationsPre != null) || (createPurchTableRelationsPost != null)))
                 {
                     args = new XppPrePostArgs(@this);
-                    if ((avd != null))
+                    if ((createPurchTableRelationsPre != null))
                     {
                         args.addArg("_purchTable", _purchTable);
-                        avd(args);
+                        createPurchTableRelationsPre(args);
                         _purchTable = recordFromArg<PurchTable>(args.getArg("_purchTable"));
                     }
                 }
@@ -229,11 +229,11 @@ namespace Dynamics.AX.Application
                 {
                     @this.createVendTableRelations(_purchTable.vendTable_InvoiceAccount());
                 }
-                if ((ave != null))
+                if ((createPurchTableRelationsPost != null))
                 {
                     args.setArg("_purchTable", _purchTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ave(args);
+                    createPurchTableRelationsPost(args);
                 }
             }
             finally
@@ -259,16 +259,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default(Stack<int>);
             try
             {
-                callDepth = __GetExtensionFromHost__(@this).awy("createVendInvoiceLineRelations");
+                callDepth = __GetExtensionFromHost__(@this).getChainStack("createVendInvoiceLineRelations");
                 callDepth.Push(0);
-                TagGenerator_Purch_E2_ExtensionCoCHelper.ceq(@this, _invoiceLine);
+                TagGenerator_Purch_E2_ExtensionCoCHelper.createVendInvoiceLineRelationsCoC(@this, _invoiceLine);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    __GetExtensionFromHost__(@this).awz("createVendInvoiceLineRelations");
+                    __GetExtensionFromHost__(@this).removeChainStack("createVendInvoiceLineRelations");
                 }
             }
         }
@@ -283,13 +283,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createVendInvoiceLineRelations", 141u);
                 runWithElevatedPrivilege = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createVendInvoiceLineRelations", 1, "Fenvaza");
-                if (((avf != null) || (avg != null)))
+                if (((createVendInvoiceLineRelationsPre != null) || (createVendInvoiceLineRelationsPost != null)))
                 {
                     args = new XppPrePostArgs(@this);
-                    if ((avf != null))
+                    if ((createVendInvoiceLineRelationsPre != null))
                     {
                         args.addArg("_invoiceLine", _invoiceLine);
-                        avf(args);
+                        createVendInvoiceLineRelationsPre(args);
                         _invoiceLine = recordFromArg<VendInvoiceInfoLine>(args.getArg("_invoiceLine"));
                     }
                 }
@@ -311,11 +311,11 @@ namespace Dynamics.AX.Application
                 {
                     createPurchLineRelations(@this, _invoiceLine.purchLine());
                 }
-                if ((avg != null))
+                if ((createVendInvoiceLineRelationsPost != null))
                 {
                     args.setArg("_invoiceLine", _invoiceLine);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    avg(args);
+                    createVendInvoiceLineRelationsPost(args);
                 }
             }
             finally
@@ -341,16 +341,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default(Stack<int>);
             try
             {
-                callDepth = __GetExtensionFromHost__(@this).awy("createVendInvoiceTableRelations");
+                callDepth = __GetExtensionFromHost__(@this).getChainStack("createVendInvoiceTableRelations");
                 callDepth.Push(0);
-                TagGenerator_Purch_E2_ExtensionCoCHelper.cer(@this, _invoiceTable);
+                TagGenerator_Purch_E2_ExtensionCoCHelper.createVendInvoiceTableRelationsCoC(@this, _invoiceTable);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    __GetExtensionFromHost__(@this).awz("createVendInvoiceTableRelations");
+                    __GetExtensionFromHost__(@this).removeChainStack("createVendInvoiceTableRelations");
                 }
             }
         }
@@ -365,13 +365,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createVendInvoiceTableRelations", 151u);
                 runWithElevatedPrivilege = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createVendInvoiceTableRelations", 1, "Fenvaza");
-                if (((avh != null) || (avi != null)))
+                if (((createVendInvoiceTableRelationsPre != null) || (createVendInvoiceTableRelationsPost != null)))
                 {
                     args = new XppPrePostArgs(@this);
-                    if ((avh != null))
+                    if ((createVendInvoiceTableRelationsPre != null))
                     {
                         args.addArg("_invoiceTable", _invoiceTable);
-                        avh(args);
+                        createVendInvoiceTableRelationsPre(args);
                         _invoiceTable = recordFromArg<VendInvoiceInfoTable>(args.getArg("_invoiceTable"));
                     }
                 }
@@ -383,11 +383,11 @@ namespace Dynamics.AX.Application
                 {
                     createPurchTableRelations(@this, _invoiceTable.purchTable());
                 }
-                if ((avi != null))
+                if ((createVendInvoiceTableRelationsPost != null))
                 {
                     args.setArg("_invoiceTable", _invoiceTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    avi(args);
+                    createVendInvoiceTableRelationsPost(args);
                 }
             }
             finally
@@ -413,16 +413,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default(Stack<int>);
             try
             {
-                callDepth = __GetExtensionFromHost__(@this).awy("createVendPackingSlipTransRelations");
+                callDepth = __GetExtensionFromHost__(@this).getChainStack("createVendPackingSlipTransRelations");
                 callDepth.Push(0);
-                TagGenerator_Purch_E2_ExtensionCoCHelper.ces(@this, _packSlipTrans);
+                TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackingSlipTransRelationsCoC(@this, _packSlipTrans);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    __GetExtensionFromHost__(@this).awz("createVendPackingSlipTransRelations");
+                    __GetExtensionFromHost__(@this).removeChainStack("createVendPackingSlipTransRelations");
                 }
             }
         }
@@ -437,13 +437,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::createVendPackingSlipTransRelations", 174u);
                 runWithElevatedPrivilege = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.createVendPackingSlipTransRelations", 1, "Fenvaza");
-                if (((avj != null) || (avk != null)))
+                if (((createVendPackingSlipTransRelationsPre != null) || (createVendPackingSlipTransRelationsPost != null)))
                 {
                     args = new XppPrePostArgs(@this);
-                    if ((avj != null))
+                    if ((createVendPackingSlipTransRelationsPre != null))
                     {
                         args.addArg("_packSlipTrans", _packSlipTrans);
-                        avj(args);
+                        createVendPackingSlipTransRelationsPre(args);
                         _packSlipTrans = recordFromArg<VendPackingSlipTrans>(args.getArg("_packSlipTrans"));
                     }
                 }
@@ -474,11 +474,11 @@ namespace Dynamics.AX.Application
                         TagGenerator_E2.removeCopiedDuplicates(_packSlipTrans.purchLine(), false);
                     }
                 }
-                if ((avk != null))
+                if ((createVendPackingSlipTransRelationsPost != null))
                 {
                     args.setArg("_packSlipTrans", _packSlipTrans);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    avk(args);
+                    createVendPackingSlipTransRelationsPost(args);
                 }
             }
             finally
@@ -498,24 +498,24 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackSlipJourRelationsList.Count <= 0)
             {
-                // Unlike the other wrappers, the direct path here calls awp rather than a Core
-                // method of this name.
-                awp(@this, _packslipJour);
+                // As in the other wrappers, the direct path here calls the Core method of this
+                // name.
+                createVendPackSlipJourRelationsCore(@this, _packslipJour);
                 return;
             }
             Stack<int> callDepth = default(Stack<int>);
             try
             {
-                callDepth = __GetExtensionFromHost__(@this).awy("createVendPackSlipJourRelations");
+                callDepth = __GetExtensionFromHost__(@this).getChainStack("createVendPackSlipJourRelations");
                 callDepth.Push(0);
-                TagGenerator_Purch_E2_ExtensionCoCHelper.cet(@this, _packslipJour);
+                TagGenerator_Purch_E2_ExtensionCoCHelper.createVendPackSlipJourRelationsCoC(@this, _packslipJour);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    __GetExtensionFromHost__(@this).awz("createVendPackSlipJourRelations");
+                    __GetExtensionFromHost__(@this).removeChainStack("createVendPackSlipJourRelations");
                 }
             }
         }

@@ -14,18 +14,18 @@ namespace Dynamics.AX.Application
         /// <param name = "_packslipJour">
         /// A <c>VendPackSlipJour</c> record in which a relation should be created.
         /// </param>
-        public static void awp(TagGenerator_E2 _this, VendPackingSlipJour _packslipJour)
+        public static void createVendPackSlipJourRelationsCore(TagGenerator_E2 _this, VendPackingSlipJour _packslipJour)
         {
             // Pre/post arguments are built only when a before or after handler is registered;
             // otherwise no argument object is allocated.
             XppPrePostArgs prePostArgs = null;
-            if (avl != null || avm != null)
+            if (createVendPackSlipJourRelationsPre != null || createVendPackSlipJourRelationsPost != null)
             {
                 prePostArgs = new XppPrePostArgs(_this);
-                if (avl != null)
+                if (createVendPackSlipJourRelationsPre != null)
                 {
                     prePostArgs.addArg("_packslipJour", _packslipJour);
-                    avl.Invoke(prePostArgs);
+                    createVendPackSlipJourRelationsPre.Invoke(prePostArgs);
                     // A before handler may replace the record, so the argument is read back and
                     // the replaced value is used for tagging.
                     _packslipJour = recordFromArg<VendPackingSlipJour>(prePostArgs.getArg("_packslipJour"));
@@ -50,13 +50,13 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            if (avm != null)
+            if (createVendPackSlipJourRelationsPost != null)
             {
                 // The after handler receives the record actually used, which may differ from the
                 // caller's argument.
                 prePostArgs.setArg("_packslipJour", _packslipJour);
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                avm.Invoke(prePostArgs);
+                createVendPackSlipJourRelationsPost.Invoke(prePostArgs);
             }
         }
 
@@ -105,13 +105,13 @@ namespace Dynamics.AX.Application
         public static void copyToPurchReqTable_Wrapper(TagGenerator_E2 _this, PurchReqTable 	_purchReqTable)
         {
             XppPrePostArgs prePostArgs = null;
-            if (avn != null || avo != null)
+            if (copyToPurchReqTablePre != null || copyToPurchReqTablePost != null)
             {
                 prePostArgs = new XppPrePostArgs(_this);
-                if (avn != null)
+                if (copyToPurchReqTablePre != null)
                 {
                     prePostArgs.addArg("_purchReqTable", _purchReqTable);
-                    avn.Invoke(prePostArgs);
+                    copyToPurchReqTablePre.Invoke(prePostArgs);
                     _purchReqTable = recordFromArg<PurchReqTable>(prePostArgs.getArg("_purchReqTable"));
                 }
             }
@@ -136,11 +136,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            if (avo != null)
+            if (copyToPurchReqTablePost != null)
             {
                 prePostArgs.setArg("_purchReqTable", _purchReqTable);
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                avo.Invoke(prePostArgs);
+                copyToPurchReqTablePost.Invoke(prePostArgs);
             }
         }
 

@@ -15,13 +15,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_Purch_E2_Extension.xpp", @"Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToPurchLine", (uint) 320);
 				prePostNeeded = ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_Purch_E2_Extension.copyToPurchLine", (uint) 1, @"Fenvaza");
-				if ((avp != null) || (avq != null))
+				if ((copyToPurchLinePre != null) || (copyToPurchLinePost != null))
 				{
 					prePostArgs = new XppPrePostArgs(@this);
-					if (avp != null)
+					if (copyToPurchLinePre != null)
 					{
 						prePostArgs.addArg(@"_purchLine", _purchLine);
-						avp.Invoke(prePostArgs);
+						copyToPurchLinePre.Invoke(prePostArgs);
 						Common argRecord = CastHelper.ObjectToCommon(prePostArgs.getArg(@"_purchLine")) as Common;
 						if (argRecord != null && argRecord.GetType() != typeof(Common))
 						{
@@ -166,11 +166,11 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				if (avq != null)
+				if (copyToPurchLinePost != null)
 				{
 					prePostArgs.setArg(@"_purchLine", _purchLine);
 					prePostArgs.setCalledWhen(((XppEventHandlerCalledWhen) (1)));
-					avq.Invoke(prePostArgs);
+					copyToPurchLinePost.Invoke(prePostArgs);
 				}
 			}
 			finally

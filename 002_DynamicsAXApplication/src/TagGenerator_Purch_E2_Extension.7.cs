@@ -63,13 +63,13 @@ namespace Dynamics.AX.Application
                 xppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendPackingSlipTrans", 1, "Fenvaza");
                 // Pre/post argument objects are allocated only when a handler is registered. With
                 // none registered, the method goes straight to the copy.
-                if ((avt != null) || (avu != null))
+                if ((copyToVendPackingSlipTransPre != null) || (copyToVendPackingSlipTransPost != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (avt != null)
+                    if (copyToVendPackingSlipTransPre != null)
                     {
                         xppPrePostArgs.addArg("_packSlipTrans", _packSlipTrans);
-                        avt(xppPrePostArgs);
+                        copyToVendPackingSlipTransPre(xppPrePostArgs);
                         // A pre-handler may replace the argument. The value is read back and cast
                         // again so later steps work on whatever the handler left.
                         Common _packSlipTrans_Casted = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_packSlipTrans"));
@@ -101,13 +101,13 @@ namespace Dynamics.AX.Application
                     // is defined there.
                     TagGenerator_E2.removeCopiedDuplicates(_packSlipTrans, false);
                 }
-                if (avu != null)
+                if (copyToVendPackingSlipTransPost != null)
                 {
                     // The post-handler receives the argument as it stands after any replacement by
                     // the pre-handler, not the value the caller passed in.
                     xppPrePostArgs.setArg("_packSlipTrans", _packSlipTrans);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    avu(xppPrePostArgs);
+                    copyToVendPackingSlipTransPost(xppPrePostArgs);
                 }
             }
             finally
@@ -151,13 +151,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToVendPackingSlipJour", 450U);
                 xppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendPackingSlipJour", 1, "Fenvaza");
-                if ((avv != null) || (avw != null))
+                if ((copyToVendPackingSlipJourPre != null) || (copyToVendPackingSlipJourPost != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (avv != null)
+                    if (copyToVendPackingSlipJourPre != null)
                     {
                         xppPrePostArgs.addArg("_packslipJour", _packslipJour);
-                        avv(xppPrePostArgs);
+                        copyToVendPackingSlipJourPre(xppPrePostArgs);
                         Common _packslipJour_Casted = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_packslipJour"));
                         // A missing or untyped replacement from the pre-handler falls back to an
                         // empty VendPackingSlipJour with a null cursor. The purchTable lookup then
@@ -183,11 +183,11 @@ namespace Dynamics.AX.Application
                     global::Dynamics.AX.Application.TagRef_E2.copyTags(purchTable, _packslipJour);
                     TagGenerator_E2.removeCopiedDuplicates(_packslipJour, false);
                 }
-                if (avw != null)
+                if (copyToVendPackingSlipJourPost != null)
                 {
                     xppPrePostArgs.setArg("_packslipJour", _packslipJour);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    avw(xppPrePostArgs);
+                    copyToVendPackingSlipJourPost(xppPrePostArgs);
                 }
             }
             finally
@@ -231,13 +231,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToVendInvoiceLine", 457U);
                 xppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendInvoiceLine", 1, "Fenvaza");
-                if ((avx != null) || (avy != null))
+                if ((copyToVendInvoiceLinePre != null) || (copyToVendInvoiceLinePost != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (avx != null)
+                    if (copyToVendInvoiceLinePre != null)
                     {
                         xppPrePostArgs.addArg("_invoiceLine", _invoiceLine);
-                        avx(xppPrePostArgs);
+                        copyToVendInvoiceLinePre(xppPrePostArgs);
                         Common _invoiceLine_Casted = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_invoiceLine"));
                         // A missing or untyped replacement from the pre-handler becomes an empty
                         // VendInvoiceInfoLine with a null cursor before the purchLine lookup.
@@ -256,11 +256,11 @@ namespace Dynamics.AX.Application
                 // and skip duplicate removal. Tags are copied on every call.
                 PurchLine purchLine = _invoiceLine.purchLine();
                 global::Dynamics.AX.Application.TagRef_E2.copyTags(purchLine, _invoiceLine);
-                if (avy != null)
+                if (copyToVendInvoiceLinePost != null)
                 {
                     xppPrePostArgs.setArg("_invoiceLine", _invoiceLine);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    avy(xppPrePostArgs);
+                    copyToVendInvoiceLinePost(xppPrePostArgs);
                 }
             }
             finally
@@ -304,13 +304,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToVendInvoiceTable", 464U);
                 xppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendInvoiceTable", 1, "Fenvaza");
-                if ((avz != null) || (awa != null))
+                if ((copyToVendInvoiceTablePre != null) || (copyToVendInvoiceTablePost != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (avz != null)
+                    if (copyToVendInvoiceTablePre != null)
                     {
                         xppPrePostArgs.addArg("_invoiceTable", _invoiceTable);
-                        avz(xppPrePostArgs);
+                        copyToVendInvoiceTablePre(xppPrePostArgs);
                         Common _invoiceTable_Casted = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_invoiceTable"));
                         // A missing or untyped replacement from the pre-handler becomes an empty
                         // VendInvoiceInfoTable with a null cursor before the purchTable lookup.
@@ -329,11 +329,11 @@ namespace Dynamics.AX.Application
                 // feature gate and no duplicate removal.
                 PurchTable purchTable = _invoiceTable.purchTable();
                 global::Dynamics.AX.Application.TagRef_E2.copyTags(purchTable, _invoiceTable);
-                if (awa != null)
+                if (copyToVendInvoiceTablePost != null)
                 {
                     xppPrePostArgs.setArg("_invoiceTable", _invoiceTable);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    awa(xppPrePostArgs);
+                    copyToVendInvoiceTablePost(xppPrePostArgs);
                 }
             }
             finally
@@ -377,13 +377,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::copyToVendTrans", 472U);
                 xppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.copyToVendTrans", 1, "Fenvaza");
-                if ((awb != null) || (awc != null))
+                if ((copyToVendTransPre != null) || (copyToVendTransPost != null))
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (awb != null)
+                    if (copyToVendTransPre != null)
                     {
                         xppPrePostArgs.addArg("_vendTrans", _vendTrans);
-                        awb(xppPrePostArgs);
+                        copyToVendTransPre(xppPrePostArgs);
                         Common _vendTrans_Casted = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_vendTrans"));
                         // A missing or untyped replacement from the pre-handler becomes an empty
                         // VendTrans with a null cursor before the invoice journal lookup.
@@ -402,11 +402,11 @@ namespace Dynamics.AX.Application
                 // the purchase order.
                 VendInvoiceJour vendInvoiceJour = _vendTrans.vendInvoiceJour();
                 global::Dynamics.AX.Application.TagRef_E2.copyTags(vendInvoiceJour, _vendTrans);
-                if (awc != null)
+                if (copyToVendTransPost != null)
                 {
                     xppPrePostArgs.setArg("_vendTrans", _vendTrans);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    awc(xppPrePostArgs);
+                    copyToVendTransPost(xppPrePostArgs);
                 }
             }
             finally
@@ -429,14 +429,14 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_Purch_E2_Extension.xpp", "Dynamics.AX.Application.TagGenerator_Purch_E2_Extension::baseTableList", 490U);
                     xppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_Purch_E2_Extension.baseTableList", 1, "Fenvaza");
-                    if ((awd != null) || (awe != null))
+                    if ((baseTableListPre != null) || (baseTableListPost != null))
                     {
                         // This is a static method with no instance, so the argument object is
                         // built around null.
                         xppPrePostArgs = new XppPrePostArgs(null);
-                        if (awd != null)
+                        if (baseTableListPre != null)
                         {
-                            awd(xppPrePostArgs);
+                            baseTableListPre(xppPrePostArgs);
                         }
                     }
                     // The base list is built first and the purchasing tables are appended after
@@ -456,11 +456,11 @@ namespace Dynamics.AX.Application
                     // The post-handler may swap the list, and whatever it returns is what callers
                     // receive.
                     returnValue = _returnValue;
-                    if (awe != null)
+                    if (baseTableListPost != null)
                     {
                         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(returnValue);
-                        awe(xppPrePostArgs);
+                        baseTableListPost(xppPrePostArgs);
                         // The handler's return value replaces the list outright, and its type is
                         // cast to List without a check.
                         returnValue = ((List)xppPrePostArgs.getReturnValue());
@@ -523,26 +523,26 @@ namespace Dynamics.AX.Application
         {
             // The per-method stack dictionary is created on first use, so an extension that never
             // enters a chain allocates none.
-            if (awh == null)
+            if (chainStacks == null)
             {
-                awh = new System.Collections.Generic.Dictionary<string, Stack<int>>();
+                chainStacks = new System.Collections.Generic.Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
             // The existing stack is returned when present, so every call level for one method
             // pushes onto the same instance.
-            if (awh.TryGetValue(specificMethodName, out stack))
+            if (chainStacks.TryGetValue(specificMethodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            awh.Add(specificMethodName, stack);
+            chainStacks.Add(specificMethodName, stack);
             return stack;
         }
         
         private void ExtensionCoC_DropExtensionCoCCascadeStack(string specificMethodName)
         {
             // Removing the entry lets the next outermost call start from a fresh, empty stack.
-            awh.Remove(specificMethodName);
+            chainStacks.Remove(specificMethodName);
         }
     }
 }

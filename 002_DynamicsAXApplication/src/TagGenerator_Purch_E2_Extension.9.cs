@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> copyToVendTransTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static void cem(TagGenerator_E2 instance, PurchReqLine arg0)
+            public static void createPurchReqLineRelationsCoC(TagGenerator_E2 instance, PurchReqLine arg0)
             {
                 System.Collections.Generic.Stack<int> stack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).ExtensionCoC_GetExtensionCoCCascadeStack("createPurchReqLineRelations");
                 if (stack != null && createPurchReqLineRelationsList != null && stack.Count != 0)
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void cen(TagGenerator_E2 instance, PurchReqTable arg0)
+            public static void createPurchReqTableRelationsCoC(TagGenerator_E2 instance, PurchReqTable arg0)
             {
                 System.Collections.Generic.Stack<int> stack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).ExtensionCoC_GetExtensionCoCCascadeStack("createPurchReqTableRelations");
                 if (stack != null && createPurchReqTableRelationsList != null && stack.Count != 0)
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void ceo(TagGenerator_E2 instance, PurchLine arg0)
+            public static void createPurchLineRelationsCoC(TagGenerator_E2 instance, PurchLine arg0)
             {
                 System.Collections.Generic.Stack<int> stack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).ExtensionCoC_GetExtensionCoCCascadeStack("createPurchLineRelations");
                 if (stack != null && createPurchLineRelationsList != null && stack.Count != 0)
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void cep(TagGenerator_E2 instance, PurchTable arg0)
+            public static void createPurchTableRelationsCoC(TagGenerator_E2 instance, PurchTable arg0)
             {
                 System.Collections.Generic.Stack<int> stack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).ExtensionCoC_GetExtensionCoCCascadeStack("createPurchTableRelations");
                 if (stack != null && createPurchTableRelationsList != null && stack.Count != 0)
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void ceq(TagGenerator_E2 instance, VendInvoiceInfoLine arg0)
+            public static void createVendInvoiceLineRelationsCoC(TagGenerator_E2 instance, VendInvoiceInfoLine arg0)
             {
                 System.Collections.Generic.Stack<int> stack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).ExtensionCoC_GetExtensionCoCCascadeStack("createVendInvoiceLineRelations");
                 if (stack != null && createVendInvoiceLineRelationsList != null && stack.Count != 0)
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void cer(TagGenerator_E2 instance, VendInvoiceInfoTable arg0)
+            public static void createVendInvoiceTableRelationsCoC(TagGenerator_E2 instance, VendInvoiceInfoTable arg0)
             {
                 System.Collections.Generic.Stack<int> stack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).ExtensionCoC_GetExtensionCoCCascadeStack("createVendInvoiceTableRelations");
                 if (stack != null && createVendInvoiceTableRelationsList != null && stack.Count != 0)
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void ces(TagGenerator_E2 instance, VendPackingSlipTrans arg0)
+            public static void createVendPackingSlipTransRelationsCoC(TagGenerator_E2 instance, VendPackingSlipTrans arg0)
             {
                 System.Collections.Generic.Stack<int> stack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).ExtensionCoC_GetExtensionCoCCascadeStack("createVendPackingSlipTransRelations");
                 if (stack != null && createVendPackingSlipTransRelationsList != null && stack.Count != 0)
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void cet(TagGenerator_E2 instance, VendPackingSlipJour arg0)
+            public static void createVendPackSlipJourRelationsCoC(TagGenerator_E2 instance, VendPackingSlipJour arg0)
             {
                 System.Collections.Generic.Stack<int> stack = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(instance).ExtensionCoC_GetExtensionCoCCascadeStack("createVendPackSlipJourRelations");
                 if (stack != null && createVendPackSlipJourRelationsList != null && stack.Count != 0)
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                TagGenerator_Purch_E2_Extension.awp(instance, arg0);
+                TagGenerator_Purch_E2_Extension.createVendPackSlipJourRelationsCore(instance, arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]

@@ -63,42 +63,42 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate __CoC_Body_39__;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __CoC_Execution_CallCount__;
-        public static XppPrePostDelegate auz;
-        public static XppPrePostDelegate ava;
-        public static XppPrePostDelegate avb;
-        public static XppPrePostDelegate avc;
-        public static XppPrePostDelegate avd;
-        public static XppPrePostDelegate ave;
-        public static XppPrePostDelegate avf;
-        public static XppPrePostDelegate avg;
-        public static XppPrePostDelegate avh;
-        public static XppPrePostDelegate avi;
-        public static XppPrePostDelegate avj;
-        public static XppPrePostDelegate avk;
-        public static XppPrePostDelegate avl;
-        public static XppPrePostDelegate avm;
-        public static XppPrePostDelegate avn;
-        public static XppPrePostDelegate avo;
-        public static XppPrePostDelegate avp;
-        public static XppPrePostDelegate avq;
-        public static XppPrePostDelegate avt;
-        public static XppPrePostDelegate avu;
-        public static XppPrePostDelegate avv;
-        public static XppPrePostDelegate avw;
-        public static XppPrePostDelegate avx;
-        public static XppPrePostDelegate avy;
-        public static XppPrePostDelegate avz;
-        public static XppPrePostDelegate awa;
-        public static XppPrePostDelegate awb;
-        public static XppPrePostDelegate awc;
-        public static XppPrePostDelegate awd;
-        public static XppPrePostDelegate awe;
+        public static XppPrePostDelegate createPurchReqTableRelationsPre;
+        public static XppPrePostDelegate createPurchReqTableRelationsPost;
+        public static XppPrePostDelegate createPurchLineRelationsPre;
+        public static XppPrePostDelegate createPurchLineRelationsPost;
+        public static XppPrePostDelegate createPurchTableRelationsPre;
+        public static XppPrePostDelegate createPurchTableRelationsPost;
+        public static XppPrePostDelegate createVendInvoiceLineRelationsPre;
+        public static XppPrePostDelegate createVendInvoiceLineRelationsPost;
+        public static XppPrePostDelegate createVendInvoiceTableRelationsPre;
+        public static XppPrePostDelegate createVendInvoiceTableRelationsPost;
+        public static XppPrePostDelegate createVendPackingSlipTransRelationsPre;
+        public static XppPrePostDelegate createVendPackingSlipTransRelationsPost;
+        public static XppPrePostDelegate createVendPackSlipJourRelationsPre;
+        public static XppPrePostDelegate createVendPackSlipJourRelationsPost;
+        public static XppPrePostDelegate copyToPurchReqTablePre;
+        public static XppPrePostDelegate copyToPurchReqTablePost;
+        public static XppPrePostDelegate copyToPurchLinePre;
+        public static XppPrePostDelegate copyToPurchLinePost;
+        public static XppPrePostDelegate copyToVendPackingSlipTransPre;
+        public static XppPrePostDelegate copyToVendPackingSlipTransPost;
+        public static XppPrePostDelegate copyToVendPackingSlipJourPre;
+        public static XppPrePostDelegate copyToVendPackingSlipJourPost;
+        public static XppPrePostDelegate copyToVendInvoiceLinePre;
+        public static XppPrePostDelegate copyToVendInvoiceLinePost;
+        public static XppPrePostDelegate copyToVendInvoiceTablePre;
+        public static XppPrePostDelegate copyToVendInvoiceTablePost;
+        public static XppPrePostDelegate copyToVendTransPre;
+        public static XppPrePostDelegate copyToVendTransPost;
+        public static XppPrePostDelegate baseTableListPre;
+        public static XppPrePostDelegate baseTableListPost;
         public static XppPrePostDelegate awf;
         public static XppPrePostDelegate awg;
         public static XppPrePostDelegate copyToPurchTable_Pre_EventHandler;
         public static XppPrePostDelegate copyToPurchTable_Post_EventHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> awh
+        private Dictionary<string, Stack<int>> chainStacks
         {
             get { return this.__CoC_Execution_CallCount__; }
             set { this.__CoC_Execution_CallCount__ = value; }
@@ -139,8 +139,8 @@ namespace Dynamics.AX.Application
 
         private Stack<int> __CoC_Execution_CallCount_Get__(string _methodName) { return this.ExtensionCoC_GetExtensionCoCCascadeStack(_methodName); }
         private void __CoC_Execution_CallCount_Reset__(string _methodName) { this.ExtensionCoC_DropExtensionCoCCascadeStack(_methodName); }
-        private Stack<int> awy(string _methodName) { return this.ExtensionCoC_GetExtensionCoCCascadeStack(_methodName); }
-        private void awz(string _methodName) { this.ExtensionCoC_DropExtensionCoCCascadeStack(_methodName); }
+        private Stack<int> getChainStack(string _methodName) { return this.ExtensionCoC_GetExtensionCoCCascadeStack(_methodName); }
+        private void removeChainStack(string _methodName) { this.ExtensionCoC_DropExtensionCoCCascadeStack(_methodName); }
         private Stack<int> getChainOfCommandStack(string _methodName) { return this.ExtensionCoC_GetExtensionCoCCascadeStack(_methodName); }
         private void clearChainOfCommandStack(string _methodName) { this.ExtensionCoC_DropExtensionCoCCascadeStack(_methodName); }
 
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                     __CoC_Execution_CallCount__ = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(@this).__CoC_Execution_CallCount_Get__("createPurchReqLineRelations");
                     __CoC_Execution_CallCount__.Push(0);
                     {
-                        TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.cem(@this, _purchReqLine);
+                        TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchReqLineRelationsCoC(@this, _purchReqLine);
                     }
                 }
                 finally
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
                     __CoC_Execution_CallCount__ = TagGenerator_Purch_E2_Extension.__GetExtensionFromHost__(@this).__CoC_Execution_CallCount_Get__("createPurchReqTableRelations");
                     __CoC_Execution_CallCount__.Push(0);
                     {
-                        TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.cen(@this, _purchReqTable);
+                        TagGenerator_Purch_E2_Extension.TagGenerator_Purch_E2_ExtensionCoCHelper.createPurchReqTableRelationsCoC(@this, _purchReqTable);
                     }
                 }
                 finally

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 				if (copyToPurchLinePost != null)
 				{
 					prePostArgs.setArg(@"_purchLine", _purchLine);
-					prePostArgs.setCalledWhen(((XppEventHandlerCalledWhen) (1)));
+					prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					copyToPurchLinePost.Invoke(prePostArgs);
 				}
 			}

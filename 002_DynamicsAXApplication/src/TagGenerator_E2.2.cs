@@ -54,14 +54,14 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::parmTagDefinition", 83);
             traceTierIncremented = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmTagDefinition", 1, "Fenvaza");
-            if (bci != null || bcj != null)
+            if (parmTagDefinitionPreHandler != null || parmTagDefinitionPostHandler != null)
             {
                 eventContext = new XppPrePostArgs(this);
 
-                if (bci != null)
+                if (parmTagDefinitionPreHandler != null)
                 {
                     eventContext.addArg("_tagDefinition", _tagDefinition);
-                    bci(eventContext);
+                    parmTagDefinitionPreHandler(eventContext);
                     _tagDefinition = castToRecord<TagDefinition_E2>(eventContext.getArg("_tagDefinition"));
                 }
             }
@@ -70,12 +70,12 @@ public partial class TagGenerator_E2 : XppObjectBase
             tagDefinition = _tagDefinition;
             TagDefinition_E2 _retVal = tagDefinition;
 
-            if (bcj != null)
+            if (parmTagDefinitionPostHandler != null)
             {
                 eventContext.setArg("_tagDefinition", _tagDefinition);
                 eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventContext.setReturnValue(_retVal);
-                bcj(eventContext);
+                parmTagDefinitionPostHandler(eventContext);
                 // A post handler can change the returned definition but not the one already stored
                 // in the field.
                 _retVal = castToRecord<TagDefinition_E2>(eventContext.getReturnValue());
@@ -146,15 +146,15 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::construct", 97);
             traceTierIncremented = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.construct", 1, "Fenvaza");
-            if (bck != null || bcl != null)
+            if (constructPreHandler != null || constructPostHandler != null)
             {
                 eventContext = new XppPrePostArgs(null);
 
-                if (bck != null)
+                if (constructPreHandler != null)
                 {
                     eventContext.addArg("_cursor", _cursor);
                     eventContext.addArg("_isDocuCopy", _isDocuCopy);
-                    bck(eventContext);
+                    constructPreHandler(eventContext);
                     _cursor = castToCommon(eventContext.getArg("_cursor"));
                     _isDocuCopy = CastHelper.ToBoolean(eventContext.getArg("_isDocuCopy"));
                 }
@@ -168,13 +168,13 @@ public partial class TagGenerator_E2 : XppObjectBase
             _Ret.parmisDocuCopy(_isDocuCopy);
             var _retVal = _Ret;
 
-            if (bcl != null)
+            if (constructPostHandler != null)
             {
                 eventContext.setArg("_cursor", _cursor);
                 eventContext.setArg("_isDocuCopy", _isDocuCopy);
                 eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 eventContext.setReturnValue(_retVal);
-                bcl(eventContext);
+                constructPostHandler(eventContext);
                 // A post handler may return a different generator, and that one is returned to the
                 // caller.
                 _retVal = (TagGenerator_E2)eventContext.getReturnValue();
@@ -269,16 +269,16 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::GenerateTags", 146);
             traceTierIncremented = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.GenerateTags", 1, "Fenvaza");
-            if (bcm != null || bcn != null)
+            if (GenerateTagsPreHandler != null || GenerateTagsPostHandler != null)
             {
                 eventContext = new XppPrePostArgs(null);
 
-                if (bcm != null)
+                if (GenerateTagsPreHandler != null)
                 {
                     eventContext.addArg("_cursor", _cursor);
                     eventContext.addArg("_isDocuCopy", _isDocuCopy);
                     eventContext.addArg("_skipUpdate", _skipUpdate);
-                    bcm(eventContext);
+                    GenerateTagsPreHandler(eventContext);
                     // Pre handlers may replace the cursor and both flags; everything below uses
                     // the replaced values, and an argument that does not cast to a record becomes
                     // an empty record with a null cursor.
@@ -373,13 +373,13 @@ public partial class TagGenerator_E2 : XppObjectBase
                 }
             }
 
-            if (bcn != null)
+            if (GenerateTagsPostHandler != null)
             {
                 eventContext.setArg("_cursor", _cursor);
                 eventContext.setArg("_isDocuCopy", _isDocuCopy);
                 eventContext.setArg("_skipUpdate", _skipUpdate);
                 eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                bcn(eventContext);
+                GenerateTagsPostHandler(eventContext);
             }
         }
         finally
@@ -426,14 +426,14 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::CopyTagsFromChild", 168);
             traceTierIncremented = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.CopyTagsFromChild", 1, "Fenvaza");
-            if (bco != null || bcp != null)
+            if (CopyTagsFromChildPreHandler != null || CopyTagsFromChildPostHandler != null)
             {
                 eventContext = new XppPrePostArgs(null);
 
-                if (bco != null)
+                if (CopyTagsFromChildPreHandler != null)
                 {
                     eventContext.addArg("_cursor", _cursor);
-                    bco(eventContext);
+                    CopyTagsFromChildPreHandler(eventContext);
                     _cursor = castToCommon(eventContext.getArg("_cursor"));
                 }
             }
@@ -454,11 +454,11 @@ public partial class TagGenerator_E2 : XppObjectBase
                 }
             }
 
-            if (bcp != null)
+            if (CopyTagsFromChildPostHandler != null)
             {
                 eventContext.setArg("_cursor", _cursor);
                 eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                bcp(eventContext);
+                CopyTagsFromChildPostHandler(eventContext);
             }
         }
         finally
@@ -504,19 +504,19 @@ public partial class TagGenerator_E2 : XppObjectBase
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::createDocRelations", 173);
             traceTierIncremented = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createDocRelations", 1, "Fenvaza");
             // No relations are created here; the method only raises its pre and post events.
-            if (bcq != null || bcr != null)
+            if (createDocRelationsPreHandler != null || createDocRelationsPostHandler != null)
             {
                 eventContext = new XppPrePostArgs(this);
 
-                if (bcq != null)
+                if (createDocRelationsPreHandler != null)
                 {
-                    bcq(eventContext);
+                    createDocRelationsPreHandler(eventContext);
                 }
             }
-            if (bcr != null)
+            if (createDocRelationsPostHandler != null)
             {
                 eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                bcr(eventContext);
+                createDocRelationsPostHandler(eventContext);
             }
         }
         finally
@@ -561,14 +561,14 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::createCustTableRelations", 180);
             traceTierIncremented = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createCustTableRelations", 1, "Fenvaza");
-            if (bcs != null || bct != null)
+            if (createCustTableRelationsPreHandler != null || createCustTableRelationsPostHandler != null)
             {
                 eventContext = new XppPrePostArgs(this);
 
-                if (bcs != null)
+                if (createCustTableRelationsPreHandler != null)
                 {
                     eventContext.addArg("_custTable", _custTable);
-                    bcs(eventContext);
+                    createCustTableRelationsPreHandler(eventContext);
                     _custTable = castToRecord<CustTable>(eventContext.getArg("_custTable"));
                 }
             }
@@ -577,11 +577,11 @@ public partial class TagGenerator_E2 : XppObjectBase
             TagDefinition_E2 _tagDefinition = TagDefinition_E2.createTagFromRecord(_custTable);
             TagRef_E2.LinkTagRefToRecord(_tagDefinition.RecId, this.cursor);
 
-            if (bct != null)
+            if (createCustTableRelationsPostHandler != null)
             {
                 eventContext.setArg("_custTable", _custTable);
                 eventContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                bct(eventContext);
+                createCustTableRelationsPostHandler(eventContext);
             }
         }
         finally

@@ -274,14 +274,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createDocuRefTagsAsync", 456u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createDocuRefTagsAsync", 1, "Fenvaza");
-                if (bdc != null || bdd != null)
+                if (createDocuRefTagsAsyncPreHandler != null || createDocuRefTagsAsyncPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (bdc != null)
+                    if (createDocuRefTagsAsyncPreHandler != null)
                     {
                         xppPrePostArgs.addArg("params", (object)@params);
                         xppPrePostArgs.addArg("_cacheKey", (object)_cacheKey);
-                        bdc(xppPrePostArgs);
+                        createDocuRefTagsAsyncPreHandler(xppPrePostArgs);
                         @params = CastHelper.ObjectToContainer(xppPrePostArgs.getArg("params"));
                         _cacheKey = CastHelper.ObjectToString(xppPrePostArgs.getArg("_cacheKey"));
                     }
@@ -315,12 +315,12 @@ namespace Dynamics.AX.Application
 
                 // Post handlers see the values of params and _cacheKey after pre-handlers changed
                 // them.
-                if (bdd != null)
+                if (createDocuRefTagsAsyncPostHandler != null)
                 {
                     xppPrePostArgs.setArg("params", (object)@params);
                     xppPrePostArgs.setArg("_cacheKey", (object)_cacheKey);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bdd(xppPrePostArgs);
+                    createDocuRefTagsAsyncPostHandler(xppPrePostArgs);
                 }
             }
             finally

@@ -25,14 +25,14 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::generateDocRefTagsAsync", 483u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.generateDocRefTagsAsync", 1, "Fenvaza");
 
-                if (bde != null || bdf != null)
+                if (generateDocRefTagsAsyncPreHandler != null || generateDocRefTagsAsyncPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if (bde != null)
+                    if (generateDocRefTagsAsyncPreHandler != null)
                     {
                         prePostArgs.addArg("params", @params);
                         prePostArgs.addArg("_cacheKey", _cacheKey);
-                        bde.Invoke(prePostArgs);
+                        generateDocRefTagsAsyncPreHandler.Invoke(prePostArgs);
                         // A handler may replace params and _cacheKey. Everything after this point
                         // uses the values the handler returns.
                         @params = CastHelper.ObjectToContainer(prePostArgs.getArg("params"));
@@ -68,12 +68,12 @@ namespace Dynamics.AX.Application
                     Global.runAsync(__k_TagGenerator_E2Id, "generateDocuRefTagsAsyncSingle", @params, cts.Token, __k_TagGenerator_E2Id, "processAsyncDataExecutionResult");
                 }
 
-                if (bdf != null)
+                if (generateDocRefTagsAsyncPostHandler != null)
                 {
                     prePostArgs.setArg("params", @params);
                     prePostArgs.setArg("_cacheKey", _cacheKey);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bdf.Invoke(prePostArgs);
+                    generateDocRefTagsAsyncPostHandler.Invoke(prePostArgs);
                 }
             }
             finally
@@ -135,14 +135,14 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::generateDocuRefTagsAsyncSingle", 522u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.generateDocuRefTagsAsyncSingle", 1, "Fenvaza");
 
-                if (bdg != null || bdh != null)
+                if (generateDocuRefTagsAsyncSinglePreHandler != null || generateDocuRefTagsAsyncSinglePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if (bdg != null)
+                    if (generateDocuRefTagsAsyncSinglePreHandler != null)
                     {
                         prePostArgs.addArg("params", @params);
                         prePostArgs.addArg("cancellationToken", cancellationToken);
-                        bdg.Invoke(prePostArgs);
+                        generateDocuRefTagsAsyncSinglePreHandler.Invoke(prePostArgs);
                         @params = CastHelper.ObjectToContainer(prePostArgs.getArg("params"));
                         object tokenArg = prePostArgs.getArg("cancellationToken");
                         // A null token from the handler ends up as the default token, which can
@@ -233,13 +233,13 @@ namespace Dynamics.AX.Application
                 resultContainer = new object[1];
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(msg), 0, resultContainer);
 
-                if (bdh != null)
+                if (generateDocuRefTagsAsyncSinglePostHandler != null)
                 {
                     prePostArgs.setArg("params", @params);
                     prePostArgs.setArg("cancellationToken", cancellationToken);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(resultContainer);
-                    bdh.Invoke(prePostArgs);
+                    generateDocuRefTagsAsyncSinglePostHandler.Invoke(prePostArgs);
                     // The post handler's return value replaces the result container.
                     resultContainer = CastHelper.ObjectToContainer(prePostArgs.getReturnValue());
                 }
@@ -295,13 +295,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::processAsyncDataExecutionResult", 551u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.processAsyncDataExecutionResult", 1, "Fenvaza");
 
-                if (bdi != null || bdj != null)
+                if (processAsyncDataExecutionResultPreHandler != null || processAsyncDataExecutionResultPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if (bdi != null)
+                    if (processAsyncDataExecutionResultPreHandler != null)
                     {
                         prePostArgs.addArg("taskResult", taskResult);
-                        bdi.Invoke(prePostArgs);
+                        processAsyncDataExecutionResultPreHandler.Invoke(prePostArgs);
                         taskResult = (AsyncTaskResult)prePostArgs.getArg("taskResult");
                     }
                 }
@@ -329,11 +329,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (bdj != null)
+                if (processAsyncDataExecutionResultPostHandler != null)
                 {
                     prePostArgs.setArg("taskResult", taskResult);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bdj.Invoke(prePostArgs);
+                    processAsyncDataExecutionResultPostHandler.Invoke(prePostArgs);
                 }
             }
             finally
@@ -390,14 +390,14 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createDocTagsAsync", 579u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createDocTagsAsync", 1, "Fenvaza");
 
-                if (bdk != null || bdl != null)
+                if (createDocTagsAsyncPreHandler != null || createDocTagsAsyncPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if (bdk != null)
+                    if (createDocTagsAsyncPreHandler != null)
                     {
                         prePostArgs.addArg("params", @params);
                         prePostArgs.addArg("cancellationToken", cancellationToken);
-                        bdk.Invoke(prePostArgs);
+                        createDocTagsAsyncPreHandler.Invoke(prePostArgs);
                         @params = CastHelper.ObjectToContainer(prePostArgs.getArg("params"));
                         object tokenArg = prePostArgs.getArg("cancellationToken");
                         cancellationToken = tokenArg != null
@@ -458,13 +458,13 @@ namespace Dynamics.AX.Application
                 resultContainer = new object[1];
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(msg), 0, resultContainer);
 
-                if (bdl != null)
+                if (createDocTagsAsyncPostHandler != null)
                 {
                     prePostArgs.setArg("params", @params);
                     prePostArgs.setArg("cancellationToken", cancellationToken);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(resultContainer);
-                    bdl.Invoke(prePostArgs);
+                    createDocTagsAsyncPostHandler.Invoke(prePostArgs);
                     resultContainer = CastHelper.ObjectToContainer(prePostArgs.getReturnValue());
                 }
             }
@@ -521,14 +521,14 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createDocTagsAsyncSingle", 598u);
                 enteredScope = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createDocTagsAsyncSingle", 1, "Fenvaza");
 
-                if (bdm != null || bdn != null)
+                if (createDocTagsAsyncSinglePreHandler != null || createDocTagsAsyncSinglePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if (bdm != null)
+                    if (createDocTagsAsyncSinglePreHandler != null)
                     {
                         prePostArgs.addArg("params", @params);
                         prePostArgs.addArg("cancellationToken", cancellationToken);
-                        bdm.Invoke(prePostArgs);
+                        createDocTagsAsyncSinglePreHandler.Invoke(prePostArgs);
                         @params = CastHelper.ObjectToContainer(prePostArgs.getArg("params"));
                         object tokenArg = prePostArgs.getArg("cancellationToken");
                         cancellationToken = tokenArg != null
@@ -574,13 +574,13 @@ namespace Dynamics.AX.Application
                 resultContainer = new object[1];
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(msg), 0, resultContainer);
 
-                if (bdn != null)
+                if (createDocTagsAsyncSinglePostHandler != null)
                 {
                     prePostArgs.setArg("params", @params);
                     prePostArgs.setArg("cancellationToken", cancellationToken);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(resultContainer);
-                    bdn.Invoke(prePostArgs);
+                    createDocTagsAsyncSinglePostHandler.Invoke(prePostArgs);
                     resultContainer = CastHelper.ObjectToContainer(prePostArgs.getReturnValue());
                 }
             }

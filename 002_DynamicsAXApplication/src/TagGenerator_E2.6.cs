@@ -128,14 +128,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::createChildDocTagsAsyncSingle", (System.UInt32)(700));
             publisherScopeOn = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:TagGenerator_E2.createChildDocTagsAsyncSingle", 1, @"Fenvaza");
-            if ((((System.Object)(bdo)) != null) || (((System.Object)(bdp)) != null))
+            if ((((System.Object)(createChildDocTagsAsyncSinglePreHandler)) != null) || (((System.Object)(createChildDocTagsAsyncSinglePostHandler)) != null))
             {
                 @__xpp_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                if (((System.Object)(bdo)) != null)
+                if (((System.Object)(createChildDocTagsAsyncSinglePreHandler)) != null)
                 {
                     @__xpp_args.addArg(@"params", @params);
                     @__xpp_args.addArg(@"cancellationToken", cancellationToken);
-                    bdo(@__xpp_args);
+                    createChildDocTagsAsyncSinglePreHandler(@__xpp_args);
                     // A pre handler may have changed the arguments, so both are read back before
                     // the body uses them.
                     @params = ((Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(@__xpp_args.getArg(@"params"))));
@@ -303,13 +303,13 @@ namespace Dynamics.AX.Application
             
             // The post handler can replace the return value, so ret is read back from the args
             // instead of being kept.
-            if (((System.Object)(bdp)) != null)
+            if (((System.Object)(createChildDocTagsAsyncSinglePostHandler)) != null)
             {
                 @__xpp_args.setArg(@"params", @params);
                 @__xpp_args.setArg(@"cancellationToken", cancellationToken);
                 @__xpp_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 @__xpp_args.setReturnValue(ret);
-                bdp(@__xpp_args);
+                createChildDocTagsAsyncSinglePostHandler(@__xpp_args);
                 ret = ((Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(@__xpp_args.getReturnValue())));
             }
             

@@ -26,16 +26,16 @@ namespace Dynamics.AX.Application
 
                 // Argument rewriting happens only when either of these is set; with neither, no
                 // args object is created.
-                if (null != bdq ||
-                    null != bdr)
+                if (null != removeCopiedDuplicatesPreHandler ||
+                    null != removeCopiedDuplicatesPostHandler)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
 
-                    if (null != bdq)
+                    if (null != removeCopiedDuplicatesPreHandler)
                     {
                         args.addArg("_cursor", _cursor);
                         args.addArg("_isCopy", _isCopy);
-                        bdq(args);
+                        removeCopiedDuplicatesPreHandler(args);
                         // A handler may replace the arguments; a null cursor becomes an empty null
                         // cursor so later uses of _cursor.RecId and TableId do not see a null
                         // reference.
@@ -160,12 +160,12 @@ namespace Dynamics.AX.Application
                 }
 
                 // args is non-null here because this branch implies the first check created it.
-                if (null != bdr)
+                if (null != removeCopiedDuplicatesPostHandler)
                 {
                     args.setArg("_cursor", _cursor);
                     args.setArg("_isCopy", _isCopy);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bdr(args);
+                    removeCopiedDuplicatesPostHandler(args);
                 }
             }
             finally

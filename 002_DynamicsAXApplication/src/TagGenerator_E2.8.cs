@@ -43,14 +43,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseTagsAsync", 862U);
                 scopeStarted = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createBaseTagsAsync", 1, "Fenvaza");
-                if (bds != null || bdt != null)
+                if (createBaseTagsAsyncPreHandler != null || createBaseTagsAsyncPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (bds != null)
+                    if (createBaseTagsAsyncPreHandler != null)
                     {
                         args.addArg("params", @params);
                         args.addArg("cancellationToken", cancellationToken);
-                        bds(args);
+                        createBaseTagsAsyncPreHandler(args);
                         @params = CastHelper.ObjectToContainer(args.getArg("params"));
                         object cancellationTokenArg = args.getArg("cancellationToken");
 
@@ -170,13 +170,13 @@ namespace Dynamics.AX.Application
                 // Post handlers may replace this container through the return value.
                 result = new object[] {PredefinedFunctions.ContainerPack(message)};
 
-                if (bdt != null)
+                if (createBaseTagsAsyncPostHandler != null)
                 {
                     args.setArg("params", @params);
                     args.setArg("cancellationToken", cancellationToken);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    bdt(args);
+                    createBaseTagsAsyncPostHandler(args);
                     result = CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
@@ -237,12 +237,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::baseTableList", 876U);
                 scopeStarted = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.baseTableList", 1, "Fenvaza");
-                if (bdu != null || bdv != null)
+                if (baseTableListPreHandler != null || baseTableListPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (bdu != null)
+                    if (baseTableListPreHandler != null)
                     {
-                        bdu(args);
+                        baseTableListPreHandler(args);
                     }
                 }
 
@@ -254,11 +254,11 @@ namespace Dynamics.AX.Application
                 tables.addEnd(EcoResProduct.__k_EcoResProductId);
                 result = tables;
 
-                if (bdv != null)
+                if (baseTableListPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    bdv(args);
+                    baseTableListPostHandler(args);
                     result = (List)args.getReturnValue();
                 }
             }
@@ -475,13 +475,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createInventTableRelations", 917U);
                 scopeStarted = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createInventTableRelations", 1, "Fenvaza");
-                if (bea != null || beb != null)
+                if (createInventTableRelationsPreHandler != null || createInventTableRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bea != null)
+                    if (createInventTableRelationsPreHandler != null)
                     {
                         args.addArg("_inventTable", _inventTable);
-                        bea(args);
+                        createInventTableRelationsPreHandler(args);
 
                         object inventTableArg = CastHelper.ObjectToCommon(args.getArg("_inventTable"));
                         // A pre handler may replace the record. A plain Common or null is swapped
@@ -502,11 +502,11 @@ namespace Dynamics.AX.Application
                 TagDefinition_E2 tagDef = TagDefinition_E2.createTagFromRecord(_inventTable);
                 // Links the tag to this class's cursor, not to _inventTable directly.
                 TagRef_E2.LinkTagRefToRecord(tagDef.RecId, cursor);
-                if (beb != null)
+                if (createInventTableRelationsPostHandler != null)
                 {
                     args.setArg("_inventTable", _inventTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    beb(args);
+                    createInventTableRelationsPostHandler(args);
                 }
             }
             finally
@@ -554,13 +554,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createEcoResProductRelations", 924U);
                 scopeStarted = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createEcoResProductRelations", 1, "Fenvaza");
-                if (bec != null || bed != null)
+                if (createEcoResProductRelationsPreHandler != null || createEcoResProductRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bec != null)
+                    if (createEcoResProductRelationsPreHandler != null)
                     {
                         args.addArg("_ecoresProduct", _ecoresProduct);
-                        bec(args);
+                        createEcoResProductRelationsPreHandler(args);
 
                         object ecoResProductArg = CastHelper.ObjectToCommon(args.getArg("_ecoresProduct"));
                         if (ecoResProductArg != null && ecoResProductArg.GetType() != typeof(Common))
@@ -580,11 +580,11 @@ namespace Dynamics.AX.Application
                 TagDefinition_E2 tagDef = TagDefinition_E2.createTagFromRecord(_ecoresProduct);
                 // Links using cursor, as in the InventTable variant.
                 TagRef_E2.LinkTagRefToRecord(tagDef.RecId, cursor);
-                if (bed != null)
+                if (createEcoResProductRelationsPostHandler != null)
                 {
                     args.setArg("_ecoresProduct", _ecoresProduct);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bed(args);
+                    createEcoResProductRelationsPostHandler(args);
                 }
             }
             finally

@@ -16,32 +16,32 @@ namespace Dynamics.AX.Application
         public bool isDocuCopy;
         public Common cursor;
         public TagDefinition_E2 tagDefinition;
-        public static XppPrePostDelegate bbu;
-        public static XppPrePostDelegate bbv;
-        public static XppPrePostDelegate bbw;
-        public static XppPrePostDelegate bbx;
-        public static XppPrePostDelegate bby;
-        public static XppPrePostDelegate bbz;
-        public static XppPrePostDelegate bca;
-        public static XppPrePostDelegate bcb;
-        public static XppPrePostDelegate bcc;
-        public static XppPrePostDelegate bcd;
-        public static XppPrePostDelegate bce;
-        public static XppPrePostDelegate bcf;
-        public static XppPrePostDelegate bcg;
-        public static XppPrePostDelegate bch;
-        public static XppPrePostDelegate bci;
-        public static XppPrePostDelegate bcj;
-        public static XppPrePostDelegate bck;
-        public static XppPrePostDelegate bcl;
-        public static XppPrePostDelegate bcm;
-        public static XppPrePostDelegate bcn;
-        public static XppPrePostDelegate bco;
-        public static XppPrePostDelegate bcp;
-        public static XppPrePostDelegate bcq;
-        public static XppPrePostDelegate bcr;
-        public static XppPrePostDelegate bcs;
-        public static XppPrePostDelegate bct;
+        public static XppPrePostDelegate shouldPropagateTagPreHandler;
+        public static XppPrePostDelegate shouldPropagateTagPostHandler;
+        public static XppPrePostDelegate parmisDocuCopyPreHandler;
+        public static XppPrePostDelegate parmisDocuCopyPostHandler;
+        public static XppPrePostDelegate parmCursorPreHandler;
+        public static XppPrePostDelegate parmCursorPostHandler;
+        public static XppPrePostDelegate initCursorPreHandler;
+        public static XppPrePostDelegate initCursorPostHandler;
+        public static XppPrePostDelegate isDocumentLinkPreHandler;
+        public static XppPrePostDelegate isDocumentLinkPostHandler;
+        public static XppPrePostDelegate createRelationsPreHandler;
+        public static XppPrePostDelegate createRelationsPostHandler;
+        public static XppPrePostDelegate copyTagRelationsPreHandler;
+        public static XppPrePostDelegate copyTagRelationsPostHandler;
+        public static XppPrePostDelegate parmTagDefinitionPreHandler;
+        public static XppPrePostDelegate parmTagDefinitionPostHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
+        public static XppPrePostDelegate GenerateTagsPreHandler;
+        public static XppPrePostDelegate GenerateTagsPostHandler;
+        public static XppPrePostDelegate CopyTagsFromChildPreHandler;
+        public static XppPrePostDelegate CopyTagsFromChildPostHandler;
+        public static XppPrePostDelegate createDocRelationsPreHandler;
+        public static XppPrePostDelegate createDocRelationsPostHandler;
+        public static XppPrePostDelegate createCustTableRelationsPreHandler;
+        public static XppPrePostDelegate createCustTableRelationsPostHandler;
         public static XppPrePostDelegate bcu;
         public static XppPrePostDelegate bcv;
         public static XppPrePostDelegate bcw;
@@ -50,34 +50,34 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate bcz;
         public static XppPrePostDelegate bda;
         public static XppPrePostDelegate bdb;
-        public static XppPrePostDelegate bdc;
-        public static XppPrePostDelegate bdd;
-        public static XppPrePostDelegate bde;
-        public static XppPrePostDelegate bdf;
-        public static XppPrePostDelegate bdg;
-        public static XppPrePostDelegate bdh;
-        public static XppPrePostDelegate bdi;
-        public static XppPrePostDelegate bdj;
-        public static XppPrePostDelegate bdk;
-        public static XppPrePostDelegate bdl;
-        public static XppPrePostDelegate bdm;
-        public static XppPrePostDelegate bdn;
-        public static XppPrePostDelegate bdo;
-        public static XppPrePostDelegate bdp;
-        public static XppPrePostDelegate bdq;
-        public static XppPrePostDelegate bdr;
-        public static XppPrePostDelegate bds;
-        public static XppPrePostDelegate bdt;
-        public static XppPrePostDelegate bdu;
-        public static XppPrePostDelegate bdv;
+        public static XppPrePostDelegate createDocuRefTagsAsyncPreHandler;
+        public static XppPrePostDelegate createDocuRefTagsAsyncPostHandler;
+        public static XppPrePostDelegate generateDocRefTagsAsyncPreHandler;
+        public static XppPrePostDelegate generateDocRefTagsAsyncPostHandler;
+        public static XppPrePostDelegate generateDocuRefTagsAsyncSinglePreHandler;
+        public static XppPrePostDelegate generateDocuRefTagsAsyncSinglePostHandler;
+        public static XppPrePostDelegate processAsyncDataExecutionResultPreHandler;
+        public static XppPrePostDelegate processAsyncDataExecutionResultPostHandler;
+        public static XppPrePostDelegate createDocTagsAsyncPreHandler;
+        public static XppPrePostDelegate createDocTagsAsyncPostHandler;
+        public static XppPrePostDelegate createDocTagsAsyncSinglePreHandler;
+        public static XppPrePostDelegate createDocTagsAsyncSinglePostHandler;
+        public static XppPrePostDelegate createChildDocTagsAsyncSinglePreHandler;
+        public static XppPrePostDelegate createChildDocTagsAsyncSinglePostHandler;
+        public static XppPrePostDelegate removeCopiedDuplicatesPreHandler;
+        public static XppPrePostDelegate removeCopiedDuplicatesPostHandler;
+        public static XppPrePostDelegate createBaseTagsAsyncPreHandler;
+        public static XppPrePostDelegate createBaseTagsAsyncPostHandler;
+        public static XppPrePostDelegate baseTableListPreHandler;
+        public static XppPrePostDelegate baseTableListPostHandler;
         public static XppPrePostDelegate bdw;
         public static XppPrePostDelegate bdx;
         public static XppPrePostDelegate bdy;
         public static XppPrePostDelegate bdz;
-        public static XppPrePostDelegate bea;
-        public static XppPrePostDelegate beb;
-        public static XppPrePostDelegate bec;
-        public static XppPrePostDelegate bed;
+        public static XppPrePostDelegate createInventTableRelationsPreHandler;
+        public static XppPrePostDelegate createInventTableRelationsPostHandler;
+        public static XppPrePostDelegate createEcoResProductRelationsPreHandler;
+        public static XppPrePostDelegate createEcoResProductRelationsPostHandler;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> bee;
 
@@ -152,15 +152,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::shouldPropagateTag", 21);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.shouldPropagateTag", 1, "Fenvaza");
-                if (bbu != null || bbv != null)
+                if (shouldPropagateTagPreHandler != null || shouldPropagateTagPostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if (bbu != null)
+                    if (shouldPropagateTagPreHandler != null)
                     {
                         args.addArg("_from", _from);
                         args.addArg("_to", _to);
                         args.addArg("_docuCopy", _docuCopy);
-                        bbu(args);
+                        shouldPropagateTagPreHandler(args);
                         // A pre-handler may replace or clear the arguments; a cleared record comes
                         // back as an empty null-cursor buffer rather than null, so the TableId
                         // reads below do not throw.
@@ -207,14 +207,14 @@ namespace Dynamics.AX.Application
 
                 // The post-handler sees the possibly rewritten arguments and can override the
                 // result; its return value is what the caller gets.
-                if (bbv != null)
+                if (shouldPropagateTagPostHandler != null)
                 {
                     args.setArg("_from", _from);
                     args.setArg("_to", _to);
                     args.setArg("_docuCopy", _docuCopy);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(retVal);
-                    bbv(args);
+                    shouldPropagateTagPostHandler(args);
                     retVal = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -275,13 +275,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmisDocuCopy", 27);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmisDocuCopy", 1, "Fenvaza");
-                if (bbw != null || bbx != null)
+                if (parmisDocuCopyPreHandler != null || parmisDocuCopyPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bbw != null)
+                    if (parmisDocuCopyPreHandler != null)
                     {
                         args.addArg("_isDocuCopy", _isDocuCopy);
-                        bbw(args);
+                        parmisDocuCopyPreHandler(args);
                         _isDocuCopy = CastHelper.ToBoolean(args.getArg("_isDocuCopy"));
                     }
                 }
@@ -290,12 +290,12 @@ namespace Dynamics.AX.Application
                 // overwrites isDocuCopy with the passed value.
                 this.isDocuCopy = _isDocuCopy;
                 retVal = this.isDocuCopy;
-                if (bbx != null)
+                if (parmisDocuCopyPostHandler != null)
                 {
                     args.setArg("_isDocuCopy", _isDocuCopy);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(retVal);
-                    bbx(args);
+                    parmisDocuCopyPostHandler(args);
                     retVal = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -340,13 +340,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::parmCursor", 33);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.parmCursor", 1, "Fenvaza");
-                if (bby != null || bbz != null)
+                if (parmCursorPreHandler != null || parmCursorPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bby != null)
+                    if (parmCursorPreHandler != null)
                     {
                         args.addArg("_cursor", _cursor);
-                        bby(args);
+                        parmCursorPreHandler(args);
                         object tempArg0exAssignment = CastHelper.ObjectToCommon(args.getArg("_cursor"));
                         if (tempArg0exAssignment != null)
                         {
@@ -364,12 +364,12 @@ namespace Dynamics.AX.Application
                 // argument leaves an empty null-cursor buffer here, not null.
                 this.cursor = _cursor;
                 retVal = this.cursor;
-                if (bbz != null)
+                if (parmCursorPostHandler != null)
                 {
                     args.setArg("_cursor", _cursor);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(retVal);
-                    bbz(args);
+                    parmCursorPostHandler(args);
                     // A post-handler returning null yields a fresh null-cursor buffer, so callers
                     // never receive null from this method.
                     object tempReturnValueExAssignment = CastHelper.ObjectToCommon(args.getReturnValue());
@@ -425,12 +425,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initCursor", 50);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.initCursor", 1, "Fenvaza");
-                if (bca != null || bcb != null)
+                if (initCursorPreHandler != null || initCursorPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bca != null)
+                    if (initCursorPreHandler != null)
                     {
-                        bca(args);
+                        initCursorPreHandler(args);
                     }
                 }
 
@@ -459,10 +459,10 @@ namespace Dynamics.AX.Application
                     this.tagDefinition.RefCompanyId = EdtHelper.GetEdtStringTruncated(docuRef.RefCompanyId, "SelectableDataArea");
                 }
 
-                if (bcb != null)
+                if (initCursorPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bcb(args);
+                    initCursorPostHandler(args);
                 }
             }
             finally
@@ -504,23 +504,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::isDocumentLink", 56);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.isDocumentLink", 1, "Fenvaza");
-                if (bcc != null || bcd != null)
+                if (isDocumentLinkPreHandler != null || isDocumentLinkPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bcc != null)
+                    if (isDocumentLinkPreHandler != null)
                     {
-                        bcc(args);
+                        isDocumentLinkPreHandler(args);
                     }
                 }
 
                 // This compares the same table id that initCursor checks, so it is true exactly
                 // when initCursor would copy the owning-record reference.
                 retVal = this.cursor.TableId == DocuRef.__k_DocuRefId;
-                if (bcd != null)
+                if (isDocumentLinkPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(retVal);
-                    bcd(args);
+                    isDocumentLinkPostHandler(args);
                     retVal = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -565,22 +565,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createRelations", 61);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.createRelations", 1, "Fenvaza");
-                if (bce != null || bcf != null)
+                if (createRelationsPreHandler != null || createRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bce != null)
+                    if (createRelationsPreHandler != null)
                     {
-                        bce(args);
+                        createRelationsPreHandler(args);
                     }
                 }
 
                 // The tag is built from the record the tag definition points at, then linked to
                 // this.cursor; initCursor must run first so the reference fields are set.
                 this.createBaseRecordRelation(this.tagDefinition.getCursor());
-                if (bcf != null)
+                if (createRelationsPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bcf(args);
+                    createRelationsPostHandler(args);
                 }
             }
             finally
@@ -622,21 +622,21 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::copyTagRelations", 65);
                 flag = ManagedSessionState.EnterPublisherScope("class:TagGenerator_E2.copyTagRelations", 1, "Fenvaza");
-                if (bcg != null || bch != null)
+                if (copyTagRelationsPreHandler != null || copyTagRelationsPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (bcg != null)
+                    if (copyTagRelationsPreHandler != null)
                     {
-                        bcg(args);
+                        copyTagRelationsPreHandler(args);
                     }
                 }
 
                 // The body has no logic of its own, so only the registered pre and post handlers
                 // act on this call.
-                if (bch != null)
+                if (copyTagRelationsPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    bch(args);
+                    copyTagRelationsPostHandler(args);
                 }
             }
             finally

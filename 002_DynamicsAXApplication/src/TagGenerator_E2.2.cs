@@ -26,7 +26,7 @@ public partial class TagGenerator_E2 : XppObjectBase
         Stack<int> callDepth = null;
         try
         {
-            callDepth = bfk("parmTagDefinition");
+            callDepth = getCocStack("parmTagDefinition");
             callDepth.Push(0);
             return TagGenerator_E2CoCHelper.cgd(this, _tagDefinition, _useDefaultTagDefinition);
         }
@@ -39,7 +39,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             {
                 // The per-method depth entry is released only when the outermost wrapped call
                 // returns.
-                bfl("parmTagDefinition");
+                removeCocStack("parmTagDefinition");
             }
         }
     }
@@ -107,19 +107,19 @@ public partial class TagGenerator_E2 : XppObjectBase
         }
         try
         {
-            if (bfo() == null)
+            if (getConstructStack() == null)
             {
-                bfp(new Stack<int>());
+                setConstructStack(new Stack<int>());
             }
-            bfo().Push(0);
+            getConstructStack().Push(0);
             return TagGenerator_E2CoCHelper.cge(null, _cursor, _isDocuCopy, _useDefaultIsDocuCopy);
         }
         finally
         {
-            bfo().Pop();
-            if (bfo().Count <= 0)
+            getConstructStack().Pop();
+            if (getConstructStack().Count <= 0)
             {
-                bfp(null);
+                setConstructStack(null);
             }
         }
     }
@@ -214,21 +214,21 @@ public partial class TagGenerator_E2 : XppObjectBase
         }
         try
         {
-            if (bfq() == null)
+            if (getGenerateTagsStack() == null)
             {
-                bfr(new Stack<int>());
+                setGenerateTagsStack(new Stack<int>());
             }
-            bfq().Push(0);
+            getGenerateTagsStack().Push(0);
             TagGenerator_E2CoCHelper.cgf(null, _cursor, _isDocuCopy, _skipUpdate, _useDefaultIsDocuCopy, _useDefaultSkipUpdate);
         }
         finally
         {
             // The depth stack is cleared only when the outermost call unwinds, so a recursive
             // GenerateTags keeps one shared stack.
-            bfq().Pop();
-            if (bfq().Count <= 0)
+            getGenerateTagsStack().Pop();
+            if (getGenerateTagsStack().Count <= 0)
             {
-                bfr(null);
+                setGenerateTagsStack(null);
             }
         }
     }
@@ -401,19 +401,19 @@ public partial class TagGenerator_E2 : XppObjectBase
         }
         try
         {
-            if (bfs() == null)
+            if (getCopyTagsFromChildStack() == null)
             {
-                bft(new Stack<int>());
+                setCopyTagsFromChildStack(new Stack<int>());
             }
-            bfs().Push(0);
+            getCopyTagsFromChildStack().Push(0);
             TagGenerator_E2CoCHelper.cgg(null, _cursor);
         }
         finally
         {
-            bfs().Pop();
-            if (bfs().Count <= 0)
+            getCopyTagsFromChildStack().Pop();
+            if (getCopyTagsFromChildStack().Count <= 0)
             {
-                bft(null);
+                setCopyTagsFromChildStack(null);
             }
         }
     }
@@ -481,7 +481,7 @@ public partial class TagGenerator_E2 : XppObjectBase
         Stack<int> callDepth = null;
         try
         {
-            callDepth = bfk("createDocRelations");
+            callDepth = getCocStack("createDocRelations");
             callDepth.Push(0);
             TagGenerator_E2CoCHelper.cgh(this);
         }
@@ -490,7 +490,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             callDepth.Pop();
             if (callDepth.Count <= 0)
             {
-                bfl("createDocRelations");
+                removeCocStack("createDocRelations");
             }
         }
     }
@@ -539,7 +539,7 @@ public partial class TagGenerator_E2 : XppObjectBase
         Stack<int> callDepth = null;
         try
         {
-            callDepth = bfk("createCustTableRelations");
+            callDepth = getCocStack("createCustTableRelations");
             callDepth.Push(0);
             TagGenerator_E2CoCHelper.cgi(this, _custTable);
         }
@@ -548,7 +548,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             callDepth.Pop();
             if (callDepth.Count <= 0)
             {
-                bfl("createCustTableRelations");
+                removeCocStack("createCustTableRelations");
             }
         }
     }
@@ -605,7 +605,7 @@ public partial class TagGenerator_E2 : XppObjectBase
         Stack<int> callDepth = null;
         try
         {
-            callDepth = bfk("createVendTableRelations");
+            callDepth = getCocStack("createVendTableRelations");
             callDepth.Push(0);
             TagGenerator_E2CoCHelper.cgj(this, _vendTable);
         }
@@ -614,7 +614,7 @@ public partial class TagGenerator_E2 : XppObjectBase
             callDepth.Pop();
             if (callDepth.Count <= 0)
             {
-                bfl("createVendTableRelations");
+                removeCocStack("createVendTableRelations");
             }
         }
     }

@@ -38,20 +38,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bfu() == null)
+                    if (getInitializeBaseDocTagsStack() == null)
                     {
-                        bfv(new System.Collections.Generic.Stack<int>());
+                        setInitializeBaseDocTagsStack(new System.Collections.Generic.Stack<int>());
                     }
-                    bfu().Push(0);
+                    getInitializeBaseDocTagsStack().Push(0);
                     TagGenerator_E2CoCHelper.cgl(null, _fromScratch, _docRef, false, false);
                     return;
                 }
                 finally
                 {
-                    bfu().Pop();
-                    if (bfu().Count <= 0)
+                    getInitializeBaseDocTagsStack().Pop();
+                    if (getInitializeBaseDocTagsStack().Count <= 0)
                     {
-                        bfv(null);
+                        setInitializeBaseDocTagsStack(null);
                     }
                 }
             }

@@ -219,11 +219,11 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bfy() == null)
+                    if (getCreateDocuRefTagsAsyncStack() == null)
                     {
-                        bfz(new Stack<int>());
+                        setCreateDocuRefTagsAsyncStack(new Stack<int>());
                     }
-                    bfy().Push(0);
+                    getCreateDocuRefTagsAsyncStack().Push(0);
                     TagGenerator_E2CoCHelper.cgn(null, @params, _cacheKey, e, i);
                     return;
                 }
@@ -231,10 +231,10 @@ namespace Dynamics.AX.Application
                 {
                     // The pop runs even when an extension throws, so the depth count stays
                     // balanced. At zero the stack is released for the next outer call.
-                    bfy().Pop();
-                    if (bfy().Count <= 0)
+                    getCreateDocuRefTagsAsyncStack().Pop();
+                    if (getCreateDocuRefTagsAsyncStack().Count <= 0)
                     {
-                        bfz(null);
+                        setCreateDocuRefTagsAsyncStack(null);
                     }
                 }
             }
@@ -358,20 +358,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bga() == null)
+                    if (getGenerateDocRefTagsAsyncStack() == null)
                     {
-                        bgb(new Stack<int>());
+                        setGenerateDocRefTagsAsyncStack(new Stack<int>());
                     }
-                    bga().Push(0);
+                    getGenerateDocRefTagsAsyncStack().Push(0);
                     TagGenerator_E2CoCHelper.cgo(null, @params, _cacheKey, e, i);
                     return;
                 }
                 finally
                 {
-                    bga().Pop();
-                    if (bga().Count <= 0)
+                    getGenerateDocRefTagsAsyncStack().Pop();
+                    if (getGenerateDocRefTagsAsyncStack().Count <= 0)
                     {
-                        bgb(null);
+                        setGenerateDocRefTagsAsyncStack(null);
                     }
                 }
             }

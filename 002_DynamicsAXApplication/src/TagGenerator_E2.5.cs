@@ -100,21 +100,21 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (bgc() == null)
+                if (getGenerateDocuRefTagsAsyncSingleStack() == null)
                 {
-                    bgd(new Stack<int>());
+                    setGenerateDocuRefTagsAsyncSingleStack(new Stack<int>());
                 }
-                bgc().Push(0);
+                getGenerateDocuRefTagsAsyncSingleStack().Push(0);
                 return TagGenerator_E2CoCHelper.cgp(null, @params, cancellationToken);
             }
             finally
             {
                 // The stack is reset to null once its last entry is popped, so the next top-level
                 // call starts without leftover state.
-                bgc().Pop();
-                if (bgc().Count <= 0)
+                getGenerateDocuRefTagsAsyncSingleStack().Pop();
+                if (getGenerateDocuRefTagsAsyncSingleStack().Count <= 0)
                 {
-                    bgd(null);
+                    setGenerateDocuRefTagsAsyncSingleStack(null);
                 }
             }
         }
@@ -265,19 +265,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (bge() == null)
+                if (getProcessAsyncDataExecutionResultStack() == null)
                 {
-                    bgf(new Stack<int>());
+                    setProcessAsyncDataExecutionResultStack(new Stack<int>());
                 }
-                bge().Push(0);
+                getProcessAsyncDataExecutionResultStack().Push(0);
                 TagGenerator_E2CoCHelper.cgq(null, taskResult);
             }
             finally
             {
-                bge().Pop();
-                if (bge().Count <= 0)
+                getProcessAsyncDataExecutionResultStack().Pop();
+                if (getProcessAsyncDataExecutionResultStack().Count <= 0)
                 {
-                    bgf(null);
+                    setProcessAsyncDataExecutionResultStack(null);
                 }
             }
         }
@@ -358,19 +358,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (bgg() == null)
+                if (getCreateDocTagsAsyncStack() == null)
                 {
-                    bgh(new Stack<int>());
+                    setCreateDocTagsAsyncStack(new Stack<int>());
                 }
-                bgg().Push(0);
+                getCreateDocTagsAsyncStack().Push(0);
                 return TagGenerator_E2CoCHelper.cgr(null, @params, cancellationToken);
             }
             finally
             {
-                bgg().Pop();
-                if (bgg().Count <= 0)
+                getCreateDocTagsAsyncStack().Pop();
+                if (getCreateDocTagsAsyncStack().Count <= 0)
                 {
-                    bgh(null);
+                    setCreateDocTagsAsyncStack(null);
                 }
             }
         }
@@ -489,19 +489,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (bgi() == null)
+                if (getCreateDocTagsAsyncSingleStack() == null)
                 {
-                    bgj(new Stack<int>());
+                    setCreateDocTagsAsyncSingleStack(new Stack<int>());
                 }
-                bgi().Push(0);
+                getCreateDocTagsAsyncSingleStack().Push(0);
                 return TagGenerator_E2CoCHelper.cgs(null, @params, cancellationToken);
             }
             finally
             {
-                bgi().Pop();
-                if (bgi().Count <= 0)
+                getCreateDocTagsAsyncSingleStack().Pop();
+                if (getCreateDocTagsAsyncSingleStack().Count <= 0)
                 {
-                    bgj(null);
+                    setCreateDocTagsAsyncSingleStack(null);
                 }
             }
         }

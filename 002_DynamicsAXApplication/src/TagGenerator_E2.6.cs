@@ -91,23 +91,23 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bgk() == null)
+                    if (getCreateChildDocTagsAsyncSingleStack() == null)
                     {
-                        bgl(new System.Collections.Generic.Stack<int>());
+                        setCreateChildDocTagsAsyncSingleStack(new System.Collections.Generic.Stack<int>());
                     }
 
                     // One entry is pushed for each nested call and popped in the finally block.
                     // The stack is released once the depth reaches zero, even if the call throws.
-                    bgk().Push(0);
+                    getCreateChildDocTagsAsyncSingleStack().Push(0);
                     return TagGenerator_E2.TagGenerator_E2CoCHelper.cgt(null, @params, cancellationToken);
                 }
                 finally
                 {
-                    bgk().Pop();
+                    getCreateChildDocTagsAsyncSingleStack().Pop();
                     
-                    if(bgk().Count <= 0)
+                    if(getCreateChildDocTagsAsyncSingleStack().Count <= 0)
                     {
-                        bgl(null);
+                        setCreateChildDocTagsAsyncSingleStack(null);
                     }
                 }
             }
@@ -345,23 +345,23 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (bgm() == null)
+                    if (getRemoveCopiedDuplicatesStack() == null)
                     {
-                        bgn(new System.Collections.Generic.Stack<int>());
+                        setRemoveCopiedDuplicatesStack(new System.Collections.Generic.Stack<int>());
                     }
 
-                    bgm().Push(0);
+                    getRemoveCopiedDuplicatesStack().Push(0);
                     TagGenerator_E2.TagGenerator_E2CoCHelper.cgu(null, _cursor, _isCopy, useDefaultIsCopy);
                 }
                 finally
                 {
                     // The pop is balanced with the push above, and the stack is dropped at depth
                     // zero so the next top-level call starts fresh.
-                    bgm().Pop();
+                    getRemoveCopiedDuplicatesStack().Pop();
                     
-                    if(bgm().Count <= 0)
+                    if(getRemoveCopiedDuplicatesStack().Count <= 0)
                     {
-                        bgn(null);
+                        setRemoveCopiedDuplicatesStack(null);
                     }
                 }
             }

@@ -275,24 +275,24 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if (null == bgo())
+                if (null == getCreateBaseTagsAsyncStack())
                 {
-                    bgp(new System.Collections.Generic.Stack<int>());
+                    setCreateBaseTagsAsyncStack(new System.Collections.Generic.Stack<int>());
                 }
 
                 // The stack depth counts nested calls on this path; each push is paired with the
                 // pop in finally.
-                bgo().Push(0);
+                getCreateBaseTagsAsyncStack().Push(0);
                 return TagGenerator_E2CoCHelper.cgv(null, @params, cancellationToken);
             }
             finally
             {
                 // The stack is cleared once depth returns to zero, so a later outermost call
                 // starts with a fresh stack.
-                bgo().Pop();
-                if (0 >= bgo().Count)
+                getCreateBaseTagsAsyncStack().Pop();
+                if (0 >= getCreateBaseTagsAsyncStack().Count)
                 {
-                    bgp(null);
+                    setCreateBaseTagsAsyncStack(null);
                 }
             }
         }

@@ -205,20 +205,20 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if (bgq() == null)
+                if (getBaseTableListStack() == null)
                 {
-                    bgr(new Stack<int>());
+                    setBaseTableListStack(new Stack<int>());
                 }
 
-                bgq().Push(0);
+                getBaseTableListStack().Push(0);
                 return TagGenerator_E2.TagGenerator_E2CoCHelper.cgw(null);
             }
             finally
             {
-                bgq().Pop();
-                if (bgq().Count <= 0)
+                getBaseTableListStack().Pop();
+                if (getBaseTableListStack().Count <= 0)
                 {
-                    bgr(null);
+                    setBaseTableListStack(null);
                 }
             }
         }
@@ -603,19 +603,19 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getCalleeDepthStack(string methodName)
         {
-            if (bee == null)
+            if (calleeDepthStacks == null)
             {
-                bee = new Dictionary<string, Stack<int>>();
+                calleeDepthStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> created;
-            if (bee.TryGetValue(methodName, out created))
+            if (calleeDepthStacks.TryGetValue(methodName, out created))
             {
                 return created;
             }
 
             created = new Stack<int>();
-            bee.Add(methodName, created);
+            calleeDepthStacks.Add(methodName, created);
             return created;
         }
 
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
         {
             // Remove is a no-op for unknown names. It assumes getCalleeDepthStack has already
             // created the dictionary.
-            bee.Remove(methodName);
+            calleeDepthStacks.Remove(methodName);
         }
     }
 
@@ -716,50 +716,50 @@ namespace Dynamics.AX.Application
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(TagGenerator_E2).TypeHandle.Value, _slot), _value);
         }
 
-        private static Stack<int> bfm() { return calleeDepthStack1; }
-        private static void bfn(Stack<int> _value) { calleeDepthStack1 = _value; }
+        private static Stack<int> getShouldPropagateTagStack() { return calleeDepthStack1; }
+        private static void setShouldPropagateTagStack(Stack<int> _value) { calleeDepthStack1 = _value; }
 
-        private static Stack<int> bfo() { return calleeDepthStack2; }
-        private static void bfp(Stack<int> _value) { calleeDepthStack2 = _value; }
+        private static Stack<int> getConstructStack() { return calleeDepthStack2; }
+        private static void setConstructStack(Stack<int> _value) { calleeDepthStack2 = _value; }
 
-        private static Stack<int> bfq() { return calleeDepthStack3; }
-        private static void bfr(Stack<int> _value) { calleeDepthStack3 = _value; }
+        private static Stack<int> getGenerateTagsStack() { return calleeDepthStack3; }
+        private static void setGenerateTagsStack(Stack<int> _value) { calleeDepthStack3 = _value; }
 
-        private static Stack<int> bfs() { return calleeDepthStack4; }
-        private static void bft(Stack<int> _value) { calleeDepthStack4 = _value; }
+        private static Stack<int> getCopyTagsFromChildStack() { return calleeDepthStack4; }
+        private static void setCopyTagsFromChildStack(Stack<int> _value) { calleeDepthStack4 = _value; }
 
-        private static Stack<int> bfu() { return calleeDepthStack5; }
-        private static void bfv(Stack<int> _value) { calleeDepthStack5 = _value; }
+        private static Stack<int> getInitializeBaseDocTagsStack() { return calleeDepthStack5; }
+        private static void setInitializeBaseDocTagsStack(Stack<int> _value) { calleeDepthStack5 = _value; }
 
-        private static Stack<int> bfy() { return calleeDepthStackAt(7); }
-        private static void bfz(Stack<int> _value) { calleeDepthStackAt(7, _value); }
+        private static Stack<int> getCreateDocuRefTagsAsyncStack() { return calleeDepthStackAt(7); }
+        private static void setCreateDocuRefTagsAsyncStack(Stack<int> _value) { calleeDepthStackAt(7, _value); }
 
-        private static Stack<int> bga() { return calleeDepthStackAt(8); }
-        private static void bgb(Stack<int> _value) { calleeDepthStackAt(8, _value); }
+        private static Stack<int> getGenerateDocRefTagsAsyncStack() { return calleeDepthStackAt(8); }
+        private static void setGenerateDocRefTagsAsyncStack(Stack<int> _value) { calleeDepthStackAt(8, _value); }
 
-        private static Stack<int> bgc() { return calleeDepthStackAt(9); }
-        private static void bgd(Stack<int> _value) { calleeDepthStackAt(9, _value); }
+        private static Stack<int> getGenerateDocuRefTagsAsyncSingleStack() { return calleeDepthStackAt(9); }
+        private static void setGenerateDocuRefTagsAsyncSingleStack(Stack<int> _value) { calleeDepthStackAt(9, _value); }
 
-        private static Stack<int> bge() { return calleeDepthStackAt(10); }
-        private static void bgf(Stack<int> _value) { calleeDepthStackAt(10, _value); }
+        private static Stack<int> getProcessAsyncDataExecutionResultStack() { return calleeDepthStackAt(10); }
+        private static void setProcessAsyncDataExecutionResultStack(Stack<int> _value) { calleeDepthStackAt(10, _value); }
 
-        private static Stack<int> bgg() { return calleeDepthStackAt(11); }
-        private static void bgh(Stack<int> _value) { calleeDepthStackAt(11, _value); }
+        private static Stack<int> getCreateDocTagsAsyncStack() { return calleeDepthStackAt(11); }
+        private static void setCreateDocTagsAsyncStack(Stack<int> _value) { calleeDepthStackAt(11, _value); }
 
-        private static Stack<int> bgi() { return calleeDepthStackAt(12); }
-        private static void bgj(Stack<int> _value) { calleeDepthStackAt(12, _value); }
+        private static Stack<int> getCreateDocTagsAsyncSingleStack() { return calleeDepthStackAt(12); }
+        private static void setCreateDocTagsAsyncSingleStack(Stack<int> _value) { calleeDepthStackAt(12, _value); }
 
-        private static Stack<int> bgk() { return calleeDepthStackAt(13); }
-        private static void bgl(Stack<int> _value) { calleeDepthStackAt(13, _value); }
+        private static Stack<int> getCreateChildDocTagsAsyncSingleStack() { return calleeDepthStackAt(13); }
+        private static void setCreateChildDocTagsAsyncSingleStack(Stack<int> _value) { calleeDepthStackAt(13, _value); }
 
-        private static Stack<int> bgm() { return calleeDepthStackAt(14); }
-        private static void bgn(Stack<int> _value) { calleeDepthStackAt(14, _value); }
+        private static Stack<int> getRemoveCopiedDuplicatesStack() { return calleeDepthStackAt(14); }
+        private static void setRemoveCopiedDuplicatesStack(Stack<int> _value) { calleeDepthStackAt(14, _value); }
 
-        private static Stack<int> bgo() { return calleeDepthStackAt(15); }
-        private static void bgp(Stack<int> _value) { calleeDepthStackAt(15, _value); }
+        private static Stack<int> getCreateBaseTagsAsyncStack() { return calleeDepthStackAt(15); }
+        private static void setCreateBaseTagsAsyncStack(Stack<int> _value) { calleeDepthStackAt(15, _value); }
 
-        private static Stack<int> bgq() { return calleeDepthStackAt(16); }
-        private static void bgr(Stack<int> _value) { calleeDepthStackAt(16, _value); }
+        private static Stack<int> getBaseTableListStack() { return calleeDepthStackAt(16); }
+        private static void setBaseTableListStack(Stack<int> _value) { calleeDepthStackAt(16, _value); }
 
         private static Stack<int> bgs() { return calleeDepthStackAt(17); }
         private static void bgt(Stack<int> _value) { calleeDepthStackAt(17, _value); }
@@ -767,7 +767,7 @@ namespace Dynamics.AX.Application
         private static Stack<int> bgu() { return calleeDepthStackAt(18); }
         private static void bgv(Stack<int> _value) { calleeDepthStackAt(18, _value); }
 
-        private Stack<int> bfk(string _methodName) { return this.getCalleeDepthStack(_methodName); }
-        private void bfl(string _methodName) { this.clearCalleeDepthStack(_methodName); }
+        private Stack<int> getCocStack(string _methodName) { return this.getCalleeDepthStack(_methodName); }
+        private void removeCocStack(string _methodName) { this.clearCalleeDepthStack(_methodName); }
     }
 }

@@ -843,7 +843,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool shouldPropagateTag(TagGenerator_E2 instance, Common _from, Common _to, bool _docuCopy)
             {
-                Stack<int> p_basicDelegateCallState = TagGenerator_E2.bfm();
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.getShouldPropagateTagStack();
                 if (p_basicDelegateCallState != null && shouldPropagateTagList != null && p_basicDelegateCallState.Count != 0)
                 {
                     int p_index = p_basicDelegateCallState.Peek();
@@ -1074,7 +1074,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static TagGenerator_E2 construct(TagGenerator_E2 instance, Common _cursor, bool _isDocuCopy, bool _useDefaultIsDocuCopy)
             {
-                Stack<int> p_basicDelegateCallState = TagGenerator_E2.bfo();
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.getConstructStack();
                 if (p_basicDelegateCallState != null && constructList != null && p_basicDelegateCallState.Count != 0)
                 {
                     int p_index = p_basicDelegateCallState.Peek();
@@ -1092,7 +1092,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void GenerateTags(TagGenerator_E2 instance, Common _cursor, bool _isDocuCopy, bool _skipUpdate, bool _useDefaultIsDocuCopy, bool _useDefaultSkipUpdate)
             {
-                Stack<int> p_basicDelegateCallState = TagGenerator_E2.bfq();
+                Stack<int> p_basicDelegateCallState = TagGenerator_E2.getGenerateTagsStack();
                 if (p_basicDelegateCallState != null && GenerateTagsList != null && p_basicDelegateCallState.Count != 0)
                 {
                     int p_index = p_basicDelegateCallState.Peek();
@@ -1204,19 +1204,19 @@ namespace Dynamics.AX.Application
 
         private Stack<int> _basicDelegateCallState(string _methodName) { return this.getCalleeDepthStack(_methodName); }
 
-        private static Stack<int> CopyTagsFromChildCallState() { return bfs(); }
-        private static Stack<int> initializeBaseDocTagsCallState() { return bfu(); }
+        private static Stack<int> CopyTagsFromChildCallState() { return getCopyTagsFromChildStack(); }
+        private static Stack<int> initializeBaseDocTagsCallState() { return getInitializeBaseDocTagsStack(); }
         private static Stack<int> initializeCursorDocTagsCallState() { return calleeDepthStack6; }
-        private static Stack<int> createDocuRefTagsAsyncCallState() { return bfy(); }
-        private static Stack<int> generateDocRefTagsAsyncCallState() { return bga(); }
-        private static Stack<int> generateDocuRefTagsAsyncSingleCallState() { return bgc(); }
-        private static Stack<int> processAsyncDataExecutionResultCallState() { return bge(); }
-        private static Stack<int> createDocTagsAsyncCallState() { return bgg(); }
-        private static Stack<int> createDocTagsAsyncSingleCallState() { return bgi(); }
-        private static Stack<int> createChildDocTagsAsyncSingleCallState() { return bgk(); }
-        private static Stack<int> removeCopiedDuplicatesCallState() { return bgm(); }
-        private static Stack<int> createBaseTagsAsyncCallState() { return bgo(); }
-        private static Stack<int> baseTableListCallState() { return bgq(); }
+        private static Stack<int> createDocuRefTagsAsyncCallState() { return getCreateDocuRefTagsAsyncStack(); }
+        private static Stack<int> generateDocRefTagsAsyncCallState() { return getGenerateDocRefTagsAsyncStack(); }
+        private static Stack<int> generateDocuRefTagsAsyncSingleCallState() { return getGenerateDocuRefTagsAsyncSingleStack(); }
+        private static Stack<int> processAsyncDataExecutionResultCallState() { return getProcessAsyncDataExecutionResultStack(); }
+        private static Stack<int> createDocTagsAsyncCallState() { return getCreateDocTagsAsyncStack(); }
+        private static Stack<int> createDocTagsAsyncSingleCallState() { return getCreateDocTagsAsyncSingleStack(); }
+        private static Stack<int> createChildDocTagsAsyncSingleCallState() { return getCreateChildDocTagsAsyncSingleStack(); }
+        private static Stack<int> removeCopiedDuplicatesCallState() { return getRemoveCopiedDuplicatesStack(); }
+        private static Stack<int> createBaseTagsAsyncCallState() { return getCreateBaseTagsAsyncStack(); }
+        private static Stack<int> baseTableListCallState() { return getBaseTableListStack(); }
         private static Stack<int> defaultFeaturesCallState() { return bgs(); }
         private static Stack<int> initializeFeatureTableCallState() { return bgu(); }
 

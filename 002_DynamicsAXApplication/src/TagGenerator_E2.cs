@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate createEcoResProductRelationsPreHandler;
         public static XppPrePostDelegate createEcoResProductRelationsPostHandler;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> bee;
+        private Dictionary<string, Stack<int>> calleeDepthStacks;
 
         [DebuggerHidden]
         public TagGenerator_E2()
@@ -129,16 +129,16 @@ namespace Dynamics.AX.Application
             {
                 // The per-call stack is created lazily on the first nesting level and dropped when
                 // the last level pops, so an idle class holds no stack.
-                if (bfm() == null) bfn(new Stack<int>());
-                bfm().Push(0);
+                if (getShouldPropagateTagStack() == null) setShouldPropagateTagStack(new Stack<int>());
+                getShouldPropagateTagStack().Push(0);
                 return TagGenerator_E2.TagGenerator_E2CoCHelper.cfw(null, _from, _to, _docuCopy);
             }
             finally
             {
                 // Popping in finally keeps the depth balanced even when a chain-of-command
                 // extension throws.
-                bfm().Pop();
-                if (bfm().Count <= 0) bfn(null);
+                getShouldPropagateTagStack().Pop();
+                if (getShouldPropagateTagStack().Count <= 0) setShouldPropagateTagStack(null);
             }
         }
 
@@ -247,14 +247,14 @@ namespace Dynamics.AX.Application
             {
                 // The counter is keyed by method name, so nested calls of the same method share
                 // one depth stack; it is released only when the depth returns to zero.
-                eventCallCounter = bfk("parmisDocuCopy");
+                eventCallCounter = getCocStack("parmisDocuCopy");
                 eventCallCounter.Push(0);
                 return TagGenerator_E2.TagGenerator_E2CoCHelper.cfx(this, _isDocuCopy, _setIsDocuCopy);
             }
             finally
             {
                 eventCallCounter.Pop();
-                if (eventCallCounter.Count <= 0) bfl("parmisDocuCopy");
+                if (eventCallCounter.Count <= 0) removeCocStack("parmisDocuCopy");
             }
         }
 
@@ -319,14 +319,14 @@ namespace Dynamics.AX.Application
             Stack<int> eventCallCounter = default(Stack<int>);
             try
             {
-                eventCallCounter = bfk("parmCursor");
+                eventCallCounter = getCocStack("parmCursor");
                 eventCallCounter.Push(0);
                 return TagGenerator_E2.TagGenerator_E2CoCHelper.cfy(this, _cursor);
             }
             finally
             {
                 eventCallCounter.Pop();
-                if (eventCallCounter.Count <= 0) bfl("parmCursor");
+                if (eventCallCounter.Count <= 0) removeCocStack("parmCursor");
             }
         }
 
@@ -405,14 +405,14 @@ namespace Dynamics.AX.Application
             Stack<int> eventCallCounter = default(Stack<int>);
             try
             {
-                eventCallCounter = bfk("initCursor");
+                eventCallCounter = getCocStack("initCursor");
                 eventCallCounter.Push(0);
                 TagGenerator_E2.TagGenerator_E2CoCHelper.cfz(this);
             }
             finally
             {
                 eventCallCounter.Pop();
-                if (eventCallCounter.Count <= 0) bfl("initCursor");
+                if (eventCallCounter.Count <= 0) removeCocStack("initCursor");
             }
         }
 
@@ -483,14 +483,14 @@ namespace Dynamics.AX.Application
             Stack<int> eventCallCounter = default(Stack<int>);
             try
             {
-                eventCallCounter = bfk("isDocumentLink");
+                eventCallCounter = getCocStack("isDocumentLink");
                 eventCallCounter.Push(0);
                 return TagGenerator_E2.TagGenerator_E2CoCHelper.cga(this);
             }
             finally
             {
                 eventCallCounter.Pop();
-                if (eventCallCounter.Count <= 0) bfl("isDocumentLink");
+                if (eventCallCounter.Count <= 0) removeCocStack("isDocumentLink");
             }
         }
 
@@ -545,14 +545,14 @@ namespace Dynamics.AX.Application
             Stack<int> eventCallCounter = default(Stack<int>);
             try
             {
-                eventCallCounter = bfk("createRelations");
+                eventCallCounter = getCocStack("createRelations");
                 eventCallCounter.Push(0);
                 TagGenerator_E2.TagGenerator_E2CoCHelper.cgb(this);
             }
             finally
             {
                 eventCallCounter.Pop();
-                if (eventCallCounter.Count <= 0) bfl("createRelations");
+                if (eventCallCounter.Count <= 0) removeCocStack("createRelations");
             }
         }
 
@@ -602,14 +602,14 @@ namespace Dynamics.AX.Application
             Stack<int> eventCallCounter = default(Stack<int>);
             try
             {
-                eventCallCounter = bfk("copyTagRelations");
+                eventCallCounter = getCocStack("copyTagRelations");
                 eventCallCounter.Push(0);
                 TagGenerator_E2.TagGenerator_E2CoCHelper.cgc(this);
             }
             finally
             {
                 eventCallCounter.Pop();
-                if (eventCallCounter.Count <= 0) bfl("copyTagRelations");
+                if (eventCallCounter.Count <= 0) removeCocStack("copyTagRelations");
             }
         }
 

@@ -598,8 +598,8 @@ public partial class TagGenerator_E2 : XppObjectBase
     {
         if (TagGenerator_E2CoCHelper.createVendTableRelationsList.Count <= 0)
         {
-            // With no wrappers registered, bes is called directly instead of a named Impl method.
-            bes(_vendTable);
+            // With no wrappers registered, createVendTableRelationsImpl is called directly.
+            createVendTableRelationsImpl(_vendTable);
             return;
         }
         Stack<int> callDepth = null;

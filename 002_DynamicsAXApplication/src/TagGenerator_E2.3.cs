@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         private const int OperatorEqual = 18;
         private const int OperatorAnd = 13;
 
-        public void bes(VendTable _vendTable)
+        public void createVendTableRelationsImpl(VendTable _vendTable)
         {
             // The new tag's RecId is linked through this.cursor, not through _vendTable, so the
             // generator's cursor must already point at the record to link.

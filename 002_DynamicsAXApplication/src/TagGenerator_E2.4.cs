@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Chain-of-command entry point. When extensions are registered, the call goes through
         /// them, and the counter stack tracks nesting so it can be dropped at depth zero. Otherwise
-        /// the base logic in bew runs.
+        /// the base logic in createDocuRefTagsAsyncCore runs.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            bew(@params, _cacheKey, e, i);
+            createDocuRefTagsAsyncCore(@params, _cacheKey, e, i);
         }
 
         [DebuggerHidden]
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static void bew(object[] @params, string _cacheKey, bool e = true, bool i = true)
+        public static void createDocuRefTagsAsyncCore(object[] @params, string _cacheKey, bool e = true, bool i = true)
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Chain-of-command entry point with the same defaulting and nesting rules as
-        /// createDocuRefTagsAsync. The base logic is in bex.
+        /// createDocuRefTagsAsync. The base logic is in generateDocRefTagsAsyncCore.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            bex(@params, _cacheKey, e, i);
+            generateDocRefTagsAsyncCore(@params, _cacheKey, e, i);
         }
 
         [DebuggerHidden]

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_TagGenerator_E2.xpp", @"Dynamics.AX.Application.TagGenerator_E2::createChildDocuRefTagsAsync", (System.UInt32)(639));
             // With default parameters @params becomes an empty container. The background run still
-            // starts, but bfc does no work for an empty container.
+            // starts, but createChildDocTagsAsyncSingleCore does no work for an empty container.
             if (useDefaultParams)
             {
                 @params = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
         public static object[] createChildDocTagsAsyncSingle([System.Runtime.InteropServices.In()] object[] @params, [System.Runtime.InteropServices.In()] System.Threading.CancellationToken cancellationToken)
         {
             // When entries are registered in createChildDocTagsAsyncSingleList, the call goes
-            // through cgt. Otherwise it goes straight to bfc.
+            // through cgt. Otherwise it goes straight to createChildDocTagsAsyncSingleCore.
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.createChildDocTagsAsyncSingleList.Count > 0)
             {
                 try
@@ -113,11 +113,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return TagGenerator_E2.bfc(@params, cancellationToken);
+                return TagGenerator_E2.createChildDocTagsAsyncSingleCore(@params, cancellationToken);
             }
         }
         
-        public static object[] bfc([System.Runtime.InteropServices.In()] object[] @params, [System.Runtime.InteropServices.In()] System.Threading.CancellationToken cancellationToken)
+        public static object[] createChildDocTagsAsyncSingleCore([System.Runtime.InteropServices.In()] object[] @params, [System.Runtime.InteropServices.In()] System.Threading.CancellationToken cancellationToken)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs @__xpp_args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             int lcount = default(int);
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                TagGenerator_E2.bfd(_cursor, _isCopy, useDefaultIsCopy);
+                TagGenerator_E2.removeCopiedDuplicatesCore(_cursor, _isCopy, useDefaultIsCopy);
             }
         }
         

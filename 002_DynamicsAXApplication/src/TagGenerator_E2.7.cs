@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public static void bfd([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Common _cursor, [System.Runtime.InteropServices.InAttribute()] bool _isCopy, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public static void removeCopiedDuplicatesCore([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Common _cursor, [System.Runtime.InteropServices.InAttribute()] bool _isCopy, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default;
             bool publisherScopeEntered = false;
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
             // With no extension registered in the list, the base implementation runs directly.
             if (0 >= TagGenerator_E2CoCHelper.createBaseTagsAsyncList.Count)
             {
-                return bfe(@params, cancellationToken);
+                return createBaseTagsAsyncBody(@params, cancellationToken);
             }
 
             try

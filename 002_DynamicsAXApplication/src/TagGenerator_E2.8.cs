@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
         /// concurrent callers from running the loop at the same moment. The result is a container
         /// holding one message string.
         /// </summary>
-        public static object[] bfe([In] object[] @params, [In] CancellationToken cancellationToken)
+        public static object[] createBaseTagsAsyncBody([In] object[] @params, [In] CancellationToken cancellationToken)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             Exception chainedException = null;

@@ -855,7 +855,7 @@ namespace Dynamics.AX.Application
                         return p_delegate.Invoke(_from, _to, _docuCopy);
                     }
                 }
-                return TagGenerator_E2.bef(_from, _to, _docuCopy);
+                return TagGenerator_E2.shouldPropagateTagImpl(_from, _to, _docuCopy);
             }
 
             [DebuggerHidden]
@@ -885,7 +885,7 @@ namespace Dynamics.AX.Application
                         p_basicDelegateCallState.Push(num);
                     }
                 }
-                return instance.beg(_isDocuCopy, _setIsDocuCopy);
+                return instance.parmisDocuCopyImpl(_isDocuCopy, _setIsDocuCopy);
             }
 
             [DebuggerHidden]
@@ -915,7 +915,7 @@ namespace Dynamics.AX.Application
                         p_basicDelegateCallState.Push(num);
                     }
                 }
-                return instance.beh(_cursor);
+                return instance.parmCursorImpl(_cursor);
             }
 
             [DebuggerHidden]
@@ -946,7 +946,7 @@ namespace Dynamics.AX.Application
                         p_basicDelegateCallState.Push(num);
                     }
                 }
-                instance.bei();
+                instance.initCursorImpl();
             }
 
             [DebuggerHidden]
@@ -976,7 +976,7 @@ namespace Dynamics.AX.Application
                         p_basicDelegateCallState.Push(num);
                     }
                 }
-                return instance.bej();
+                return instance.isDocumentLinkImpl();
             }
 
             [DebuggerHidden]
@@ -1007,7 +1007,7 @@ namespace Dynamics.AX.Application
                         p_basicDelegateCallState.Push(num);
                     }
                 }
-                instance.bek();
+                instance.createRelationsImpl();
             }
 
             [DebuggerHidden]
@@ -1038,7 +1038,7 @@ namespace Dynamics.AX.Application
                         p_basicDelegateCallState.Push(num);
                     }
                 }
-                instance.bel();
+                instance.copyTagRelationsImpl();
             }
 
             [DebuggerHidden]
@@ -1223,18 +1223,18 @@ namespace Dynamics.AX.Application
         private static void CopyTagsFromChildOriginal(Common _cursor) { CopyTagsFromChildImpl(_cursor); }
         private void createDocRelationsOriginal() { this.createDocRelationsImpl(); }
         private void createCustTableRelationsOriginal(CustTable _custTable) { this.createCustTableRelationsImpl(_custTable); }
-        private void createVendTableRelationsOriginal(VendTable _vendTable) { this.bes(_vendTable); }
+        private void createVendTableRelationsOriginal(VendTable _vendTable) { this.createVendTableRelationsImpl(_vendTable); }
         private void createProjTableRelationsOriginal(ProjTable _projTable) { this.createProjTableRelations(_projTable); }
         private static void initializeCursorDocTagsOriginal(Common _cursor) { initializeCursorDocTags(_cursor); }
-        private static void createDocuRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool e, bool i) { bew(@params, _cacheKey, e, i); }
-        private static void generateDocRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool e, bool i) { bex(@params, _cacheKey, e, i); }
+        private static void createDocuRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool e, bool i) { createDocuRefTagsAsyncCore(@params, _cacheKey, e, i); }
+        private static void generateDocRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool e, bool i) { generateDocRefTagsAsyncCore(@params, _cacheKey, e, i); }
         private static object[] generateDocuRefTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return generateDocuRefTagsAsyncSingleCore(@params, cancellationToken); }
         private static void processAsyncDataExecutionResultOriginal(AsyncTaskResult taskResult) { processAsyncDataExecutionResultCore(taskResult); }
         private static object[] createDocTagsAsyncOriginal(object[] @params, CancellationToken cancellationToken) { return createDocTagsAsyncCore(@params, cancellationToken); }
         private static object[] createDocTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return createDocTagsAsyncSingleCore(@params, cancellationToken); }
-        private static object[] createChildDocTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return bfc(@params, cancellationToken); }
-        private static void removeCopiedDuplicatesOriginal(Common _cursor, bool _isCopy, bool e) { bfd(_cursor, _isCopy, e); }
-        private static object[] createBaseTagsAsyncOriginal(object[] @params, CancellationToken cancellationToken) { return bfe(@params, cancellationToken); }
+        private static object[] createChildDocTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return createChildDocTagsAsyncSingleCore(@params, cancellationToken); }
+        private static void removeCopiedDuplicatesOriginal(Common _cursor, bool _isCopy, bool e) { removeCopiedDuplicatesCore(_cursor, _isCopy, e); }
+        private static object[] createBaseTagsAsyncOriginal(object[] @params, CancellationToken cancellationToken) { return createBaseTagsAsyncBody(@params, cancellationToken); }
         private static List baseTableListOriginal() { return baseTableListBody(); }
         private static Map defaultFeaturesOriginal() { return defaultFeaturesBody(); }
         private static void initializeFeatureTableOriginal() { initializeFeatureTableBody(); }

@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
             // directly and the call-depth bookkeeping is skipped.
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.shouldPropagateTagList.Count <= 0)
             {
-                return bef(_from, _to, _docuCopy);
+                return shouldPropagateTagImpl(_from, _to, _docuCopy);
             }
 
             try
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool bef([In] Common _from, [In] Common _to, [In] bool _docuCopy)
+        public static bool shouldPropagateTagImpl([In] Common _from, [In] Common _to, [In] bool _docuCopy)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool flag = default(bool);
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.parmisDocuCopyList.Count <= 0)
             {
-                return beg(_isDocuCopy, _setIsDocuCopy);
+                return parmisDocuCopyImpl(_isDocuCopy, _setIsDocuCopy);
             }
 
             Stack<int> eventCallCounter = default(Stack<int>);
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public bool beg([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _setIsDocuCopy)
+        public bool parmisDocuCopyImpl([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _setIsDocuCopy)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool flag = default(bool);
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.parmCursorList.Count <= 0)
             {
-                return beh(_cursor);
+                return parmCursorImpl(_cursor);
             }
 
             Stack<int> eventCallCounter = default(Stack<int>);
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public Common beh([In] Common _cursor)
+        public Common parmCursorImpl([In] Common _cursor)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool flag = default(bool);
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.initCursorList.Count <= 0)
             {
-                bei();
+                initCursorImpl();
                 return;
             }
 
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void bei()
+        public void initCursorImpl()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool flag = default(bool);
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.isDocumentLinkList.Count <= 0)
             {
-                return bej();
+                return isDocumentLinkImpl();
             }
 
             Stack<int> eventCallCounter = default(Stack<int>);
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public bool bej()
+        public bool isDocumentLinkImpl()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool flag = default(bool);
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.createRelationsList.Count <= 0)
             {
-                bek();
+                createRelationsImpl();
                 return;
             }
 
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void bek()
+        public void createRelationsImpl()
         {
             bool flag = default(bool);
             XppPrePostArgs args = default(XppPrePostArgs);
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
         {
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.copyTagRelationsList.Count <= 0)
             {
-                bel();
+                copyTagRelationsImpl();
                 return;
             }
 
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void bel()
+        public void copyTagRelationsImpl()
         {
             bool flag = default(bool);
             XppPrePostArgs args = default(XppPrePostArgs);

@@ -28,7 +28,7 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             callDepth = getCocStack("parmTagDefinition");
             callDepth.Push(0);
-            return TagGenerator_E2CoCHelper.cgd(this, _tagDefinition, _useDefaultTagDefinition);
+            return TagGenerator_E2CoCHelper.nextParmTagDefinition(this, _tagDefinition, _useDefaultTagDefinition);
         }
         finally
         {
@@ -112,7 +112,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 setConstructStack(new Stack<int>());
             }
             getConstructStack().Push(0);
-            return TagGenerator_E2CoCHelper.cge(null, _cursor, _isDocuCopy, _useDefaultIsDocuCopy);
+            return TagGenerator_E2CoCHelper.nextConstruct(null, _cursor, _isDocuCopy, _useDefaultIsDocuCopy);
         }
         finally
         {
@@ -219,7 +219,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 setGenerateTagsStack(new Stack<int>());
             }
             getGenerateTagsStack().Push(0);
-            TagGenerator_E2CoCHelper.cgf(null, _cursor, _isDocuCopy, _skipUpdate, _useDefaultIsDocuCopy, _useDefaultSkipUpdate);
+            TagGenerator_E2CoCHelper.nextGenerateTags(null, _cursor, _isDocuCopy, _skipUpdate, _useDefaultIsDocuCopy, _useDefaultSkipUpdate);
         }
         finally
         {
@@ -406,7 +406,7 @@ public partial class TagGenerator_E2 : XppObjectBase
                 setCopyTagsFromChildStack(new Stack<int>());
             }
             getCopyTagsFromChildStack().Push(0);
-            TagGenerator_E2CoCHelper.cgg(null, _cursor);
+            TagGenerator_E2CoCHelper.nextCopyTagsFromChild(null, _cursor);
         }
         finally
         {
@@ -483,7 +483,7 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             callDepth = getCocStack("createDocRelations");
             callDepth.Push(0);
-            TagGenerator_E2CoCHelper.cgh(this);
+            TagGenerator_E2CoCHelper.nextCreateDocRelations(this);
         }
         finally
         {
@@ -541,7 +541,7 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             callDepth = getCocStack("createCustTableRelations");
             callDepth.Push(0);
-            TagGenerator_E2CoCHelper.cgi(this, _custTable);
+            TagGenerator_E2CoCHelper.nextCreateCustTableRelations(this, _custTable);
         }
         finally
         {
@@ -607,7 +607,7 @@ public partial class TagGenerator_E2 : XppObjectBase
         {
             callDepth = getCocStack("createVendTableRelations");
             callDepth.Push(0);
-            TagGenerator_E2CoCHelper.cgj(this, _vendTable);
+            TagGenerator_E2CoCHelper.nextCreateVendTableRelations(this, _vendTable);
         }
         finally
         {

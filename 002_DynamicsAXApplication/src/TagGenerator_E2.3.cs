@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                         setInitializeBaseDocTagsStack(new System.Collections.Generic.Stack<int>());
                     }
                     getInitializeBaseDocTagsStack().Push(0);
-                    TagGenerator_E2CoCHelper.cgl(null, _fromScratch, _docRef, false, false);
+                    TagGenerator_E2CoCHelper.nextInitializeBaseDocTags(null, _fromScratch, _docRef, false, false);
                     return;
                 }
                 finally

@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                         setCreateDocuRefTagsAsyncStack(new Stack<int>());
                     }
                     getCreateDocuRefTagsAsyncStack().Push(0);
-                    TagGenerator_E2CoCHelper.cgn(null, @params, _cacheKey, e, i);
+                    TagGenerator_E2CoCHelper.nextCreateDocuRefTagsAsync(null, @params, _cacheKey, e, i);
                     return;
                 }
                 finally
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                         setGenerateDocRefTagsAsyncStack(new Stack<int>());
                     }
                     getGenerateDocRefTagsAsyncStack().Push(0);
-                    TagGenerator_E2CoCHelper.cgo(null, @params, _cacheKey, e, i);
+                    TagGenerator_E2CoCHelper.nextGenerateDocRefTagsAsync(null, @params, _cacheKey, e, i);
                     return;
                 }
                 finally

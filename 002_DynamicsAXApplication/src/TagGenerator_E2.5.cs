@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                     setGenerateDocuRefTagsAsyncSingleStack(new Stack<int>());
                 }
                 getGenerateDocuRefTagsAsyncSingleStack().Push(0);
-                return TagGenerator_E2CoCHelper.cgp(null, @params, cancellationToken);
+                return TagGenerator_E2CoCHelper.nextGenerateDocuRefTagsAsyncSingle(null, @params, cancellationToken);
             }
             finally
             {
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                     setProcessAsyncDataExecutionResultStack(new Stack<int>());
                 }
                 getProcessAsyncDataExecutionResultStack().Push(0);
-                TagGenerator_E2CoCHelper.cgq(null, taskResult);
+                TagGenerator_E2CoCHelper.nextProcessAsyncDataExecutionResult(null, taskResult);
             }
             finally
             {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     setCreateDocTagsAsyncStack(new Stack<int>());
                 }
                 getCreateDocTagsAsyncStack().Push(0);
-                return TagGenerator_E2CoCHelper.cgr(null, @params, cancellationToken);
+                return TagGenerator_E2CoCHelper.nextCreateDocTagsAsync(null, @params, cancellationToken);
             }
             finally
             {
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
                     setCreateDocTagsAsyncSingleStack(new Stack<int>());
                 }
                 getCreateDocTagsAsyncSingleStack().Push(0);
-                return TagGenerator_E2CoCHelper.cgs(null, @params, cancellationToken);
+                return TagGenerator_E2CoCHelper.nextCreateDocTagsAsyncSingle(null, @params, cancellationToken);
             }
             finally
             {

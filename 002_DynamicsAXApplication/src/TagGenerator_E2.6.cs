@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
         public static object[] createChildDocTagsAsyncSingle([System.Runtime.InteropServices.In()] object[] @params, [System.Runtime.InteropServices.In()] System.Threading.CancellationToken cancellationToken)
         {
             // When entries are registered in createChildDocTagsAsyncSingleList, the call goes
-            // through cgt. Otherwise it goes straight to createChildDocTagsAsyncSingleCore.
+            // through nextCreateChildDocTagsAsyncSingle. Otherwise it goes straight to createChildDocTagsAsyncSingleCore.
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.createChildDocTagsAsyncSingleList.Count > 0)
             {
                 try
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                     // One entry is pushed for each nested call and popped in the finally block.
                     // The stack is released once the depth reaches zero, even if the call throws.
                     getCreateChildDocTagsAsyncSingleStack().Push(0);
-                    return TagGenerator_E2.TagGenerator_E2CoCHelper.cgt(null, @params, cancellationToken);
+                    return TagGenerator_E2.TagGenerator_E2CoCHelper.nextCreateChildDocTagsAsyncSingle(null, @params, cancellationToken);
                 }
                 finally
                 {
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                     }
 
                     getRemoveCopiedDuplicatesStack().Push(0);
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.cgu(null, _cursor, _isCopy, useDefaultIsCopy);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.nextRemoveCopiedDuplicates(null, _cursor, _isCopy, useDefaultIsCopy);
                 }
                 finally
                 {

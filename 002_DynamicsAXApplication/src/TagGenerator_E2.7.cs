@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                 // The stack depth counts nested calls on this path; each push is paired with the
                 // pop in finally.
                 getCreateBaseTagsAsyncStack().Push(0);
-                return TagGenerator_E2CoCHelper.cgv(null, @params, cancellationToken);
+                return TagGenerator_E2CoCHelper.nextCreateBaseTagsAsync(null, @params, cancellationToken);
             }
             finally
             {

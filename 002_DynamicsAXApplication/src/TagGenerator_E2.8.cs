@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                 }
 
                 getBaseTableListStack().Push(0);
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.cgw(null);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.nextBaseTableList(null);
             }
             finally
             {
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
             {
                 calleeDepth = getCalleeDepthStack("createInventTableRelations");
                 calleeDepth.Push(0);
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cgz(this, _inventTable);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.nextCreateInventTableRelations(this, _inventTable);
             }
             finally
             {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             {
                 calleeDepth = getCalleeDepthStack("createEcoResProductRelations");
                 calleeDepth.Push(0);
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cha(this, _ecoresProduct);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.nextCreateEcoResProductRelations(this, _ecoresProduct);
             }
             finally
             {

@@ -1109,79 +1109,79 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static bool cfw(TagGenerator_E2 instance, Common a0, Common a1, bool a2) { return shouldPropagateTag(instance, a0, a1, a2); }
+            public static bool nextShouldPropagateTag(TagGenerator_E2 instance, Common a0, Common a1, bool a2) { return shouldPropagateTag(instance, a0, a1, a2); }
 
             [DebuggerHidden]
-            public static bool cfx(TagGenerator_E2 instance, bool a0, bool a1) { return parmisDocuCopy(instance, a0, a1); }
+            public static bool nextParmisDocuCopy(TagGenerator_E2 instance, bool a0, bool a1) { return parmisDocuCopy(instance, a0, a1); }
 
             [DebuggerHidden]
-            public static Common cfy(TagGenerator_E2 instance, Common a0) { return parmCursor(instance, a0); }
+            public static Common nextParmCursor(TagGenerator_E2 instance, Common a0) { return parmCursor(instance, a0); }
 
             [DebuggerHidden]
-            public static void cfz(TagGenerator_E2 instance) { initCursor(instance); }
+            public static void nextInitCursor(TagGenerator_E2 instance) { initCursor(instance); }
 
             [DebuggerHidden]
-            public static bool cga(TagGenerator_E2 instance) { return isDocumentLink(instance); }
+            public static bool nextIsDocumentLink(TagGenerator_E2 instance) { return isDocumentLink(instance); }
 
             [DebuggerHidden]
-            public static void cgb(TagGenerator_E2 instance) { createRelations(instance); }
+            public static void nextCreateRelations(TagGenerator_E2 instance) { createRelations(instance); }
 
             [DebuggerHidden]
-            public static void cgc(TagGenerator_E2 instance) { copyTagRelations(instance); }
+            public static void nextCopyTagRelations(TagGenerator_E2 instance) { copyTagRelations(instance); }
 
             [DebuggerHidden]
-            public static TagDefinition_E2 cgd(TagGenerator_E2 instance, TagDefinition_E2 a0, bool a1) { return parmTagDefinition(instance, a0, a1); }
+            public static TagDefinition_E2 nextParmTagDefinition(TagGenerator_E2 instance, TagDefinition_E2 a0, bool a1) { return parmTagDefinition(instance, a0, a1); }
 
             [DebuggerHidden]
-            public static TagGenerator_E2 cge(TagGenerator_E2 instance, Common a0, bool a1, bool a2) { return construct(instance, a0, a1, a2); }
+            public static TagGenerator_E2 nextConstruct(TagGenerator_E2 instance, Common a0, bool a1, bool a2) { return construct(instance, a0, a1, a2); }
 
             [DebuggerHidden]
-            public static void cgf(TagGenerator_E2 instance, Common a0, bool a1, bool a2, bool a3, bool a4) { GenerateTags(instance, a0, a1, a2, a3, a4); }
+            public static void nextGenerateTags(TagGenerator_E2 instance, Common a0, bool a1, bool a2, bool a3, bool a4) { GenerateTags(instance, a0, a1, a2, a3, a4); }
 
             [DebuggerHidden]
-            public static void cgg(TagGenerator_E2 instance, Common a0) { CopyTagsFromChild(instance, a0); }
+            public static void nextCopyTagsFromChild(TagGenerator_E2 instance, Common a0) { CopyTagsFromChild(instance, a0); }
 
             [DebuggerHidden]
-            public static void cgh(TagGenerator_E2 instance) { createDocRelations(instance); }
+            public static void nextCreateDocRelations(TagGenerator_E2 instance) { createDocRelations(instance); }
 
             [DebuggerHidden]
-            public static void cgi(TagGenerator_E2 instance, CustTable a0) { createCustTableRelations(instance, a0); }
+            public static void nextCreateCustTableRelations(TagGenerator_E2 instance, CustTable a0) { createCustTableRelations(instance, a0); }
 
             [DebuggerHidden]
-            public static void cgj(TagGenerator_E2 instance, VendTable a0) { createVendTableRelations(instance, a0); }
+            public static void nextCreateVendTableRelations(TagGenerator_E2 instance, VendTable a0) { createVendTableRelations(instance, a0); }
 
             [DebuggerHidden]
-            public static void cgl(TagGenerator_E2 instance, bool a0, bool a1, bool a2, bool a3) { initializeBaseDocTags(instance, a0, a1, a2, a3); }
+            public static void nextInitializeBaseDocTags(TagGenerator_E2 instance, bool a0, bool a1, bool a2, bool a3) { initializeBaseDocTags(instance, a0, a1, a2, a3); }
 
             [DebuggerHidden]
-            public static void cgn(TagGenerator_E2 instance, object[] a0, string a1, bool a2, bool a3) { createDocuRefTagsAsync(instance, a0, a1, a2, a3); }
+            public static void nextCreateDocuRefTagsAsync(TagGenerator_E2 instance, object[] a0, string a1, bool a2, bool a3) { createDocuRefTagsAsync(instance, a0, a1, a2, a3); }
 
             [DebuggerHidden]
-            public static void cgo(TagGenerator_E2 instance, object[] a0, string a1, bool a2, bool a3) { generateDocRefTagsAsync(instance, a0, a1, a2, a3); }
+            public static void nextGenerateDocRefTagsAsync(TagGenerator_E2 instance, object[] a0, string a1, bool a2, bool a3) { generateDocRefTagsAsync(instance, a0, a1, a2, a3); }
 
             [DebuggerHidden]
-            public static object[] cgp(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return generateDocuRefTagsAsyncSingle(instance, a0, a1); }
+            public static object[] nextGenerateDocuRefTagsAsyncSingle(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return generateDocuRefTagsAsyncSingle(instance, a0, a1); }
 
             [DebuggerHidden]
-            public static void cgq(TagGenerator_E2 instance, AsyncTaskResult a0) { processAsyncDataExecutionResult(instance, a0); }
+            public static void nextProcessAsyncDataExecutionResult(TagGenerator_E2 instance, AsyncTaskResult a0) { processAsyncDataExecutionResult(instance, a0); }
 
             [DebuggerHidden]
-            public static object[] cgr(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createDocTagsAsync(instance, a0, a1); }
+            public static object[] nextCreateDocTagsAsync(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createDocTagsAsync(instance, a0, a1); }
 
             [DebuggerHidden]
-            public static object[] cgs(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createDocTagsAsyncSingle(instance, a0, a1); }
+            public static object[] nextCreateDocTagsAsyncSingle(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createDocTagsAsyncSingle(instance, a0, a1); }
 
             [DebuggerHidden]
-            public static object[] cgt(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createChildDocTagsAsyncSingle(instance, a0, a1); }
+            public static object[] nextCreateChildDocTagsAsyncSingle(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createChildDocTagsAsyncSingle(instance, a0, a1); }
 
             [DebuggerHidden]
-            public static void cgu(TagGenerator_E2 instance, Common a0, bool a1, bool a2) { removeCopiedDuplicates(instance, a0, a1, a2); }
+            public static void nextRemoveCopiedDuplicates(TagGenerator_E2 instance, Common a0, bool a1, bool a2) { removeCopiedDuplicates(instance, a0, a1, a2); }
 
             [DebuggerHidden]
-            public static object[] cgv(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createBaseTagsAsync(instance, a0, a1); }
+            public static object[] nextCreateBaseTagsAsync(TagGenerator_E2 instance, object[] a0, CancellationToken a1) { return createBaseTagsAsync(instance, a0, a1); }
 
             [DebuggerHidden]
-            public static List cgw(TagGenerator_E2 instance) { return baseTableList(instance); }
+            public static List nextBaseTableList(TagGenerator_E2 instance) { return baseTableList(instance); }
 
             [DebuggerHidden]
             public static List baseTableListCoC(TagGenerator_E2 instance) { return baseTableList(instance); }
@@ -1196,10 +1196,10 @@ namespace Dynamics.AX.Application
             public static void cgy(TagGenerator_E2 instance) { initializeFeatureTable(instance); }
 
             [DebuggerHidden]
-            public static void cgz(TagGenerator_E2 instance, InventTable a0) { createInventTableRelations(instance, a0); }
+            public static void nextCreateInventTableRelations(TagGenerator_E2 instance, InventTable a0) { createInventTableRelations(instance, a0); }
 
             [DebuggerHidden]
-            public static void cha(TagGenerator_E2 instance, EcoResProduct a0) { createEcoResProductRelations(instance, a0); }
+            public static void nextCreateEcoResProductRelations(TagGenerator_E2 instance, EcoResProduct a0) { createEcoResProductRelations(instance, a0); }
         }
 
         private Stack<int> _basicDelegateCallState(string _methodName) { return this.getCalleeDepthStack(_methodName); }

@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                 // the last level pops, so an idle class holds no stack.
                 if (getShouldPropagateTagStack() == null) setShouldPropagateTagStack(new Stack<int>());
                 getShouldPropagateTagStack().Push(0);
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.cfw(null, _from, _to, _docuCopy);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.nextShouldPropagateTag(null, _from, _to, _docuCopy);
             }
             finally
             {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                 // one depth stack; it is released only when the depth returns to zero.
                 eventCallCounter = getCocStack("parmisDocuCopy");
                 eventCallCounter.Push(0);
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.cfx(this, _isDocuCopy, _setIsDocuCopy);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.nextParmisDocuCopy(this, _isDocuCopy, _setIsDocuCopy);
             }
             finally
             {
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
             {
                 eventCallCounter = getCocStack("parmCursor");
                 eventCallCounter.Push(0);
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.cfy(this, _cursor);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.nextParmCursor(this, _cursor);
             }
             finally
             {
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
             {
                 eventCallCounter = getCocStack("initCursor");
                 eventCallCounter.Push(0);
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cfz(this);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.nextInitCursor(this);
             }
             finally
             {
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
             {
                 eventCallCounter = getCocStack("isDocumentLink");
                 eventCallCounter.Push(0);
-                return TagGenerator_E2.TagGenerator_E2CoCHelper.cga(this);
+                return TagGenerator_E2.TagGenerator_E2CoCHelper.nextIsDocumentLink(this);
             }
             finally
             {
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
             {
                 eventCallCounter = getCocStack("createRelations");
                 eventCallCounter.Push(0);
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cgb(this);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.nextCreateRelations(this);
             }
             finally
             {
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
             {
                 eventCallCounter = getCocStack("copyTagRelations");
                 eventCallCounter.Push(0);
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cgc(this);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.nextCopyTagRelations(this);
             }
             finally
             {

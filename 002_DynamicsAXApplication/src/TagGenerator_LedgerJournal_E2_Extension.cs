@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application {
                         preCreateRelations(args);
                     }
                 }
-                Dynamics.AX.Application.TagGenerator_E2.TagGenerator_E2CoCHelper.cgb(@this);
+                Dynamics.AX.Application.TagGenerator_E2.TagGenerator_E2CoCHelper.nextCreateRelations(@this);
                 int tableRefId = @this.tagDefinition.RefTableId;
                 if (tableRefId == LedgerJournalTrans.__k_LedgerJournalTransId)
                 {
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application {
                         preCopyTagRelations(args);
                     }
                 }
-                Dynamics.AX.Application.TagGenerator_E2.TagGenerator_E2CoCHelper.cgc(@this);
+                Dynamics.AX.Application.TagGenerator_E2.TagGenerator_E2CoCHelper.nextCopyTagRelations(@this);
                 if (postCopyTagRelations != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application {
                         preBaseTableList(args);
                     }
                 }
-                Microsoft.Dynamics.Ax.Xpp.List list = Dynamics.AX.Application.TagGenerator_E2.TagGenerator_E2CoCHelper.cgw(null);
+                Microsoft.Dynamics.Ax.Xpp.List list = Dynamics.AX.Application.TagGenerator_E2.TagGenerator_E2CoCHelper.nextBaseTableList(null);
                 list.addEnd(LedgerJournalTable.__k_LedgerJournalTableId);
                 list.addEnd(LedgerJournalTrans.__k_LedgerJournalTransId);
                 ret = list;

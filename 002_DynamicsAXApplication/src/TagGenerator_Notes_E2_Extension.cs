@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
 
                 // Base document tags are built first, and then note tags are checked. The note
                 // pass receives _fromScratch as its cleanup flag.
-                TagGenerator_E2.TagGenerator_E2CoCHelper.cgl(null, _fromScratch, _docRef, false, false);
+                TagGenerator_E2.TagGenerator_E2CoCHelper.nextInitializeBaseDocTags(null, _fromScratch, _docRef, false, false);
                 checkInitRelatedNoteTags(_fromScratch);
                 if (postInitializeBaseDocTags != null)
                 {

@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 }
                 {
                     TagGenerator_E2 tagGenerator_E2 = @this;
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.cgb(tagGenerator_E2);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.nextCreateRelations(tagGenerator_E2);
                 }
                 var switch_on = @this.tagDefinition.RefTableId;
                 if(EqualHelper.Equal(switch_on, PurchReqLine.__k_PurchReqLineId))
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                 }
                 {
                     TagGenerator_E2 tagGenerator_E2 = @this;
-                    TagGenerator_E2.TagGenerator_E2CoCHelper.cgc(tagGenerator_E2);
+                    TagGenerator_E2.TagGenerator_E2CoCHelper.nextCopyTagRelations(tagGenerator_E2);
                 }
                 if (!TrueFalseHelper.TrueFalse(@this.cursor.TableId) || DragDropHelper_E2.checkFeatureStr(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(@this.cursor.TableId)))
                 {

@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				TagGenerator_E2.TagGenerator_E2CoCHelper.cgb(@this);
+				TagGenerator_E2.TagGenerator_E2CoCHelper.nextCreateRelations(@this);
 				if (@this.tagDefinition.RefTableId == SalesLine.__k_SalesLineId)
 				{
 					TagGenerator_E2 generator = @this;
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				TagGenerator_E2.TagGenerator_E2CoCHelper.cgc(@this);
+				TagGenerator_E2.TagGenerator_E2CoCHelper.nextCopyTagRelations(@this);
 				if (@this.cursor.TableId == CustTrans.__k_CustTransId)
 				{
 					TagGenerator_E2 generator = @this;
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				List list2 = TagGenerator_E2.TagGenerator_E2CoCHelper.cgw(null);
+				List list2 = TagGenerator_E2.TagGenerator_E2CoCHelper.nextBaseTableList(null);
 				list2.addEnd(CustTrans.__k_CustTransId);
 				list2.addEnd(CustInvoiceJour.__k_CustInvoiceJourId);
 				list2.addEnd(SalesTable.__k_SalesTableId);

@@ -20,15 +20,15 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        private static void initializeRelatedDocTags(object[] @params, bool e = true)
+        private static void initializeRelatedDocTags(object[] @params, bool useDefaultParams = true)
         {
             bool populationMarkerSet = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::initializeRelatedDocTags", 417u);
-                // The generated overloads pass e = true when the caller gave no container, so the
+                // The generated overloads pass useDefaultParams = true when the caller gave no container, so the
                 // parameter is replaced with the empty container.
-                if (e)
+                if (useDefaultParams)
                 {
                     @params = ContainerHelper.connull;
                 }
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         private static void initializeRelatedDocTags()
         {
-            // The no-argument form passes e = true, so it does a full run without a reset.
+            // The no-argument form passes useDefaultParams = true, so it does a full run without a reset.
             initializeRelatedDocTags(null, true);
         }
 
@@ -201,16 +201,16 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public static void createDocuRefTagsAsync(object[] @params, string _cacheKey, bool e = true, bool i = true)
+        public static void createDocuRefTagsAsync(object[] @params, string _cacheKey, bool useDefaultParams = true, bool useDefaultCacheKey = true)
         {
-            if (e)
+            if (useDefaultParams)
             {
                 @params = ContainerHelper.connull;
             }
 
             // When no cache key is given, the full population key is used and a full run is
             // requested.
-            if (i)
+            if (useDefaultCacheKey)
             {
                 _cacheKey = TagConstants_E2.TagDocPopulationKey;
             }
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                         setCreateDocuRefTagsAsyncStack(new Stack<int>());
                     }
                     getCreateDocuRefTagsAsyncStack().Push(0);
-                    TagGenerator_E2CoCHelper.nextCreateDocuRefTagsAsync(null, @params, _cacheKey, e, i);
+                    TagGenerator_E2CoCHelper.nextCreateDocuRefTagsAsync(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                     return;
                 }
                 finally
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            createDocuRefTagsAsyncCore(@params, _cacheKey, e, i);
+            createDocuRefTagsAsyncCore(@params, _cacheKey, useDefaultParams, useDefaultCacheKey);
         }
 
         [DebuggerHidden]
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static void createDocuRefTagsAsyncCore(object[] @params, string _cacheKey, bool e = true, bool i = true)
+        public static void createDocuRefTagsAsyncCore(object[] @params, string _cacheKey, bool useDefaultParams = true, bool useDefaultCacheKey = true)
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -342,14 +342,14 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public static void generateDocRefTagsAsync(object[] @params, string _cacheKey, bool e = true, bool i = true)
+        public static void generateDocRefTagsAsync(object[] @params, string _cacheKey, bool useDefaultParams = true, bool useDefaultCacheKey = true)
         {
-            if (e)
+            if (useDefaultParams)
             {
                 @params = ContainerHelper.connull;
             }
 
-            if (i)
+            if (useDefaultCacheKey)
             {
                 _cacheKey = TagConstants_E2.TagDocPopulationKey;
             }
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                         setGenerateDocRefTagsAsyncStack(new Stack<int>());
                     }
                     getGenerateDocRefTagsAsyncStack().Push(0);
-                    TagGenerator_E2CoCHelper.nextGenerateDocRefTagsAsync(null, @params, _cacheKey, e, i);
+                    TagGenerator_E2CoCHelper.nextGenerateDocRefTagsAsync(null, @params, _cacheKey, useDefaultParams, useDefaultCacheKey);
                     return;
                 }
                 finally
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            generateDocRefTagsAsyncCore(@params, _cacheKey, e, i);
+            generateDocRefTagsAsyncCore(@params, _cacheKey, useDefaultParams, useDefaultCacheKey);
         }
 
         [DebuggerHidden]

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static void generateDocRefTagsAsyncCore([In] object[] @params, [In] string _cacheKey, [In] bool firstOption = true, [In] bool secondOption = true)
+        public static void generateDocRefTagsAsyncCore([In] object[] @params, [In] string _cacheKey, [In] bool useDefaultParams = true, [In] bool useDefaultCacheKey = true)
         {
             bool enteredScope = false;
             XppPrePostArgs prePostArgs = null;

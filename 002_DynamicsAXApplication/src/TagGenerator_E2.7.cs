@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public static void removeCopiedDuplicatesCore([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Common _cursor, [System.Runtime.InteropServices.InAttribute()] bool _isCopy, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public static void removeCopiedDuplicatesCore([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Common _cursor, [System.Runtime.InteropServices.InAttribute()] bool _isCopy, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultIsCopy)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default;
             bool publisherScopeEntered = false;
@@ -182,20 +182,20 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        private static void createBaseDocuRefTagsAsync([System.Runtime.InteropServices.InAttribute()] object[] @params, [System.Runtime.InteropServices.InAttribute()] string _cacheKey, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool i)
+        private static void createBaseDocuRefTagsAsync([System.Runtime.InteropServices.InAttribute()] object[] @params, [System.Runtime.InteropServices.InAttribute()] string _cacheKey, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultParams, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultCacheKey)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_TagGenerator_E2.xpp", "Dynamics.AX.Application.TagGenerator_E2::createBaseDocuRefTagsAsync", 801U);
 
-                // e and i mark whether the caller omitted the argument; true replaces it with its
+                // useDefaultParams and useDefaultCacheKey mark whether the caller omitted the argument; true replaces it with its
                 // default, overriding whatever value was passed.
-                if (e)
+                if (useDefaultParams)
                 {
                     @params = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
                 }
 
-                if (i)
+                if (useDefaultCacheKey)
                 {
                     _cacheKey = TagConstants_E2.TagBasePopulationKey;
                 }

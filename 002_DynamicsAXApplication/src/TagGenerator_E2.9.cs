@@ -1226,14 +1226,14 @@ namespace Dynamics.AX.Application
         private void createVendTableRelationsOriginal(VendTable _vendTable) { this.createVendTableRelationsImpl(_vendTable); }
         private void createProjTableRelationsOriginal(ProjTable _projTable) { this.createProjTableRelations(_projTable); }
         private static void initializeCursorDocTagsOriginal(Common _cursor) { initializeCursorDocTags(_cursor); }
-        private static void createDocuRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool e, bool i) { createDocuRefTagsAsyncCore(@params, _cacheKey, e, i); }
-        private static void generateDocRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool e, bool i) { generateDocRefTagsAsyncCore(@params, _cacheKey, e, i); }
+        private static void createDocuRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool useDefaultParams, bool useDefaultCacheKey) { createDocuRefTagsAsyncCore(@params, _cacheKey, useDefaultParams, useDefaultCacheKey); }
+        private static void generateDocRefTagsAsyncOriginal(object[] @params, string _cacheKey, bool useDefaultParams, bool useDefaultCacheKey) { generateDocRefTagsAsyncCore(@params, _cacheKey, useDefaultParams, useDefaultCacheKey); }
         private static object[] generateDocuRefTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return generateDocuRefTagsAsyncSingleCore(@params, cancellationToken); }
         private static void processAsyncDataExecutionResultOriginal(AsyncTaskResult taskResult) { processAsyncDataExecutionResultCore(taskResult); }
         private static object[] createDocTagsAsyncOriginal(object[] @params, CancellationToken cancellationToken) { return createDocTagsAsyncCore(@params, cancellationToken); }
         private static object[] createDocTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return createDocTagsAsyncSingleCore(@params, cancellationToken); }
         private static object[] createChildDocTagsAsyncSingleOriginal(object[] @params, CancellationToken cancellationToken) { return createChildDocTagsAsyncSingleCore(@params, cancellationToken); }
-        private static void removeCopiedDuplicatesOriginal(Common _cursor, bool _isCopy, bool e) { removeCopiedDuplicatesCore(_cursor, _isCopy, e); }
+        private static void removeCopiedDuplicatesOriginal(Common _cursor, bool _isCopy, bool useDefaultIsCopy) { removeCopiedDuplicatesCore(_cursor, _isCopy, useDefaultIsCopy); }
         private static object[] createBaseTagsAsyncOriginal(object[] @params, CancellationToken cancellationToken) { return createBaseTagsAsyncBody(@params, cancellationToken); }
         private static List baseTableListOriginal() { return baseTableListBody(); }
         private static Map defaultFeaturesOriginal() { return defaultFeaturesBody(); }

@@ -86,15 +86,15 @@ namespace Dynamics.AX.Application
                             // table, so the filter uses the root id rather than refTableId.
                             int rootTableID = DocuRef.GetRootTableID(refTableId);
                             _ = ((Common)docuRef).Search(((Common)docuRef).@__tablehandle());
-                            binNode valueAndTable = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_ValueRecId_ID), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new valueNode(rootTableID), 18), 13);
-                            binNode valueTableAndRecord = PredefinedFunctions.newBinNode(valueAndTable, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefRecId_ID), new valueNode(refRecId), 18), 13);
-                            _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(valueTableAndRecord, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefCompanyId_ID), new valueNode(refCompanyId), 18), 13), docuRef);
+                            binNode valueAndTable = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_ValueRecId_ID), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new valueNode(rootTableID), WhereEqual), WhereAnd);
+                            binNode valueTableAndRecord = PredefinedFunctions.newBinNode(valueAndTable, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefRecId_ID), new valueNode(refRecId), WhereEqual), WhereAnd);
+                            _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(valueTableAndRecord, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefCompanyId_ID), new valueNode(refCompanyId), WhereEqual), WhereAnd), docuRef);
                             // Join type 3 is combined with the TagRef_E2 match on the document's
                             // RecId. It limits the loop to documents that have no tag row yet, so
                             // already tagged documents are not tagged again.
-                            _ = tagRef.Join(3, docuRef, tagRef.@__tablehandle());
-                            binNode tagRefTable = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), 18);
-                            _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(tagRefTable, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(((Common)docuRef).@__tablehandle(), "RecId")), 18), 13), tagRef);
+                            _ = tagRef.Join(ExistsJoin, docuRef, tagRef.@__tablehandle());
+                            binNode tagRefTable = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), WhereEqual);
+                            _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(tagRefTable, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(((Common)docuRef).@__tablehandle(), "RecId")), WhereEqual), WhereAnd), tagRef);
                             while (docuRef.NextRec())
                             {
                                 GenerateTags(docuRef);
@@ -132,9 +132,9 @@ namespace Dynamics.AX.Application
                         // (type 3) to no manual TagRef_E2 row. Definitions still used by a manual
                         // tag are kept.
                         _ = PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(tagDefinition, TagDefinition_E2.__k_BaseDocTag_ID), tagDefinition);
-                        _ = tagRef.Join(3, tagDefinition, tagRef.@__tablehandle());
-                        binNode tagRefDefinition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_TagRefId_ID), PredefinedFunctions.newFieldExpr(tagDefinition, PredefinedFunctions.Fieldname2id(((Common)tagDefinition).@__tablehandle(), "RecId")), 18);
-                        _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(tagRefDefinition, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_isManual_ID), 13), tagRef);
+                        _ = tagRef.Join(ExistsJoin, tagDefinition, tagRef.@__tablehandle());
+                        binNode tagRefDefinition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_TagRefId_ID), PredefinedFunctions.newFieldExpr(tagDefinition, PredefinedFunctions.Fieldname2id(((Common)tagDefinition).@__tablehandle(), "RecId")), WhereEqual);
+                        _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(tagRefDefinition, PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_isManual_ID), WhereAnd), tagRef);
                         // Definitions are removed before the automatic tag references. The join
                         // above still needs the existing tag rows to protect definitions that have
                         // manual references.
@@ -148,12 +148,12 @@ namespace Dynamics.AX.Application
 
                     _ = ((Common)docuRef).Search(((Common)docuRef).@__tablehandle());
                     _ = PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_ValueRecId_ID), docuRef);
-                    _ = tagRef.Join(3, docuRef, tagRef.@__tablehandle());
-                    binNode tagRefTableAll = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), 18);
-                    binNode tagRefTableAndRecord = PredefinedFunctions.newBinNode(tagRefTableAll, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(((Common)docuRef).@__tablehandle(), "RecId")), 18), 13);
+                    _ = tagRef.Join(ExistsJoin, docuRef, tagRef.@__tablehandle());
+                    binNode tagRefTableAll = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefTableId_ID), new valueNode(DocuRef.__k_DocuRefId), WhereEqual);
+                    binNode tagRefTableAndRecord = PredefinedFunctions.newBinNode(tagRefTableAll, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefRecId_ID), PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(((Common)docuRef).@__tablehandle(), "RecId")), WhereEqual), WhereAnd);
                     // Besides table and record, the company must match here, so a document is
                     // still processed when its only tag row belongs to another company.
-                    _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(tagRefTableAndRecord, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefCompanyId_ID), PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(((Common)docuRef).@__tablehandle(), "dataareaId")), 18), 13), tagRef);
+                    _ = PredefinedFunctions.Where(PredefinedFunctions.newBinNode(tagRefTableAndRecord, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tagRef, TagRef_E2.__k_RefCompanyId_ID), PredefinedFunctions.newFieldExpr(docuRef, PredefinedFunctions.Fieldname2id(((Common)docuRef).@__tablehandle(), "dataareaId")), WhereEqual), WhereAnd), tagRef);
                     while (docuRef.NextRec())
                     {
                         GenerateTags(docuRef);

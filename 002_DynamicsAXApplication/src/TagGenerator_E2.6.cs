@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                                     t = dataTable;
                                     // Selects the single record of this table whose RecId equals
                                     // recId.
-                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(t, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(t.__tablehandle(), @"RecId")))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(recId))), 18))), dataTable);
+                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(t, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(t.__tablehandle(), @"RecId")))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(recId))), WhereEqual))), dataTable);
                                     dataTable.EndFind();
                                 }
                                 finally

@@ -237,19 +237,19 @@ namespace Dynamics.AX.Application
                 {
                     #region Pre event handling
 
-                    if (vi != null || vj != null)
+                    if (getMimeTypeFromExtPreHandler != null || getMimeTypeFromExtPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         _event = new XppPrePostArgs(null);
                         #pragma warning restore 612, 618
 
-                        if (vi != null)
+                        if (getMimeTypeFromExtPreHandler != null)
                         {
                             #pragma warning disable 612, 618
                             _event.addArg("_ext", _ext);
                             #pragma warning restore 612, 618
                             {
-                                vi(_event);
+                                getMimeTypeFromExtPreHandler(_event);
                                 // A pre handler may replace the extension; the replaced value is
                                 // what gets normalised and looked up.
                                 _ext = CastHelper.ObjectToString(_event.getArg("_ext"));
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                 
                     #region Post event handling
 
-                    if(vj != null)
+                    if(getMimeTypeFromExtPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         // The normalised extension, which now has a leading dot, is written back
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         #pragma warning restore 612, 618
                         _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         _event.setReturnValue(_result);
-                        vj(_event);
+                        getMimeTypeFromExtPostHandler(_event);
                         // A post handler's return value replaces the computed MIME type, so the
                         // caller gets whatever the last handler set.
                         _result = CastHelper.ObjectToString(_event.getReturnValue());
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 {
                     #region Pre event handling
 
-                    if (vk != null || vl != null)
+                    if (getfdsSelectorPreHandler != null || getfdsSelectorPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         // Instance methods pass this, so handlers can reach the helper through the
@@ -399,9 +399,9 @@ namespace Dynamics.AX.Application
                         _event = new XppPrePostArgs(this);
                         #pragma warning restore 612, 618
 
-                        if (vk != null)
+                        if (getfdsSelectorPreHandler != null)
                         {
-                            vk(_event);
+                            getfdsSelectorPreHandler(_event);
                         }
                     }
             
@@ -419,11 +419,11 @@ namespace Dynamics.AX.Application
                 
                     #region Post event handling
 
-                    if(vl != null)
+                    if(getfdsSelectorPostHandler != null)
                     {
                         _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         _event.setReturnValue(_result);
-                        vl(_event);
+                        getfdsSelectorPostHandler(_event);
                         // A post handler can substitute the selector; the cast fails if a handler
                         // returns an object of another type.
                         _result = (FormDataSourceSelector_E2)_event.getReturnValue();
@@ -489,15 +489,15 @@ namespace Dynamics.AX.Application
                 {
                     #region Pre event handling
 
-                    if (vm != null || vn != null)
+                    if (getfdsMapPreHandler != null || getfdsMapPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         _event = new XppPrePostArgs(this);
                         #pragma warning restore 612, 618
 
-                        if (vm != null)
+                        if (getfdsMapPreHandler != null)
                         {
-                            vm(_event);
+                            getfdsMapPreHandler(_event);
                         }
                     }
             
@@ -515,11 +515,11 @@ namespace Dynamics.AX.Application
 
                     #region Post event handling
 
-                    if(vn != null)
+                    if(getfdsMapPostHandler != null)
                     {
                         _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         _event.setReturnValue(_result);
-                        vn(_event);
+                        getfdsMapPostHandler(_event);
                         // A post handler's return value replaces the map, and a non-Map return
                         // throws on the cast.
                         _result = (Map)_event.getReturnValue();
@@ -585,15 +585,15 @@ namespace Dynamics.AX.Application
                 {
                     #region Pre event handling
 
-                    if (vo != null || vp != null)
+                    if (getfieldMapPreHandler != null || getfieldMapPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         _event = new XppPrePostArgs(this);
                         #pragma warning restore 612, 618
 
-                        if (vo != null)
+                        if (getfieldMapPreHandler != null)
                         {
-                            vo(_event);
+                            getfieldMapPreHandler(_event);
                         }
                     }
             
@@ -611,11 +611,11 @@ namespace Dynamics.AX.Application
 
                     #region Post event handling
 
-                    if(vp != null)
+                    if(getfieldMapPostHandler != null)
                     {
                         _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         _event.setReturnValue(_result);
-                        vp(_event);
+                        getfieldMapPostHandler(_event);
                         _result = (Map)_event.getReturnValue();
                     }
                 
@@ -704,19 +704,19 @@ namespace Dynamics.AX.Application
                 {
                     #region Pre event handling
 
-                    if (vq != null || vr != null)
+                    if (parmRecordPreHandler != null || parmRecordPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         _event = new XppPrePostArgs(this);
                         #pragma warning restore 612, 618
 
-                        if (vq != null)
+                        if (parmRecordPreHandler != null)
                         {
                             #pragma warning disable 612, 618
                             _event.addArg("_record", _record);
                             #pragma warning restore 612, 618
                             {
-                                vq(_event);
+                                parmRecordPreHandler(_event);
                                 // A pre handler may swap the record before it is stored, so the
                                 // stored value is what the handler leaves behind.
                                 _record = (Common)_event.getArg("_record");
@@ -739,14 +739,14 @@ namespace Dynamics.AX.Application
                 
                     #region Post event handling
 
-                    if(vr != null)
+                    if(parmRecordPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         _event.setArg("_record", _record);
                         #pragma warning restore 612, 618
                         _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         _event.setReturnValue(_result);
-                        vr(_event);
+                        parmRecordPostHandler(_event);
                         // A post handler can change the returned record, but the stored field
                         // keeps the value assigned above.
                         _result = (Common)_event.getReturnValue();
@@ -812,15 +812,15 @@ namespace Dynamics.AX.Application
                 {
                     #region Pre event handling
 
-                    if (vs != null || vt != null)
+                    if (getcallerFormPreHandler != null || getcallerFormPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         _event = new XppPrePostArgs(this);
                         #pragma warning restore 612, 618
 
-                        if (vs != null)
+                        if (getcallerFormPreHandler != null)
                         {
-                            vs(_event);
+                            getcallerFormPreHandler(_event);
                         }
                     }
             
@@ -838,11 +838,11 @@ namespace Dynamics.AX.Application
                 
                     #region Post event handling
 
-                    if(vt != null)
+                    if(getcallerFormPostHandler != null)
                     {
                         _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         _event.setReturnValue(_result);
-                        vt(_event);
+                        getcallerFormPostHandler(_event);
                         _result = (FormRun)_event.getReturnValue();
                     }
                 
@@ -911,15 +911,15 @@ namespace Dynamics.AX.Application
                 {
                     #region Pre event handling
 
-                    if (vu != null || vv != null)
+                    if (tnCallBackPreHandler != null || tnCallBackPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         _event = new XppPrePostArgs(null);
                         #pragma warning restore 612, 618
 
-                        if (vu != null)
+                        if (tnCallBackPreHandler != null)
                         {
-                            vu(_event);
+                            tnCallBackPreHandler(_event);
                         }
                     }
             
@@ -937,11 +937,11 @@ namespace Dynamics.AX.Application
                 
                     #region Post event handling
 
-                    if(vv != null)
+                    if(tnCallBackPostHandler != null)
                     {
                         _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         _event.setReturnValue(_result);
-                        vv(_event);
+                        tnCallBackPostHandler(_event);
                         // ToBoolean converts whatever a post handler put into the return value
                         // back into a bool.
                         _result = CastHelper.ToBoolean(_event.getReturnValue());
@@ -1007,15 +1007,15 @@ namespace Dynamics.AX.Application
                 {
                     #region Pre event handling
 
-                    if (vw != null || vx != null)
+                    if (ThumbnailCallbackPreHandler != null || ThumbnailCallbackPostHandler != null)
                     {
                         #pragma warning disable 612, 618
                         _event = new XppPrePostArgs(this);
                         #pragma warning restore 612, 618
 
-                        if (vw != null)
+                        if (ThumbnailCallbackPreHandler != null)
                         {
-                            vw(_event);
+                            ThumbnailCallbackPreHandler(_event);
                         }
                     }
             
@@ -1033,11 +1033,11 @@ namespace Dynamics.AX.Application
                 
                     #region Post event handling
 
-                    if(vx != null)
+                    if(ThumbnailCallbackPostHandler != null)
                     {
                         _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         _event.setReturnValue(_result);
-                        vx(_event);
+                        ThumbnailCallbackPostHandler(_event);
                         _result = CastHelper.ToBoolean(_event.getReturnValue());
                     }
                 

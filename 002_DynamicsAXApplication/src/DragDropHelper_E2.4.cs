@@ -25,13 +25,13 @@ namespace Dynamics.AX.Application
                 success = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.getThumbnailFromImage", 1, "Fenvaza");
                 // The argument object is built only when a pre or post handler exists. The post
                 // block below relies on it having been created.
-                if (vy != null || vz != null)
+                if (getThumbnailFromImagePreHandler != null || getThumbnailFromImagePostHandler != null)
                 {
                     _eventArgs = new XppPrePostArgs(null);
-                    if (vy != null)
+                    if (getThumbnailFromImagePreHandler != null)
                     {
                         _eventArgs.addArg("_image", _image);
-                        vy(_eventArgs);
+                        getThumbnailFromImagePreHandler(_eventArgs);
                         _image = (System.Drawing.Image)_eventArgs.getArg("_image");
                     }
                 }
@@ -69,12 +69,12 @@ namespace Dynamics.AX.Application
                 // dimension for a very thin image, e.g. 1000x5 at 0.12 gives 120x0.
                 ret0 = _image.GetThumbnailImage(Microsoft.Dynamics.Ax.Xpp.CastHelper.RealToInt(Microsoft.Dynamics.Ax.Xpp.MultiplyHelper.Multiply(_image.Width, ratio)), Microsoft.Dynamics.Ax.Xpp.CastHelper.RealToInt(Microsoft.Dynamics.Ax.Xpp.MultiplyHelper.Multiply(_image.Height, ratio)), callback, p);
                 
-                if (vz != null)
+                if (getThumbnailFromImagePostHandler != null)
                 {
                     _eventArgs.setArg("_image", _image);
                     _eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _eventArgs.setReturnValue(ret0);
-                    vz(_eventArgs);
+                    getThumbnailFromImagePostHandler(_eventArgs);
                     ret0 = (System.Drawing.Image)_eventArgs.getReturnValue();
                 }
             }
@@ -142,13 +142,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::getThumbnail", 272u);
                 success = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.getThumbnail", 1, "Fenvaza");
-                if (wa != null || wb != null)
+                if (getThumbnailPreHandler != null || getThumbnailPostHandler != null)
                 {
                     _eventArgs = new XppPrePostArgs(null);
-                    if (wa != null)
+                    if (getThumbnailPreHandler != null)
                     {
                         _eventArgs.addArg("_docuRef", _docuRef);
-                        wa(_eventArgs);
+                        getThumbnailPreHandler(_eventArgs);
                         Microsoft.Dynamics.Ax.Xpp.Common docuRefArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_eventArgs.getArg("_docuRef")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         // A pre handler that returns something other than a concrete table buffer
                         // results in an empty DocuRef cursor, so the code below still has a record
@@ -374,12 +374,12 @@ namespace Dynamics.AX.Application
                 }
                 
                 // A post handler sees the final record and may replace the returned container.
-                if (wb != null)
+                if (getThumbnailPostHandler != null)
                 {
                     _eventArgs.setArg("_docuRef", _docuRef);
                     _eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _eventArgs.setReturnValue(ret0);
-                    wb(_eventArgs);
+                    getThumbnailPostHandler(_eventArgs);
                     ret0 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(_eventArgs.getReturnValue());
                 }
             }
@@ -447,13 +447,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::isImage", 293u);
                 success = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.isImage", 1, "Fenvaza");
-                if (wc != null || wd != null)
+                if (isImagePreHandler != null || isImagePostHandler != null)
                 {
                     _eventArgs = new XppPrePostArgs(null);
-                    if (wc != null)
+                    if (isImagePreHandler != null)
                     {
                         _eventArgs.addArg("_fileType", _fileType);
-                        wc(_eventArgs);
+                        isImagePreHandler(_eventArgs);
                         _fileType = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_eventArgs.getArg("_fileType"));
                     }
                 }
@@ -471,12 +471,12 @@ namespace Dynamics.AX.Application
                     ret0 = false;
                 }
                 
-                if (wd != null)
+                if (isImagePostHandler != null)
                 {
                     _eventArgs.setArg("_fileType", _fileType);
                     _eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _eventArgs.setReturnValue(ret0);
-                    wd(_eventArgs);
+                    isImagePostHandler(_eventArgs);
                     // A post handler can override the decision.
                     ret0 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(_eventArgs.getReturnValue());
                 }
@@ -541,13 +541,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::getDocuStreamString64", 309u);
                 success = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.getDocuStreamString64", 1, "Fenvaza");
-                if (we != null || wf != null)
+                if (getDocuStreamString64PreHandler != null || getDocuStreamString64PostHandler != null)
                 {
                     _eventArgs = new XppPrePostArgs(null);
-                    if (we != null)
+                    if (getDocuStreamString64PreHandler != null)
                     {
                         _eventArgs.addArg("_docuRef", _docuRef);
-                        we(_eventArgs);
+                        getDocuStreamString64PreHandler(_eventArgs);
                         Microsoft.Dynamics.Ax.Xpp.Common docuRefArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_eventArgs.getArg("_docuRef")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (docuRefArg != null && docuRefArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
@@ -581,12 +581,12 @@ namespace Dynamics.AX.Application
                     ret0 = System.Convert.ToBase64String(docuJpegStream.ToArray());
                 }
                 
-                if (wf != null)
+                if (getDocuStreamString64PostHandler != null)
                 {
                     _eventArgs.setArg("_docuRef", _docuRef);
                     _eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _eventArgs.setReturnValue(ret0);
-                    wf(_eventArgs);
+                    getDocuStreamString64PostHandler(_eventArgs);
                     ret0 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_eventArgs.getReturnValue());
                 }
             }

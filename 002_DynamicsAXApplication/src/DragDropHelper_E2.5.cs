@@ -23,18 +23,18 @@ namespace Dynamics.AX.Application
                 __enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.construct", 1, "Fenvaza");
             
             // The argument object is created only when a pre or post handler exists. The post
-            // block below relies on it being set whenever wh is non-null.
-            if (wg != null || wh != null)
+            // block below relies on it being set whenever constructPostHandler is non-null.
+            if (constructPreHandler != null || constructPostHandler != null)
             {
                 xppPrePostArgs = new XppPrePostArgs(null);
                 
-                if (wg != null)
+                if (constructPreHandler != null)
                 {
                     xppPrePostArgs.addArg("_caller", _caller);
                     xppPrePostArgs.addArg("_dsSelector", _dsSelector);
                     xppPrePostArgs.addArg("_dsMap", _dsMap);
                     xppPrePostArgs.addArg("_fieldsMap", _fieldsMap);
-                    wg(xppPrePostArgs);
+                    constructPreHandler(xppPrePostArgs);
                     _caller = (FormRun)xppPrePostArgs.getArg("_caller");
                     {
                         // A pre handler may replace the selector. Anything that is not a concrete
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                 fieldMap = _fieldsMap
             };
         
-            if (wh != null)
+            if (constructPostHandler != null)
             {
                 xppPrePostArgs.setArg("_caller", _caller);
                 xppPrePostArgs.setArg("_dsSelector", _dsSelector);
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                 // The post handler receives the built instance and may return a different one. The
                 // method returns whatever the handler left.
                 xppPrePostArgs.setReturnValue(ret);
-                wh(xppPrePostArgs);
+                constructPostHandler(xppPrePostArgs);
                 ret = (DragDropHelper_E2)xppPrePostArgs.getReturnValue();
             }
 
@@ -184,17 +184,17 @@ namespace Dynamics.AX.Application
                 __enteredPublisherScope =
  ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.populateTempStoreFromDSWS", 1, "Fenvaza");
             
-            if (wi != null || wj != null)
+            if (populateTempStoreFromDSWSPreHandler != null || populateTempStoreFromDSWSPostHandler != null)
             {
                 xppPrePostArgs = new XppPrePostArgs(null);
                 
-                if (wi != null)
+                if (populateTempStoreFromDSWSPreHandler != null)
                 {
                     xppPrePostArgs.addArg("fds", fds);
                     xppPrePostArgs.addArg("tempTable", tempTable);
                     xppPrePostArgs.addArg("_isGrid", _isGrid);
                     xppPrePostArgs.addArg("_fieldMap", _fieldMap);
-                    wi(xppPrePostArgs);
+                    populateTempStoreFromDSWSPreHandler(xppPrePostArgs);
                     fds = (FormDataSource)xppPrePostArgs.getArg("fds");
                     {
                         // A pre handler may swap the store buffer. A non-table value becomes an
@@ -331,14 +331,14 @@ namespace Dynamics.AX.Application
 
             // The post handler sees the arguments after the store has been filled. It cannot
             // change a return value because there is none.
-            if (wj != null)
+            if (populateTempStoreFromDSWSPostHandler != null)
             {
                 xppPrePostArgs.setArg("fds", fds);
                 xppPrePostArgs.setArg("tempTable", tempTable);
                 xppPrePostArgs.setArg("_isGrid", _isGrid);
                 xppPrePostArgs.setArg("_fieldMap", _fieldMap);
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                wj(xppPrePostArgs);
+                populateTempStoreFromDSWSPostHandler(xppPrePostArgs);
             }
             }
             finally
@@ -420,17 +420,17 @@ namespace Dynamics.AX.Application
                 __enteredPublisherScope =
  ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.populateTempStoreFromDS", 1, "Fenvaza");
             
-            if (wk != null || wl != null)
+            if (populateTempStoreFromDSPreHandler != null || populateTempStoreFromDSPostHandler != null)
             {
                 xppPrePostArgs = new XppPrePostArgs(null);
                 
-                if (wk != null)
+                if (populateTempStoreFromDSPreHandler != null)
                 {
                     xppPrePostArgs.addArg("fds", fds);
                     xppPrePostArgs.addArg("tempTable", tempTable);
                     xppPrePostArgs.addArg("_isGrid", _isGrid);
                     xppPrePostArgs.addArg("_fieldMap", _fieldMap);
-                    wk(xppPrePostArgs);
+                    populateTempStoreFromDSPreHandler(xppPrePostArgs);
                     fds = (FormDataSource)xppPrePostArgs.getArg("fds");
                     {
                         Common storeRecord = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("tempTable")) as Common;
@@ -522,14 +522,14 @@ namespace Dynamics.AX.Application
                     cursor = fds.getNext();
                 }
             }
-            if (wl != null)
+            if (populateTempStoreFromDSPostHandler != null)
             {
                 xppPrePostArgs.setArg("fds", fds);
                 xppPrePostArgs.setArg("tempTable", tempTable);
                 xppPrePostArgs.setArg("_isGrid", _isGrid);
                 xppPrePostArgs.setArg("_fieldMap", _fieldMap);
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                wl(xppPrePostArgs);
+                populateTempStoreFromDSPostHandler(xppPrePostArgs);
             }
             }
             finally

@@ -26,13 +26,13 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 		{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::postInit", 1296u);
 			__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.postInit", 1, "Fenvaza");
-			if (ws != null || wt != null)
+			if (postInitPreHandler != null || postInitPostHandler != null)
 			{
 				__xppPrePostArgsParam = new XppPrePostArgs(null);
-				if (ws != null)
+				if (postInitPreHandler != null)
 				{
 					__xppPrePostArgsParam.addArg("args", args);
-					ws(__xppPrePostArgsParam);
+					postInitPreHandler(__xppPrePostArgsParam);
 					args = (XppPrePostArgs)__xppPrePostArgsParam.getArg("args");
 				}
 			}
@@ -95,13 +95,13 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 					}
 				}
 			}
-			if (wt != null)
+			if (postInitPostHandler != null)
 			{
-				// __xppPrePostArgsParam is non-null here, because it was created whenever ws or wt
-				// is set.
+				// __xppPrePostArgsParam is non-null here, because it was created whenever
+				// postInitPreHandler or postInitPostHandler is set.
 				__xppPrePostArgsParam.setArg("args", args);
 				__xppPrePostArgsParam.setCalledWhen(XppEventHandlerCalledWhen.Post);
-				wt(__xppPrePostArgsParam);
+				postInitPostHandler(__xppPrePostArgsParam);
 			}
 		}
 		finally
@@ -160,12 +160,12 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 		{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::shouldExpandFactPane", 1324u);
 			__publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.shouldExpandFactPane", 1, "Fenvaza");
-			if (wu != null || wv != null)
+			if (shouldExpandFactPanePreHandler != null || shouldExpandFactPanePostHandler != null)
 			{
 				__xppPrePostArgsParam = new XppPrePostArgs(null);
-				if (wu != null)
+				if (shouldExpandFactPanePreHandler != null)
 				{
-					wu(__xppPrePostArgsParam);
+					shouldExpandFactPanePreHandler(__xppPrePostArgsParam);
 				}
 			}
 			if (SysTaskRecorder.isRecording())
@@ -196,11 +196,11 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 					__xppPrePostRetVal = true;
 				}
 			}
-			if (wv != null)
+			if (shouldExpandFactPanePostHandler != null)
 			{
 				__xppPrePostArgsParam.setCalledWhen(XppEventHandlerCalledWhen.Post);
 				__xppPrePostArgsParam.setReturnValue(__xppPrePostRetVal);
-				wv(__xppPrePostArgsParam);
+				shouldExpandFactPanePostHandler(__xppPrePostArgsParam);
 				// A post handler may replace the return value, and its value is the one returned.
 				__xppPrePostRetVal = CastHelper.ToBoolean(__xppPrePostArgsParam.getReturnValue());
 			}

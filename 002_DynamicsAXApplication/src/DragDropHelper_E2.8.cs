@@ -244,14 +244,14 @@ namespace Dynamics.AX.Application
             
             ExecutingPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.getControlFromName", 1, "Fenvaza");
             
-            if (ww != null || wx != null)
+            if (getControlFromNamePreHandler != null || getControlFromNamePostHandler != null)
             {
                 preEvtArgs = new XppPrePostArgs(null);
-                if (ww != null)
+                if (getControlFromNamePreHandler != null)
                 {
                     preEvtArgs.addArg("_form", _form);
                     preEvtArgs.addArg("_name", _name);
-                    ww(preEvtArgs);
+                    getControlFromNamePreHandler(preEvtArgs);
                     // The pre handler may replace the arguments, so the search uses the values
                     // read back from preEvtArgs rather than the originals.
                     _form = (Form)preEvtArgs.getArg("_form");
@@ -304,13 +304,13 @@ namespace Dynamics.AX.Application
                 }
             }
             
-            if (wx != null)
+            if (getControlFromNamePostHandler != null)
             {
                 preEvtArgs.setArg("_form", _form);
                 preEvtArgs.setArg("_name", _name);
                 preEvtArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 preEvtArgs.setReturnValue(retVal);
-                wx(preEvtArgs);
+                getControlFromNamePostHandler(preEvtArgs);
                 // The post handler's return value replaces the search result.
                 retVal = (FormBuildControl)preEvtArgs.getReturnValue();
             }
@@ -380,14 +380,14 @@ namespace Dynamics.AX.Application
             
             ExecutingPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.getControlFromNameParent", 1, "Fenvaza");
             
-            if (wy != null || wz != null)
+            if (getControlFromNameParentPreHandler != null || getControlFromNameParentPostHandler != null)
             {
                 preEvtArgs = new XppPrePostArgs(null);
-                if (wy != null)
+                if (getControlFromNameParentPreHandler != null)
                 {
                     preEvtArgs.addArg("_control", _control);
                     preEvtArgs.addArg("_name", _name);
-                    wy(preEvtArgs);
+                    getControlFromNameParentPreHandler(preEvtArgs);
                     _control = (FormBuildControl)preEvtArgs.getArg("_control");
                     _name = CastHelper.ObjectToString(preEvtArgs.getArg("_name"));
                 }
@@ -427,13 +427,13 @@ namespace Dynamics.AX.Application
                 i++;
             }
             
-            if (wz != null)
+            if (getControlFromNameParentPostHandler != null)
             {
                 preEvtArgs.setArg("_control", _control);
                 preEvtArgs.setArg("_name", _name);
                 preEvtArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 preEvtArgs.setReturnValue(retVal);
-                wz(preEvtArgs);
+                getControlFromNameParentPostHandler(preEvtArgs);
                 retVal = (FormBuildControl)preEvtArgs.getReturnValue();
             }
             
@@ -649,13 +649,13 @@ namespace Dynamics.AX.Application
             
             ExecutingPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.docu_reSearchSubscriber", 1, "Fenvaza");
             
-            if (xa != null || xb != null)
+            if (docu_reSearchSubscriberPreHandler != null || docu_reSearchSubscriberPostHandler != null)
             {
                 preEvtArgs = new XppPrePostArgs(null);
-                if (xa != null)
+                if (docu_reSearchSubscriberPreHandler != null)
                 {
                     preEvtArgs.addArg("formRun", formRun);
-                    xa(preEvtArgs);
+                    docu_reSearchSubscriberPreHandler(preEvtArgs);
                     formRun = (FormRun)preEvtArgs.getArg("formRun");
                 }
             }
@@ -673,11 +673,11 @@ namespace Dynamics.AX.Application
             }
             
             // The post handler runs whether or not selection was opened.
-            if (xb != null)
+            if (docu_reSearchSubscriberPostHandler != null)
             {
                 preEvtArgs.setArg("formRun", formRun);
                 preEvtArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xb(preEvtArgs);
+                docu_reSearchSubscriberPostHandler(preEvtArgs);
             }
             
             }
@@ -740,13 +740,13 @@ namespace Dynamics.AX.Application
             
             ExecutingPublisherScope = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.isDocuFormMD", 1, "Fenvaza");
             
-            if (xc != null || xd != null)
+            if (isDocuFormMDPreHandler != null || isDocuFormMDPostHandler != null)
             {
                 preEvtArgs = new XppPrePostArgs(null);
-                if (xc != null)
+                if (isDocuFormMDPreHandler != null)
                 {
                     preEvtArgs.addArg("_form", _form);
-                    xc(preEvtArgs);
+                    isDocuFormMDPreHandler(preEvtArgs);
                     _form = (AxForm)preEvtArgs.getArg("_form");
                 }
             }
@@ -787,12 +787,12 @@ namespace Dynamics.AX.Application
                 ix++;
             }
             
-            if (xd != null)
+            if (isDocuFormMDPostHandler != null)
             {
                 preEvtArgs.setArg("_form", _form);
                 preEvtArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 preEvtArgs.setReturnValue(ret);
-                xd(preEvtArgs);
+                isDocuFormMDPostHandler(preEvtArgs);
                 // When the post handler runs, whatever it leaves as the return value replaces the
                 // computed result.
                 ret = CastHelper.ToBoolean(preEvtArgs.getReturnValue());

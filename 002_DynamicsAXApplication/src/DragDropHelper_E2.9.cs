@@ -25,13 +25,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::isDocuForm", 1817);
                 __isEntered = ManagedSessionState.EnterPublisherScope(@"class:DragDropHelper_E2.isDocuForm", 1, @"Fenvaza");
-                if (xe != null || xf != null)
+                if (isDocuFormPreHandler != null || isDocuFormPostHandler != null)
                 {
                     __xppPrePostArgs = new XppPrePostArgs(null);
-                    if (xe != null)
+                    if (isDocuFormPreHandler != null)
                     {
                         __xppPrePostArgs.addArg(@"_form", _form);
-                        xe(__xppPrePostArgs);
+                        isDocuFormPreHandler(__xppPrePostArgs);
                         _form = (Form)__xppPrePostArgs.getArg(@"_form");
                     }
                 }
@@ -64,12 +64,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                if (xf != null)
+                if (isDocuFormPostHandler != null)
                 {
                     __xppPrePostArgs.setArg(@"_form", _form);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xppPrePostArgs.setReturnValue(result);
-                    xf(__xppPrePostArgs);
+                    isDocuFormPostHandler(__xppPrePostArgs);
                     result = (System.Boolean)__xppPrePostArgs.getReturnValue();
                 }
                 return result;
@@ -232,22 +232,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::addControl", 1980);
                 __isEntered = ManagedSessionState.EnterPublisherScope(@"class:DragDropHelper_E2.addControl", 1, @"Fenvaza");
-                if (xi != null || xj != null)
+                if (addControlPreHandler != null || addControlPostHandler != null)
                 {
                     __xppPrePostArgs = new XppPrePostArgs(null);
-                    if (xi != null)
+                    if (addControlPreHandler != null)
                     {
                         __xppPrePostArgs.addArg(@"_formRun", _formRun);
-                        xi(__xppPrePostArgs);
+                        addControlPreHandler(__xppPrePostArgs);
                         _formRun = (FormRun)__xppPrePostArgs.getArg(@"_formRun");
                     }
                 }
                 System.String assembly = "";
-                if (xj != null)
+                if (addControlPostHandler != null)
                 {
                     __xppPrePostArgs.setArg(@"_formRun", _formRun);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xj(__xppPrePostArgs);
+                    addControlPostHandler(__xppPrePostArgs);
                 }
             }
             finally
@@ -272,13 +272,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/Ixronex\AxClass_DragDropHelper_E2.xpp", @"Dynamics.AX.Application.DragDropHelper_E2::ApplyFormPart", 2110);
                 __isEntered = ManagedSessionState.EnterPublisherScope(@"class:DragDropHelper_E2.ApplyFormPart", 1, @"Fenvaza");
-                if (xk != null || xl != null)
+                if (ApplyFormPartPreHandler != null || ApplyFormPartPostHandler != null)
                 {
                     __xppPrePostArgs = new XppPrePostArgs(null);
-                    if (xk != null)
+                    if (ApplyFormPartPreHandler != null)
                     {
                         __xppPrePostArgs.addArg(@"args", args);
-                        xk(__xppPrePostArgs);
+                        ApplyFormPartPreHandler(__xppPrePostArgs);
                         args = (XppPrePostArgs)__xppPrePostArgs.getArg(@"args");
                     }
                 }
@@ -410,11 +410,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (xl != null)
+                if (ApplyFormPartPostHandler != null)
                 {
                     __xppPrePostArgs.setArg(@"args", args);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xl(__xppPrePostArgs);
+                    ApplyFormPartPostHandler(__xppPrePostArgs);
                 }
             }
             finally

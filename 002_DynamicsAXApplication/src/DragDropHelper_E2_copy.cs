@@ -38,20 +38,21 @@ namespace Dynamics.AX.Application
             {   
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/Ixronex\\AxClass_DragDropHelper_E2.xpp", "Dynamics.AX.Application.DragDropHelper_E2::getRecordFromForm", 619);    
                 xppEventHandlerCallScopeHasBeenEntered = ManagedSessionState.EnterPublisherScope("class:DragDropHelper_E2.getRecordFromForm", 1, "Fenvaza");
-                // The argument object exists only when wm or wn is set. The block below that uses
-                // wn relies on it having been created here.
-                if ((wm != null ) || (wn != null ))
+                // The argument object exists only when getRecordFromFormPreHandler or
+                // getRecordFromFormPostHandler is set. The block below that uses
+                // getRecordFromFormPostHandler relies on it having been created here.
+                if ((getRecordFromFormPreHandler != null ) || (getRecordFromFormPostHandler != null ))
                 {
                     xppEventArgs = new XppPrePostArgs(null);
-                    if (wm != null )
+                    if (getRecordFromFormPreHandler != null )
                     {
                         xppEventArgs.addArg("_formRun", _formRun);
                         xppEventArgs.addArg("_fds", _fds);
                         xppEventArgs.addArg("_grid", _grid);
                         xppEventArgs.addArg("_fieldMap", _fieldMap);
-                        wm(xppEventArgs);
-                        // Arguments are read back after wm runs, so values it replaced are used
-                        // from here on.
+                        getRecordFromFormPreHandler(xppEventArgs);
+                        // Arguments are read back after getRecordFromFormPreHandler runs, so values
+                        // it replaced are used from here on.
                         _formRun = (FormRun)xppEventArgs.getArg("_formRun");
                         _fds = (FormDataSource)xppEventArgs.getArg("_fds");
                         _grid = CastHelper.ToBoolean(xppEventArgs.getArg("_grid"));
@@ -174,9 +175,9 @@ namespace Dynamics.AX.Application
                 }                    
                 result = res;
 
-                // A null return value from wn is turned into a null cursor, so callers never
-                // receive a null reference.
-                if (wn != null )
+                // A null return value from getRecordFromFormPostHandler is turned into a null
+                // cursor, so callers never receive a null reference.
+                if (getRecordFromFormPostHandler != null )
                 {
                     xppEventArgs.setArg("_formRun", _formRun);
                     xppEventArgs.setArg("_fds", _fds);
@@ -184,7 +185,7 @@ namespace Dynamics.AX.Application
                     xppEventArgs.setArg("_fieldMap", _fieldMap);
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArgs.setReturnValue(result);
-                    wn(xppEventArgs);
+                    getRecordFromFormPostHandler(xppEventArgs);
                     object returnValue = CastHelper.ObjectToCommon(xppEventArgs.getReturnValue());
                     if (returnValue != null)
                     {

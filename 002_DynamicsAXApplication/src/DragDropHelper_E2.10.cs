@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string byk(DragDropHelper_E2 instance, string arg0)
+            public static string getMimeTypeFromExtOrigCall(DragDropHelper_E2 instance, string arg0)
             {
                 Stack<int> chainPosition = DragDropHelper_E2.yt();
                 if (chainPosition != null && getMimeTypeFromExtList != null && chainPosition.Count != 0)
@@ -187,11 +187,11 @@ namespace Dynamics.AX.Application
                         return funcPtr(arg0);
                     }
                 }
-                return DragDropHelper_E2.xq(arg0);
+                return DragDropHelper_E2.getMimeTypeFromExtImpl(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool byq(DragDropHelper_E2 instance)
+            public static bool tnCallBackOrigCall(DragDropHelper_E2 instance)
             {
                 Stack<int> chainPosition = DragDropHelper_E2.yv();
                 if (chainPosition != null && tnCallBackList != null && chainPosition.Count != 0)
@@ -205,11 +205,11 @@ namespace Dynamics.AX.Application
                         return funcPtr();
                     }
                 }
-                return DragDropHelper_E2.xw();
+                return DragDropHelper_E2.tnCallBackImpl();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static System.Drawing.Image bys(DragDropHelper_E2 instance, System.Drawing.Image arg0)
+            public static System.Drawing.Image getThumbnailFromImageOrigCall(DragDropHelper_E2 instance, System.Drawing.Image arg0)
             {
                 Stack<int> chainPosition = DragDropHelper_E2.yx();
                 if (chainPosition != null && getThumbnailFromImageList != null && chainPosition.Count != 0)
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                         return funcPtr(arg0);
                     }
                 }
-                return DragDropHelper_E2.xy(arg0);
+                return DragDropHelper_E2.getThumbnailFromImageImpl(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void byx(DragDropHelper_E2 instance, FormDataSource arg0, FormDataRecordSelectorStore_E2 arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5)
+            public static void populateTempStoreFromDSWSOrigCall(DragDropHelper_E2 instance, FormDataSource arg0, FormDataRecordSelectorStore_E2 arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5)
             {
                 Stack<int> chainPosition = DragDropHelper_E2.zh();
                 if (chainPosition != null && populateTempStoreFromDSWSList != null && chainPosition.Count != 0)
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void byy(DragDropHelper_E2 instance, FormDataSource arg0, FormDataRecordSelectorStore_E2 arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5)
+            public static void populateTempStoreFromDSOrigCall(DragDropHelper_E2 instance, FormDataSource arg0, FormDataRecordSelectorStore_E2 arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5)
             {
                 Stack<int> chainPosition = DragDropHelper_E2.zj();
                 if (chainPosition != null && populateTempStoreFromDSList != null && chainPosition.Count != 0)
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static Xpp.Common byz(DragDropHelper_E2 instance, FormRun arg0, FormDataSource arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5, bool arg6)
+            public static Xpp.Common getRecordFromFormOrigCall(DragDropHelper_E2 instance, FormRun arg0, FormDataSource arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5, bool arg6)
             {
                 Stack<int> chainPosition = DragDropHelper_E2.zl();
                 if (chainPosition != null && getRecordFromFormList != null && chainPosition.Count != 0)
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void bzb(DragDropHelper_E2 instance, Xpp.XppPrePostArgs arg0)
+            public static void postInitOrigCall(DragDropHelper_E2 instance, Xpp.XppPrePostArgs arg0)
             {
                 Stack<int> chainPosition = DragDropHelper_E2.zp();
                 if (chainPosition != null && postInitList != null && chainPosition.Count != 0)
@@ -370,11 +370,11 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                DragDropHelper_E2.yh(arg0);
+                DragDropHelper_E2.postInitImpl(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool bzc(DragDropHelper_E2 instance)
+            public static bool shouldExpandFactPaneOrigCall(DragDropHelper_E2 instance)
             {
                 Stack<int> chainPosition = DragDropHelper_E2.zr();
                 if (chainPosition != null && shouldExpandFactPaneList != null && chainPosition.Count != 0)
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                         return funcPtr();
                     }
                 }
-                return DragDropHelper_E2.yi();
+                return DragDropHelper_E2.shouldExpandFactPaneImpl();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static FormDataSourceSelector_E2 byl(DragDropHelper_E2 instance)
+            public static FormDataSourceSelector_E2 getfdsSelectorOrigCall(DragDropHelper_E2 instance)
             {
                 Stack<int> stack = instance.yp("getfdsSelector");
                 if (stack != null && getfdsSelectorList != null && stack.Count != 0)
@@ -453,11 +453,11 @@ namespace Dynamics.AX.Application
                         stack.Push(depth);
                     }
                 }
-                return instance.xr();
+                return instance.getfdsSelectorImpl();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static Xpp.Map bym(DragDropHelper_E2 instance)
+            public static Xpp.Map getfdsMapOrigCall(DragDropHelper_E2 instance)
             {
                 Stack<int> stack = instance.yp("getfdsMap");
                 if (stack != null && getfdsMapList != null && stack.Count != 0)
@@ -481,11 +481,11 @@ namespace Dynamics.AX.Application
                         stack.Push(depth);
                     }
                 }
-                return instance.xs();
+                return instance.getfdsMapImpl();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static Xpp.Map byn(DragDropHelper_E2 instance)
+            public static Xpp.Map getfieldMapOrigCall(DragDropHelper_E2 instance)
             {
                 Stack<int> stack = instance.yp("getfieldMap");
                 if (stack != null && getfieldMapList != null && stack.Count != 0)
@@ -509,11 +509,11 @@ namespace Dynamics.AX.Application
                         stack.Push(depth);
                     }
                 }
-                return instance.xt();
+                return instance.getfieldMapImpl();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static Xpp.Common byo(DragDropHelper_E2 instance, Xpp.Common arg0, bool arg1)
+            public static Xpp.Common parmRecordOrigCall(DragDropHelper_E2 instance, Xpp.Common arg0, bool arg1)
             {
                 Stack<int> stack = instance.yp("parmRecord");
                 if (stack != null && parmRecordList != null && stack.Count != 0)
@@ -537,11 +537,11 @@ namespace Dynamics.AX.Application
                         stack.Push(depth);
                     }
                 }
-                return instance.xu(arg0, arg1);
+                return instance.parmRecordImpl(arg0, arg1);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static FormRun byp(DragDropHelper_E2 instance)
+            public static FormRun getcallerFormOrigCall(DragDropHelper_E2 instance)
             {
                 Stack<int> stack = instance.yp("getcallerForm");
                 if (stack != null && getcallerFormList != null && stack.Count != 0)
@@ -565,11 +565,11 @@ namespace Dynamics.AX.Application
                         stack.Push(depth);
                     }
                 }
-                return instance.xv();
+                return instance.getcallerFormImpl();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool byr(DragDropHelper_E2 instance)
+            public static bool ThumbnailCallbackOrigCall(DragDropHelper_E2 instance)
             {
                 Stack<int> stack = instance.yp("ThumbnailCallback");
                 if (stack != null && ThumbnailCallbackList != null && stack.Count != 0)
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
                         stack.Push(depth);
                     }
                 }
-                return instance.xx();
+                return instance.ThumbnailCallbackImpl();
             }
         }
 

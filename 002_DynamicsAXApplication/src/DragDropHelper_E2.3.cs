@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                     }
 
                     yt().Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.byk(null, _ext);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getMimeTypeFromExtOrigCall(null, _ext);
                 }
                 finally
                 {
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return xq(_ext);
+                return getMimeTypeFromExtImpl(_ext);
             }
 
         }
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
         /// Body of getMimeTypeFromExt. It returns a MIME type for an extension with or without a
         /// leading dot, falling back to a short built-in list and then to the extension itself.
         /// </summary>
-        public static string xq([In]string _ext)
+        public static string getMimeTypeFromExtImpl([In]string _ext)
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                     __coc_stack = yp("getfdsSelector");
 
                     __coc_stack.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.byl(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getfdsSelectorOrigCall(this);
                 }
                 finally
                 {
@@ -371,11 +371,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.xr();
+                return this.getfdsSelectorImpl();
             }
 
         }
-        public FormDataSourceSelector_E2 xr()
+        public FormDataSourceSelector_E2 getfdsSelectorImpl()
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                     __coc_stack = yp("getfdsMap");
 
                     __coc_stack.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.bym(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getfdsMapOrigCall(this);
                 }
                 finally
                 {
@@ -469,11 +469,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.xs();
+                return this.getfdsMapImpl();
             }
 
         }
-        public Map xs()
+        public Map getfdsMapImpl()
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
                     __coc_stack = yp("getfieldMap");
 
                     __coc_stack.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.byn(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getfieldMapOrigCall(this);
                 }
                 finally
                 {
@@ -565,11 +565,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.xt();
+                return this.getfieldMapImpl();
             }
 
         }
-        public Map xt()
+        public Map getfieldMapImpl()
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
                     __coc_stack = yp("parmRecord");
 
                     __coc_stack.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.byo(this, _record, _record_p);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.parmRecordOrigCall(this, _record, _record_p);
                 }
                 finally
                 {
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.xu(_record, _record_p);
+                return this.parmRecordImpl(_record, _record_p);
             }
 
         }
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public Common xu([In]Common _record, [In, DefaultParameterValue(true)]bool _record_p)
+        public Common parmRecordImpl([In]Common _record, [In, DefaultParameterValue(true)]bool _record_p)
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);
@@ -779,7 +779,7 @@ namespace Dynamics.AX.Application
                     __coc_stack = yp("getcallerForm");
 
                     __coc_stack.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.byp(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getcallerFormOrigCall(this);
                 }
                 finally
                 {
@@ -792,11 +792,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.xv();
+                return this.getcallerFormImpl();
             }
 
         }
-        public FormRun xv()
+        public FormRun getcallerFormImpl()
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);
@@ -875,7 +875,7 @@ namespace Dynamics.AX.Application
                     }
 
                     yv().Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.byq(null);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.tnCallBackOrigCall(null);
                 }
                 finally
                 {
@@ -890,11 +890,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return xw();
+                return tnCallBackImpl();
             }
 
         }
-        public static bool xw()
+        public static bool tnCallBackImpl()
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);
@@ -974,7 +974,7 @@ namespace Dynamics.AX.Application
                     __coc_stack = yp("ThumbnailCallback");
 
                     __coc_stack.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.byr(this);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.ThumbnailCallbackOrigCall(this);
                 }
                 finally
                 {
@@ -987,11 +987,11 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.xx();
+                return this.ThumbnailCallbackImpl();
             }
 
         }
-        public bool xx()
+        public bool ThumbnailCallbackImpl()
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);
@@ -1059,7 +1059,7 @@ namespace Dynamics.AX.Application
         }
         /// <summary>
         /// Static entry point. It goes through the extension chain when extensions exist, otherwise
-        /// to the body in xy.
+        /// to the body in getThumbnailFromImageImpl.
         /// </summary>
         [DebuggerHidden]
         public static System.Drawing.Image getThumbnailFromImage([In]System.Drawing.Image _image)
@@ -1074,7 +1074,7 @@ namespace Dynamics.AX.Application
                     }
 
                     yx().Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.bys(null, _image);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getThumbnailFromImageOrigCall(null, _image);
                 }
                 finally
                 {
@@ -1089,7 +1089,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return xy(_image);
+                return getThumbnailFromImageImpl(_image);
             }
 
         }

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// Returns a thumbnail whose larger side is at most 120 pixels, keeping the aspect ratio.
         /// The pre handler may replace the image before it is measured.
         /// </summary>
-        public static System.Drawing.Image xy(System.Drawing.Image _image)
+        public static System.Drawing.Image getThumbnailFromImageImpl(System.Drawing.Image _image)
         {
             XppPrePostArgs _eventArgs = null;
             // The value 1 means "no scaling" and is the default ratio for small or empty images.

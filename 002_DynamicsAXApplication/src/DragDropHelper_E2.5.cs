@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                 // stack.
                 if (zh() == null) zi(new Stack<int>());
                 zh().Push(0);
-                DragDropHelper_E2CoCHelper.byx(null, fds, tempTable, _isGrid, _fieldMap, isGridDefaulted, isFieldMapDefaulted);
+                DragDropHelper_E2CoCHelper.populateTempStoreFromDSWSOrigCall(null, fds, tempTable, _isGrid, _fieldMap, isGridDefaulted, isFieldMapDefaulted);
             }
             finally
             {
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             {
                 if (zj() == null) zk(new Stack<int>());
                 zj().Push(0);
-                DragDropHelper_E2CoCHelper.byy(null, fds, tempTable, _isGrid, _fieldMap, isGridDefaulted, isFieldMapDefaulted);
+                DragDropHelper_E2CoCHelper.populateTempStoreFromDSOrigCall(null, fds, tempTable, _isGrid, _fieldMap, isGridDefaulted, isFieldMapDefaulted);
             }
             finally
             {
@@ -573,7 +573,7 @@ namespace Dynamics.AX.Application
                 // outermost call leaves.
                 if (zl() == null) zm(new Stack<int>());
                 zl().Push(0);
-                return DragDropHelper_E2CoCHelper.byz(null, _formRun, _fds, _grid, _fieldMap, isFdsDefaulted, isGridDefaulted, isFieldMapDefaulted);
+                return DragDropHelper_E2CoCHelper.getRecordFromFormOrigCall(null, _formRun, _fds, _grid, _fieldMap, isFdsDefaulted, isGridDefaulted, isFieldMapDefaulted);
             }
             finally
             {

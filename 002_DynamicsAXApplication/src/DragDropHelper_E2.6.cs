@@ -360,15 +360,15 @@ namespace Dynamics.AX.Application
         public static  void postInit([In]XppPrePostArgs args)
         {
 
-            // When handlers are registered in postInitList, they run in place of yh. A per-call
-            // depth stack is pushed around them.
+            // When handlers are registered in postInitList, they run in place of postInitImpl. A
+            // per-call depth stack is pushed around them.
             if (DragDropHelper_E2.DragDropHelper_E2CoCHelper.postInitList.Count > 0)
             {
                 try
                 {
                     if (zp() == null) zq(new System.Collections.Generic.Stack<int>());
                     zp().Push(0);
-                    DragDropHelper_E2.DragDropHelper_E2CoCHelper.bzb(null, args);
+                    DragDropHelper_E2.DragDropHelper_E2CoCHelper.postInitOrigCall(null, args);
                 }
                 finally
                 {
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                 }
                 return;
             }
-            yh(args);
+            postInitImpl(args);
         }
     }
 }

@@ -17,7 +17,7 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 	/// either passes the caller's name to the first drag-and-drop control, or, when no such control
 	/// exists, expands the drag-and-drop fact pane part if the settings call for it.
 	/// </summary>
-	public static void yh([In] XppPrePostArgs args)
+	public static void postInitImpl([In] XppPrePostArgs args)
 	{
 		XppPrePostArgs __xppPrePostArgsParam = null;
 		bool __publisherScopeEntered = false;
@@ -122,7 +122,7 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 		// returns.
 		if (DragDropHelper_E2.DragDropHelper_E2CoCHelper.shouldExpandFactPaneList.Count <= 0)
 		{
-			return yi();
+			return shouldExpandFactPaneImpl();
 		}
 		try
 		{
@@ -131,7 +131,7 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 				zs(new System.Collections.Generic.Stack<int>());
 			}
 			zr().Push(0);
-			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.bzc(null);
+			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.shouldExpandFactPaneOrigCall(null);
 		}
 		finally
 		{
@@ -150,7 +150,7 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 	/// user's setting is used, and Default falls back to the company parameter. Any value other
 	/// than No expands it.
 	/// </summary>
-	public static bool yi()
+	public static bool shouldExpandFactPaneImpl()
 	{
 		XppPrePostArgs __xppPrePostArgsParam = null;
 		bool __publisherScopeEntered = false;

@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string getMimeTypeFromExtOrigCall(DragDropHelper_E2 instance, string arg0)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.yt();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackGetMimeTypeFromExt();
                 if (chainPosition != null && getMimeTypeFromExtList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool tnCallBackOrigCall(DragDropHelper_E2 instance)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.yv();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackTnCallBack();
                 if (chainPosition != null && tnCallBackList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static System.Drawing.Image getThumbnailFromImageOrigCall(DragDropHelper_E2 instance, System.Drawing.Image arg0)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.yx();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackGetThumbnailFromImage();
                 if (chainPosition != null && getThumbnailFromImageList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void populateTempStoreFromDSWSOrigCall(DragDropHelper_E2 instance, FormDataSource arg0, FormDataRecordSelectorStore_E2 arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.zh();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackPopulateTempStoreFromDSWS();
                 if (chainPosition != null && populateTempStoreFromDSWSList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void populateTempStoreFromDSOrigCall(DragDropHelper_E2 instance, FormDataSource arg0, FormDataRecordSelectorStore_E2 arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.zj();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackPopulateTempStoreFromDS();
                 if (chainPosition != null && populateTempStoreFromDSList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Xpp.Common getRecordFromFormOrigCall(DragDropHelper_E2 instance, FormRun arg0, FormDataSource arg1, bool arg2, Xpp.Map arg3, bool arg4, bool arg5, bool arg6)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.zl();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackGetRecordFromForm();
                 if (chainPosition != null && getRecordFromFormList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void postInitOrigCall(DragDropHelper_E2 instance, Xpp.XppPrePostArgs arg0)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.zp();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackPostInit();
                 if (chainPosition != null && postInitList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool shouldExpandFactPaneOrigCall(DragDropHelper_E2 instance)
             {
-                Stack<int> chainPosition = DragDropHelper_E2.zr();
+                Stack<int> chainPosition = DragDropHelper_E2.callStackShouldExpandFactPane();
                 if (chainPosition != null && shouldExpandFactPaneList != null && chainPosition.Count != 0)
                 {
                     int next = chainPosition.Peek();
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static FormDataSourceSelector_E2 getfdsSelectorOrigCall(DragDropHelper_E2 instance)
             {
-                Stack<int> stack = instance.yp("getfdsSelector");
+                Stack<int> stack = instance.getCocStack("getfdsSelector");
                 if (stack != null && getfdsSelectorList != null && stack.Count != 0)
                 {
                     int depth = stack.Peek();
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Xpp.Map getfdsMapOrigCall(DragDropHelper_E2 instance)
             {
-                Stack<int> stack = instance.yp("getfdsMap");
+                Stack<int> stack = instance.getCocStack("getfdsMap");
                 if (stack != null && getfdsMapList != null && stack.Count != 0)
                 {
                     int depth = stack.Peek();
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Xpp.Map getfieldMapOrigCall(DragDropHelper_E2 instance)
             {
-                Stack<int> stack = instance.yp("getfieldMap");
+                Stack<int> stack = instance.getCocStack("getfieldMap");
                 if (stack != null && getfieldMapList != null && stack.Count != 0)
                 {
                     int depth = stack.Peek();
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Xpp.Common parmRecordOrigCall(DragDropHelper_E2 instance, Xpp.Common arg0, bool arg1)
             {
-                Stack<int> stack = instance.yp("parmRecord");
+                Stack<int> stack = instance.getCocStack("parmRecord");
                 if (stack != null && parmRecordList != null && stack.Count != 0)
                 {
                     int depth = stack.Peek();
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static FormRun getcallerFormOrigCall(DragDropHelper_E2 instance)
             {
-                Stack<int> stack = instance.yp("getcallerForm");
+                Stack<int> stack = instance.getCocStack("getcallerForm");
                 if (stack != null && getcallerFormList != null && stack.Count != 0)
                 {
                     int depth = stack.Peek();
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool ThumbnailCallbackOrigCall(DragDropHelper_E2 instance)
             {
-                Stack<int> stack = instance.yp("ThumbnailCallback");
+                Stack<int> stack = instance.getCocStack("ThumbnailCallback");
                 if (stack != null && ThumbnailCallbackList != null && stack.Count != 0)
                 {
                     int depth = stack.Peek();
@@ -597,25 +597,25 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private Stack<int> yp(string _nestedCounterStackKey)
+        private Stack<int> getCocStack(string _nestedCounterStackKey)
         {
-            if (this.xo == null)
+            if (this.cocStacks == null)
             {
-                this.xo = new Dictionary<string, Stack<int>>();
+                this.cocStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> nestedCounter;
-            if (this.xo.TryGetValue(_nestedCounterStackKey, out nestedCounter))
+            if (this.cocStacks.TryGetValue(_nestedCounterStackKey, out nestedCounter))
             {
                 return nestedCounter;
             }
             nestedCounter = new Stack<int>();
-            this.xo.Add(_nestedCounterStackKey, nestedCounter);
+            this.cocStacks.Add(_nestedCounterStackKey, nestedCounter);
             return nestedCounter;
         }
 
-        private void yq(string _nestedCounterStackKey)
+        private void removeCocStack(string _nestedCounterStackKey)
         {
-            this.xo.Remove(_nestedCounterStackKey);
+            this.cocStacks.Remove(_nestedCounterStackKey);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -631,37 +631,37 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> yt()
+        public static Stack<int> callStackGetMimeTypeFromExt()
         {
             return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 7));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void yu(Stack<int> _value)
+        public static void setCallStackGetMimeTypeFromExt(Stack<int> _value)
         {
             Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 7), _value);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> yv()
+        public static Stack<int> callStackTnCallBack()
         {
             return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 8));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void yw(Stack<int> _value)
+        public static void setCallStackTnCallBack(Stack<int> _value)
         {
             Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 8), _value);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> yx()
+        public static Stack<int> callStackGetThumbnailFromImage()
         {
             return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 9));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void yy(Stack<int> _value)
+        public static void setCallStackGetThumbnailFromImage(Stack<int> _value)
         {
             Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 9), _value);
         }
@@ -715,61 +715,61 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> zh()
+        public static Stack<int> callStackPopulateTempStoreFromDSWS()
         {
             return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 14));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void zi(Stack<int> _value)
+        public static void setCallStackPopulateTempStoreFromDSWS(Stack<int> _value)
         {
             Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 14), _value);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> zj()
+        public static Stack<int> callStackPopulateTempStoreFromDS()
         {
             return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 15));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void zk(Stack<int> _value)
+        public static void setCallStackPopulateTempStoreFromDS(Stack<int> _value)
         {
             Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 15), _value);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> zl()
+        public static Stack<int> callStackGetRecordFromForm()
         {
             return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 16));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void zm(Stack<int> _value)
+        public static void setCallStackGetRecordFromForm(Stack<int> _value)
         {
             Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 16), _value);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> zp()
+        public static Stack<int> callStackPostInit()
         {
             return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 17));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void zq(Stack<int> _value)
+        public static void setCallStackPostInit(Stack<int> _value)
         {
             Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 17), _value);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> zr()
+        public static Stack<int> callStackShouldExpandFactPane()
         {
             return (Stack<int>)Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 18));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void zs(Stack<int> _value)
+        public static void setCallStackShouldExpandFactPane(Stack<int> _value)
         {
             Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Xpp.XppSessionStaticVariableHelper.GetKey(typeof(DragDropHelper_E2).TypeHandle.Value.ToInt64(), 18), _value);
         }

@@ -189,20 +189,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (yt() == null)
+                    if (callStackGetMimeTypeFromExt() == null)
                     {
-                        yu(new Stack<int>());
+                        setCallStackGetMimeTypeFromExt(new Stack<int>());
                     }
 
-                    yt().Push(0);
+                    callStackGetMimeTypeFromExt().Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getMimeTypeFromExtOrigCall(null, _ext);
                 }
                 finally
                 {
-                    yt().Pop();
-                    if (yt().Count <= 0)
+                    callStackGetMimeTypeFromExt().Pop();
+                    if (callStackGetMimeTypeFromExt().Count <= 0)
                     {
-                        yu(null);
+                        setCallStackGetMimeTypeFromExt(null);
                     }
 
                 }
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                 {
                     // Instance methods key their nesting stack by method name, so different
                     // methods on the same object keep separate depths.
-                    __coc_stack = yp("getfdsSelector");
+                    __coc_stack = getCocStack("getfdsSelector");
 
                     __coc_stack.Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getfdsSelectorOrigCall(this);
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                     __coc_stack.Pop();
                     if (__coc_stack.Count <= 0)
                     {
-                        yq("getfdsSelector");
+                        removeCocStack("getfdsSelector");
                     }
                 }
             }
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __coc_stack = null;
                 try
                 {
-                    __coc_stack = yp("getfdsMap");
+                    __coc_stack = getCocStack("getfdsMap");
 
                     __coc_stack.Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getfdsMapOrigCall(this);
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                     __coc_stack.Pop();
                     if (__coc_stack.Count <= 0)
                     {
-                        yq("getfdsMap");
+                        removeCocStack("getfdsMap");
                     }
                 }
             }
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __coc_stack = null;
                 try
                 {
-                    __coc_stack = yp("getfieldMap");
+                    __coc_stack = getCocStack("getfieldMap");
 
                     __coc_stack.Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getfieldMapOrigCall(this);
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                     __coc_stack.Pop();
                     if (__coc_stack.Count <= 0)
                     {
-                        yq("getfieldMap");
+                        removeCocStack("getfieldMap");
                     }
                 }
             }
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __coc_stack = null;
                 try
                 {
-                    __coc_stack = yp("parmRecord");
+                    __coc_stack = getCocStack("parmRecord");
 
                     __coc_stack.Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.parmRecordOrigCall(this, _record, _record_p);
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
                     __coc_stack.Pop();
                     if (__coc_stack.Count <= 0)
                     {
-                        yq("parmRecord");
+                        removeCocStack("parmRecord");
                     }
                 }
             }
@@ -776,7 +776,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __coc_stack = null;
                 try
                 {
-                    __coc_stack = yp("getcallerForm");
+                    __coc_stack = getCocStack("getcallerForm");
 
                     __coc_stack.Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getcallerFormOrigCall(this);
@@ -786,7 +786,7 @@ namespace Dynamics.AX.Application
                     __coc_stack.Pop();
                     if (__coc_stack.Count <= 0)
                     {
-                        yq("getcallerForm");
+                        removeCocStack("getcallerForm");
                     }
                 }
             }
@@ -869,20 +869,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (yv() == null)
+                    if (callStackTnCallBack() == null)
                     {
-                        yw(new Stack<int>());
+                        setCallStackTnCallBack(new Stack<int>());
                     }
 
-                    yv().Push(0);
+                    callStackTnCallBack().Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.tnCallBackOrigCall(null);
                 }
                 finally
                 {
-                    yv().Pop();
-                    if (yv().Count <= 0)
+                    callStackTnCallBack().Pop();
+                    if (callStackTnCallBack().Count <= 0)
                     {
-                        yw(null);
+                        setCallStackTnCallBack(null);
                     }
 
                 }
@@ -971,7 +971,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __coc_stack = null;
                 try
                 {
-                    __coc_stack = yp("ThumbnailCallback");
+                    __coc_stack = getCocStack("ThumbnailCallback");
 
                     __coc_stack.Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.ThumbnailCallbackOrigCall(this);
@@ -981,7 +981,7 @@ namespace Dynamics.AX.Application
                     __coc_stack.Pop();
                     if (__coc_stack.Count <= 0)
                     {
-                        yq("ThumbnailCallback");
+                        removeCocStack("ThumbnailCallback");
                     }
                 }
             }
@@ -1068,20 +1068,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (yx() == null)
+                    if (callStackGetThumbnailFromImage() == null)
                     {
-                        yy(new Stack<int>());
+                        setCallStackGetThumbnailFromImage(new Stack<int>());
                     }
 
-                    yx().Push(0);
+                    callStackGetThumbnailFromImage().Push(0);
                     return DragDropHelper_E2.DragDropHelper_E2CoCHelper.getThumbnailFromImageOrigCall(null, _image);
                 }
                 finally
                 {
-                    yx().Pop();
-                    if (yx().Count <= 0)
+                    callStackGetThumbnailFromImage().Pop();
+                    if (callStackGetThumbnailFromImage().Count <= 0)
                     {
-                        yy(null);
+                        setCallStackGetThumbnailFromImage(null);
                     }
 
                 }

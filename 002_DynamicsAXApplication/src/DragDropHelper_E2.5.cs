@@ -123,16 +123,16 @@ namespace Dynamics.AX.Application
                 // The stack records the nesting depth of chained calls. It is created on first
                 // entry and dropped when the outermost call unwinds, so re-entrant calls share one
                 // stack.
-                if (zh() == null) zi(new Stack<int>());
-                zh().Push(0);
+                if (callStackPopulateTempStoreFromDSWS() == null) setCallStackPopulateTempStoreFromDSWS(new Stack<int>());
+                callStackPopulateTempStoreFromDSWS().Push(0);
                 DragDropHelper_E2CoCHelper.populateTempStoreFromDSWSOrigCall(null, fds, tempTable, _isGrid, _fieldMap, isGridDefaulted, isFieldMapDefaulted);
             }
             finally
             {
                 // The pop runs in the finally block so the depth stays balanced even if an
                 // extension throws.
-                zh().Pop();
-                if (zh().Count <= 0) zi(null);
+                callStackPopulateTempStoreFromDSWS().Pop();
+                if (callStackPopulateTempStoreFromDSWS().Count <= 0) setCallStackPopulateTempStoreFromDSWS(null);
             }
         }
 
@@ -372,14 +372,14 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (zj() == null) zk(new Stack<int>());
-                zj().Push(0);
+                if (callStackPopulateTempStoreFromDS() == null) setCallStackPopulateTempStoreFromDS(new Stack<int>());
+                callStackPopulateTempStoreFromDS().Push(0);
                 DragDropHelper_E2CoCHelper.populateTempStoreFromDSOrigCall(null, fds, tempTable, _isGrid, _fieldMap, isGridDefaulted, isFieldMapDefaulted);
             }
             finally
             {
-                zj().Pop();
-                if (zj().Count <= 0) zk(null);
+                callStackPopulateTempStoreFromDS().Pop();
+                if (callStackPopulateTempStoreFromDS().Count <= 0) setCallStackPopulateTempStoreFromDS(null);
             }
         }
 
@@ -571,14 +571,14 @@ namespace Dynamics.AX.Application
             {
                 // The nesting stack works as in the other entry points. It is removed once the
                 // outermost call leaves.
-                if (zl() == null) zm(new Stack<int>());
-                zl().Push(0);
+                if (callStackGetRecordFromForm() == null) setCallStackGetRecordFromForm(new Stack<int>());
+                callStackGetRecordFromForm().Push(0);
                 return DragDropHelper_E2CoCHelper.getRecordFromFormOrigCall(null, _formRun, _fds, _grid, _fieldMap, isFdsDefaulted, isGridDefaulted, isFieldMapDefaulted);
             }
             finally
             {
-                zl().Pop();
-                if (zl().Count <= 0) zm(null);
+                callStackGetRecordFromForm().Pop();
+                if (callStackGetRecordFromForm().Count <= 0) setCallStackGetRecordFromForm(null);
             }
         }
 

@@ -366,16 +366,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (zp() == null) zq(new System.Collections.Generic.Stack<int>());
-                    zp().Push(0);
+                    if (callStackPostInit() == null) setCallStackPostInit(new System.Collections.Generic.Stack<int>());
+                    callStackPostInit().Push(0);
                     DragDropHelper_E2.DragDropHelper_E2CoCHelper.postInitOrigCall(null, args);
                 }
                 finally
                 {
-                    zp().Pop();
+                    callStackPostInit().Pop();
                     // The stack is cleared once the outermost call has finished, so the next
                     // top-level call starts with a new one.
-                    if (zp().Count <= 0) zq(null);
+                    if (callStackPostInit().Count <= 0) setCallStackPostInit(null);
                 }
                 return;
             }

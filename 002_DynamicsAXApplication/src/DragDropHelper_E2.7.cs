@@ -126,21 +126,21 @@ public sealed partial class DragDropHelper_E2 : XppObjectBase
 		}
 		try
 		{
-			if (zr() == null)
+			if (callStackShouldExpandFactPane() == null)
 			{
-				zs(new System.Collections.Generic.Stack<int>());
+				setCallStackShouldExpandFactPane(new System.Collections.Generic.Stack<int>());
 			}
-			zr().Push(0);
+			callStackShouldExpandFactPane().Push(0);
 			return DragDropHelper_E2.DragDropHelper_E2CoCHelper.shouldExpandFactPaneOrigCall(null);
 		}
 		finally
 		{
 			// The pop happens in finally, so the stack stays balanced even when a chained handler
 			// throws. It is reset to null once it is empty.
-			zr().Pop();
-			if (zr().Count <= 0)
+			callStackShouldExpandFactPane().Pop();
+			if (callStackShouldExpandFactPane().Count <= 0)
 			{
-				zs(null);
+				setCallStackShouldExpandFactPane(null);
 			}
 		}
 	}

@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate xm;
         public static XppPrePostDelegate xn;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> xo;
+        private Dictionary<string, Stack<int>> cocStacks;
         private static string __k_ettachURL;
         private static string __k_ddFunction;
         private static int __k_ddFormTask;

@@ -638,11 +638,11 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public Common parmRecord([In]Common _record, [In, DefaultParameterValue(true)]bool _record_p)
+        public Common parmRecord([In]Common _record, [In, DefaultParameterValue(true)]bool _isRecordDefaulted)
         {
-            // When _record_p is true the call is a get: the current record is passed back in, so
-            // the setter path below reassigns the same value.
-            if (_record_p) _record = this.@record;
+            // When _isRecordDefaulted is true the call is a get: the current record is passed back
+            // in, so the setter path below reassigns the same value.
+            if (_isRecordDefaulted) _record = this.@record;
             if (DragDropHelper_E2.DragDropHelper_E2CoCHelper.parmRecordList.Count > 0)
             {
                 Stack<int> __coc_stack = null;
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
                     __coc_stack = getCocStack("parmRecord");
 
                     __coc_stack.Push(0);
-                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.parmRecordOrigCall(this, _record, _record_p);
+                    return DragDropHelper_E2.DragDropHelper_E2CoCHelper.parmRecordOrigCall(this, _record, _isRecordDefaulted);
                 }
                 finally
                 {
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.parmRecordImpl(_record, _record_p);
+                return this.parmRecordImpl(_record, _isRecordDefaulted);
             }
 
         }
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public Common parmRecordImpl([In]Common _record, [In, DefaultParameterValue(true)]bool _record_p)
+        public Common parmRecordImpl([In]Common _record, [In, DefaultParameterValue(true)]bool _isRecordDefaulted)
         {
             
             XppPrePostArgs _event = default(XppPrePostArgs);

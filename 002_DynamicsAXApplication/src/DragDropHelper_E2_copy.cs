@@ -23,9 +23,9 @@ namespace Dynamics.AX.Application
             [In] FormDataSource _fds,
             [In] bool _grid,
             [In] Map _fieldMap,
-            [In, DefaultParameterValue(true)] bool _isDefault1,
-            [In, DefaultParameterValue(true)] bool _isDefault2,
-            [In, DefaultParameterValue(true)] bool _isDefault3
+            [In, DefaultParameterValue(true)] bool _isFdsDefaulted,
+            [In, DefaultParameterValue(true)] bool _isGridDefaulted,
+            [In, DefaultParameterValue(true)] bool _isFieldMapDefaulted
             )
         {
             XppPrePostArgs xppEventArgs = default;

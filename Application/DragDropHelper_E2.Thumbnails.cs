@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                     {
                         _eventArgs.addArg("_docuRef", _docuRef);
                         getThumbnailPreHandler(_eventArgs);
-                        Microsoft.Dynamics.Ax.Xpp.Common docuRefArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_eventArgs.getArg("_docuRef")) as Microsoft.Dynamics.Ax.Xpp.Common;
+                        Microsoft.Dynamics.Ax.Xpp.Common docuRefArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_eventArgs.getArg("_docuRef"));
                         // A pre handler that returns something other than a concrete table buffer
                         // results in an empty DocuRef cursor, so the code below still has a record
                         // to call.
@@ -188,26 +188,24 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            var id = new Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache();
-                            object[] RorReturnRecIdValues;
-                            RorReturnRecIdValues = new object[]{ _docuRef.RecId};
+                            var globalCache = new Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache();
+                            object[] recIdValues;
+                            recIdValues = new object[]{ _docuRef.RecId};
                             // The RecId is formatted as text so the cache key is identical for the
                             // insert, find and remove calls.
-                            var rorReturnRecId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", RorReturnRecIdValues);
+                            var recIdText = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", recIdValues);
                             bool found = false;
-                            var statement_6 = id;
-                            var packedRecId_6 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(rorReturnRecId);
-                            object[] ObjReferenceArray = new object[1];
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecId_6, 0, ObjReferenceArray);
-                            var params_6 = ObjReferenceArray;
+                            var packedLookupRecId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(recIdText);
+                            object[] lookupKey = new object[1];
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedLookupRecId, 0, lookupKey);
                             
                             // The global cache entry "thumbnail" keyed by the RecId text marks a
                             // thumbnail that is being built for this attachment. While the entry
                             // exists, callers get the generic image icon instead of starting a
                             // second build.
-                            var result_6 = statement_6.find(@"thumbnail", params_6);
+                            var lookupResult = globalCache.find(@"thumbnail", lookupKey);
                             
-                            found = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(result_6, 1));
+                            found = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(lookupResult, 1));
                             if (found)
                             {
                                 ret0 = result.pack();
@@ -215,31 +213,26 @@ namespace Dynamics.AX.Application
                             else
                             {
                                 bool insert = true;
-                                var statement_7 = id;
-                                var packedRecId_7 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(rorReturnRecId);
-                                object[] ObjReferenceArray1 = new object[1];
-                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecId_7, 0, ObjReferenceArray1);
-                                var cacheValue_7 = ObjReferenceArray1;
-                                object[] ObjReferenceArray2 = new object[1];
-                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(insert, 0, ObjReferenceArray2);
-                                var data_7 = ObjReferenceArray2;
+                                var packedRecId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(recIdText);
+                                object[] markerKey = new object[1];
+                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecId, 0, markerKey);
+                                object[] markerValue = new object[1];
+                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(insert, 0, markerValue);
                                 // The marker is inserted before any work, so concurrent calls for
                                 // the same record take the found branch above. Every success path
                                 // below removes it again.
-                                statement_7.insert(@"thumbnail", cacheValue_7, data_7);
+                                globalCache.insert(@"thumbnail", markerKey, markerValue);
                                 try
                                 {
                                 
                                 EcoResProductImage image = new EcoResProductImage();
                                 image.Find(image.__tablehandle());
                                 image.FirstOnly();
-                                var cursorExt_4 = image;
                                 // The product image row for an attachment is matched on RefRecId
                                 // equal to the DocuRef RecId and RefRecord equal to the DocuRef
                                 // RefRecId. The create and reread below use the same pair.
-                                var crossTableRelation_2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(cursorExt_4, EcoResProductImage.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_docuRef.RecId), 18);
-                                var cursorExt_5 = image;
-                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(crossTableRelation_2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(cursorExt_5, EcoResProductImage.__k_RefRecord_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_docuRef.RefRecId), 18), 13), image);
+                                var refRecIdMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(image, EcoResProductImage.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_docuRef.RecId), 18);
+                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(refRecIdMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(image, EcoResProductImage.__k_RefRecord_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_docuRef.RefRecId), 18), 13), image);
                                 image.EndFind();
                                 
                                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(image) && Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qlen(image.MediumSize) > 0)
@@ -247,12 +240,10 @@ namespace Dynamics.AX.Application
                                     Image big = (Image)new Image().VerifyKernelClass();
                                     big.setData(image.MediumSize);
                                     
-                                    var statement_8 = id;
-                                    var packedRecId_8 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(rorReturnRecId);
-                                    object[] ObjReferenceArray3 = new object[1];
-                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecId_8, 0, ObjReferenceArray3);
-                                    var params_8 = ObjReferenceArray3;
-                                    statement_8.remove(@"thumbnail", params_8);
+                                    var packedRecIdToClear = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(recIdText);
+                                    object[] clearKey = new object[1];
+                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecIdToClear, 0, clearKey);
+                                    globalCache.remove(@"thumbnail", clearKey);
                                     
                                     // The stored medium size image is returned as is. The
                                     // in-progress marker is cleared first.
@@ -271,8 +262,7 @@ namespace Dynamics.AX.Application
                                         // committed before the new row is created.
                                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                                         imageToDelete.Find(imageToDelete.__tablehandle());
-                                        var cursorExt_7 = imageToDelete;
-                                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(cursorExt_7, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(cursorExt_7.__tablehandle(), @"RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(image.RecId), 18), imageToDelete);
+                                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(imageToDelete, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(imageToDelete.__tablehandle(), @"RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(image.RecId), 18), imageToDelete);
                                         imageToDelete.DeleteAll();
                                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
                                         EcoResProductImage emptyImage = new EcoResProductImage();
@@ -289,10 +279,8 @@ namespace Dynamics.AX.Application
                                     }
                                     image.Find(image.__tablehandle());
                                     image.FirstOnly();
-                                    var cursorExt_9 = image;
-                                    var crossTableRelation_4 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(cursorExt_9, EcoResProductImage.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_docuRef.RecId), 18);
-                                    var cursorExt_10 = image;
-                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(crossTableRelation_4, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(cursorExt_10, EcoResProductImage.__k_RefRecord_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_docuRef.RefRecId), 18), 13), image);
+                                    var rereadRefRecIdMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(image, EcoResProductImage.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_docuRef.RecId), 18);
+                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(rereadRefRecIdMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(image, EcoResProductImage.__k_RefRecord_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_docuRef.RefRecId), 18), 13), image);
                                     image.EndFind();
                                     
                                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(image) && Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qlen(image.MediumSize) > 0)
@@ -300,12 +288,10 @@ namespace Dynamics.AX.Application
                                         Image big = (Image)new Image().VerifyKernelClass();
                                         big.setData(image.MediumSize);
                                         
-                                        var statement_9 = id;
-                                        var packedRecId_9 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(rorReturnRecId);
-                                        object[] ObjReferenceArray4 = new object[1];
-                                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecId_9, 0, ObjReferenceArray4);
-                                        var params_9 = ObjReferenceArray4;
-                                        statement_9.remove(@"thumbnail", params_9);
+                                        var packedRecIdToClearAfterCreate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(recIdText);
+                                        object[] clearKeyAfterCreate = new object[1];
+                                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecIdToClearAfterCreate, 0, clearKeyAfterCreate);
+                                        globalCache.remove(@"thumbnail", clearKeyAfterCreate);
                                         
                                         ret0 = ImageReference.constructForImage(big).pack();
                                     }
@@ -325,12 +311,10 @@ namespace Dynamics.AX.Application
                                         var thumbnailFromSource = getThumbnailFromImage(systemDrawingImage);
                                         var jpegMemoryStream = new System.IO.MemoryStream();
                                         thumbnailFromSource.Save(jpegMemoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
-                                        var statement_11 = id;
-                                        var packedRecId_11 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(rorReturnRecId);
-                                        object[] ObjReferenceArray6 = new object[1];
-                                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecId_11, 0, ObjReferenceArray6);
-                                        var params_11 = ObjReferenceArray6;
-                                        statement_11.remove(@"thumbnail", params_11);
+                                        var packedRecIdToClearAfterBuild = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(recIdText);
+                                        object[] clearKeyAfterBuild = new object[1];
+                                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(packedRecIdToClearAfterBuild, 0, clearKeyAfterBuild);
+                                        globalCache.remove(@"thumbnail", clearKeyAfterBuild);
                                         
                                         // This path returns the raw JPEG bytes as a container, not
                                         // a packed ImageReference as the other paths do. Callers
@@ -341,7 +325,7 @@ namespace Dynamics.AX.Application
                                 }
                                 catch
                                 {
-                                    statement_7.remove(@"thumbnail", cacheValue_7);
+                                    globalCache.remove(@"thumbnail", markerKey);
                                     throw;
                                 }
                             }
@@ -548,7 +532,7 @@ namespace Dynamics.AX.Application
                     {
                         _eventArgs.addArg("_docuRef", _docuRef);
                         getDocuStreamString64PreHandler(_eventArgs);
-                        Microsoft.Dynamics.Ax.Xpp.Common docuRefArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_eventArgs.getArg("_docuRef")) as Microsoft.Dynamics.Ax.Xpp.Common;
+                        Microsoft.Dynamics.Ax.Xpp.Common docuRefArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_eventArgs.getArg("_docuRef"));
                         if (docuRefArg != null && docuRefArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
                             _docuRef = (DocuRef)docuRefArg.GetMapTable();

@@ -260,19 +260,13 @@ namespace Dynamics.AX.Application
                 var tagDefinition = new  TagDefinition_E2();
                 long baseDocuTagId = tagDefinition.RecId;
                 relatedDocuRefQuery.Find(relatedDocuRefQuery.__tablehandle());
-                DocuRef _0_relatedDocuRefQuery = relatedDocuRefQuery;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_0_relatedDocuRefQuery, DocuRef.__k_ValueRecId_ID)), relatedDocuRefQuery);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_ValueRecId_ID)), relatedDocuRefQuery);
                 selfTagQuery.Join(3, relatedDocuRefQuery, selfTagQuery.__tablehandle());
-                TagRef_E2 _1_selfTagQuery = selfTagQuery;
-                Microsoft.Dynamics.Ax.Xpp.binNode _2_op = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_1_selfTagQuery, TagRef_E2.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DocuRef.__k_DocuRefId), 18);
-                TagRef_E2 _3_selfTagQuery = selfTagQuery;
-                Microsoft.Dynamics.Ax.Xpp.fieldExpr _4_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_3_selfTagQuery, TagRef_E2.__k_RefRecId_ID);
-                DocuRef _5_relatedDocuRefQuery = relatedDocuRefQuery;
-                Microsoft.Dynamics.Ax.Xpp.binNode _6_op = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_2_op, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_4_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_5_relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(relatedDocuRefQuery.__tablehandle(), "RecId")), 18), 13);
-                TagRef_E2 _7_selfTagQuery = selfTagQuery;
-                Microsoft.Dynamics.Ax.Xpp.fieldExpr _8_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_7_selfTagQuery, TagRef_E2.__k_RefCompanyId_ID);
-                DocuRef _9_relatedDocuRefQuery = relatedDocuRefQuery;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_6_op, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_8_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_9_relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(relatedDocuRefQuery.__tablehandle(), "dataareaId")), 18), 13), selfTagQuery);
+                Microsoft.Dynamics.Ax.Xpp.binNode tableMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(selfTagQuery, TagRef_E2.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DocuRef.__k_DocuRefId), 18);
+                Microsoft.Dynamics.Ax.Xpp.fieldExpr refRecIdField = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(selfTagQuery, TagRef_E2.__k_RefRecId_ID);
+                Microsoft.Dynamics.Ax.Xpp.binNode recordMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tableMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(refRecIdField, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(relatedDocuRefQuery.__tablehandle(), "RecId")), 18), 13);
+                Microsoft.Dynamics.Ax.Xpp.fieldExpr refCompanyIdField = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(selfTagQuery, TagRef_E2.__k_RefCompanyId_ID);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(recordMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(refCompanyIdField, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(relatedDocuRefQuery.__tablehandle(), "dataareaId")), 18), 13), selfTagQuery);
                 relatedDocuRefQuery.EndFind();
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(relatedDocuRefQuery))
                 {
@@ -358,17 +352,14 @@ namespace Dynamics.AX.Application
                 var cancellationTokenSource = new  CancellationTokenSource();
                 var globalCache = new  Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache();
                 bool isAlreadyRunning = false;
-                Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache _0_globalCache = globalCache;
-                string _1_cacheScope = TagConstants_E2.TagDocPopulationGlobalCacheScope;
-                string _2__cacheKey = _cacheKey;
-                object[] _3_entry;
+                object[] entry;
                 object[] findKey = new object[1];
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_2__cacheKey), 0, findKey);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_cacheKey), 0, findKey);
                 // The lookup uses the document population scope. For the default key, the marker
                 // that initializeRelatedNoteTags writes lives in the note scope, so this check
                 // does not see a note population run that is already in progress.
-                _3_entry = _0_globalCache.find(_1_cacheScope, findKey);
-                isAlreadyRunning = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(_3_entry, 1));
+                entry = globalCache.find(TagConstants_E2.TagDocPopulationGlobalCacheScope, findKey);
+                isAlreadyRunning = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(entry, 1));
                 if (!isAlreadyRunning)
                 {
                     // For the default population key, no marker is inserted here.
@@ -386,18 +377,13 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache _4_globalCache = globalCache;
-                        string _5_cacheScope = TagConstants_E2.TagDocPopulationGlobalCacheScope;
-                        string _6__cacheKey = _cacheKey;
-                        object[] _7_entry;
                         object[] insertKey = new object[1];
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_6__cacheKey), 0, insertKey);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_cacheKey), 0, insertKey);
                         object[] insertValue = new object[1];
                         // Markers inserted here are not cleared by any method in this class. The
                         // key stays set until something else clears that scope.
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(true, 0, insertValue);
-                        _7_entry = insertValue;
-                        _4_globalCache.insert(_5_cacheScope, insertKey, _7_entry);
+                        globalCache.insert(TagConstants_E2.TagDocPopulationGlobalCacheScope, insertKey, insertValue);
                         Global.runAsync(TagGenerator_E2.__k_TagGenerator_E2Id, "createNoteTagsAsyncSingle", @params, cancellationTokenSource.Token, TagGenerator_E2.__k_TagGenerator_E2Id, "processAsyncDataExecutionResult");
                     }
                 }
@@ -535,14 +521,11 @@ namespace Dynamics.AX.Application
 
                 var globalCache = new  Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache();
                 bool isAlreadyRunning = false;
-                Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache _4_globalCache = globalCache;
-                string _5_cacheScope = TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope;
-                string _6__cacheKey = TagConstants_E2_ettachnotes_Extension.TagNotePopulationKey;
-                object[] _7_entry;
+                object[] entry;
                 object[] findKey = new object[1];
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_6__cacheKey), 0, findKey);
-                _7_entry = _4_globalCache.find(_5_cacheScope, findKey);
-                isAlreadyRunning = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(_7_entry, 1));
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(TagConstants_E2_ettachnotes_Extension.TagNotePopulationKey), 0, findKey);
+                entry = globalCache.find(TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope, findKey);
+                isAlreadyRunning = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(entry, 1));
                 // The success message is returned only when the population marker is absent after
                 // the run. Otherwise the result holds the null string.
                 if (!isAlreadyRunning)
@@ -707,175 +690,141 @@ namespace Dynamics.AX.Application
                     @params = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
                 }
 
-                var _0_relatedDocuRefQuery = new  DocuRef();
-                var _1_relatedTagQuery = new  TagRef_E2();
-                bool _2_isManual = false;
-                bool _3_hasNoteTags = false;
-                var _4_globalCache = new  Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache();
-                bool _5_isGen = false;
+                var relatedDocuRefQuery = new  DocuRef();
+                var relatedTagQuery = new  TagRef_E2();
+                bool isManual = false;
+                bool hasNoteTags = false;
+                var globalCache = new  Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache();
+                bool isGen = false;
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(@params))
                 {
-                    _2_isManual = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(@params, 1));
+                    isManual = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(@params, 1));
                     // Only a container of exactly four values (isManual, RecId, TableId,
                     // DataAreaId) takes the single-record path. Any other non-empty container only
                     // supplies isManual and then falls through to the full population run below.
                     if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qlen(@params) == 4)
                     {
-                        long _6_pRecId = 0;
-                        int _7_pTableId = 0;
-                        string _8_pDataAreaId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
+                        long pRecId = 0;
+                        int pTableId = 0;
+                        string pDataAreaId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                         object[] packedParams = @params;
-                        _2_isManual = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(packedParams, 1));
-                        _6_pRecId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(packedParams, 2));
-                        _7_pTableId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(packedParams, 3));
-                        _8_pDataAreaId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(packedParams, 4)), "DataAreaId");
+                        isManual = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(packedParams, 1));
+                        pRecId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(packedParams, 2));
+                        pTableId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(packedParams, 3));
+                        pDataAreaId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(packedParams, 4)), "DataAreaId");
                         object[] formatArgs = new object[2];
-                        formatArgs[0] = _7_pTableId;
-                        formatArgs[1] = _6_pRecId;
+                        formatArgs[0] = pTableId;
+                        formatArgs[1] = pRecId;
                         // The per-record cache key is the table id followed directly by the RecId,
                         // with no separator. For example, table 10 and record 2345 give "102345".
-                        string _9_guidString = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1%2", formatArgs);
-                        Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache _10_globalCache = _4_globalCache;
-                        string _11_valueExpression = _9_guidString;
-                        string _12__cacheKey = _9_guidString;
-                        object[] _13_entry;
+                        string cacheKey = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1%2", formatArgs);
+                        object[] entry;
                         object[] findKey = new object[1];
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_12__cacheKey), 0, findKey);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(cacheKey), 0, findKey);
                         // The same string serves as both the cache scope and the key. The insert
                         // below and the clear at the end must use the identical string, or the
                         // marker is never removed.
-                        _13_entry = _10_globalCache.find(_11_valueExpression, findKey);
+                        entry = globalCache.find(cacheKey, findKey);
                         // A missing cache entry makes qpeek return nothing, which converts to
                         // false. The first request for a record therefore always proceeds.
-                        _5_isGen = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(_13_entry, 1));
-                        if (!_5_isGen)
+                        isGen = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(entry, 1));
+                        if (!isGen)
                         {
-                            Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache _14_globalCache = _4_globalCache;
-                            string _15_valueExpression = _9_guidString;
-                            string _16__cacheKey = _9_guidString;
-                            object[] _17_entry;
                             object[] insertKey = new object[1];
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_16__cacheKey), 0, insertKey);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(cacheKey), 0, insertKey);
                             object[] insertValue = new object[1];
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(true, 0, insertValue);
-                            _17_entry = insertValue;
-                            _14_globalCache.insert(_15_valueExpression, insertKey, _17_entry);
+                            globalCache.insert(cacheKey, insertKey, insertValue);
                             // Notes are stored against the root table of an inheritance hierarchy,
                             // so the filter uses the root id rather than the incoming table id.
-                            int _19_rootTableId = DocuRef.GetRootTableID(_7_pTableId);
-                            _0_relatedDocuRefQuery.Search(_0_relatedDocuRefQuery.__tablehandle());
-                            DocuRef _20_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                            Microsoft.Dynamics.Ax.Xpp.notNode _21_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_20_relatedDocuRefQuery, DocuRef.__k_ValueRecId_ID));
-                            DocuRef _22_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                            Microsoft.Dynamics.Ax.Xpp.binNode _23_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_21_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_22_relatedDocuRefQuery, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_19_rootTableId), 18), 13);
-                            DocuRef _24_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                            Microsoft.Dynamics.Ax.Xpp.binNode _25_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_23_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_24_relatedDocuRefQuery, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_6_pRecId), 18), 13);
-                            DocuRef _26_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_25_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_26_relatedDocuRefQuery, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_8_pDataAreaId), 18), 13), _0_relatedDocuRefQuery);
-                            _1_relatedTagQuery.Join(3, _0_relatedDocuRefQuery, _1_relatedTagQuery.__tablehandle());
-                            TagRef_E2 _27_relatedTagQuery = _1_relatedTagQuery;
-                            Microsoft.Dynamics.Ax.Xpp.binNode _28_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_27_relatedTagQuery, TagRef_E2.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DocuRef.__k_DocuRefId), 18);
-                            TagRef_E2 _29_relatedTagQuery = _1_relatedTagQuery;
-                            Microsoft.Dynamics.Ax.Xpp.fieldExpr _30_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_29_relatedTagQuery, TagRef_E2.__k_RefRecId_ID);
-                            DocuRef _31_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_28_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_30_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_31_relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_0_relatedDocuRefQuery.__tablehandle(), "RecId")), 18), 13), _1_relatedTagQuery);
+                            int rootTableId = DocuRef.GetRootTableID(pTableId);
+                            relatedDocuRefQuery.Search(relatedDocuRefQuery.__tablehandle());
+                            Microsoft.Dynamics.Ax.Xpp.notNode withoutValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_ValueRecId_ID));
+                            Microsoft.Dynamics.Ax.Xpp.binNode tableMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(withoutValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(rootTableId), 18), 13);
+                            Microsoft.Dynamics.Ax.Xpp.binNode recordMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tableMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(pRecId), 18), 13);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(recordMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(pDataAreaId), 18), 13), relatedDocuRefQuery);
+                            relatedTagQuery.Join(3, relatedDocuRefQuery, relatedTagQuery.__tablehandle());
+                            Microsoft.Dynamics.Ax.Xpp.binNode tagTableMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DocuRef.__k_DocuRefId), 18);
+                            Microsoft.Dynamics.Ax.Xpp.fieldExpr tagRecIdField = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_RefRecId_ID);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tagTableMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tagRecIdField, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(relatedDocuRefQuery.__tablehandle(), "RecId")), 18), 13), relatedTagQuery);
                             // GenerateTags is called once for every note on the record. This is
                             // the only tag-generating step on the single-record path.
-                            while (_0_relatedDocuRefQuery.NextRec())
+                            while (relatedDocuRefQuery.NextRec())
                             {
-                                TagGenerator_E2.GenerateTags(_0_relatedDocuRefQuery);
+                                TagGenerator_E2.GenerateTags(relatedDocuRefQuery);
                             }
                         }
 
                         // The per-record scope is cleared on every exit from this branch,
                         // including when generation was skipped because another run held the
                         // marker. This lets a later request for the same record run again.
-                        _4_globalCache.clear(_9_guidString);
+                        globalCache.clear(cacheKey);
                         // The return here keeps a single-record request from ever reaching the
                         // full population run below.
                         return;
                     }
                 }
 
-                Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache _32_globalCache = _4_globalCache;
-                string _33_valueExpression = TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope;
-                string _34__cacheKey = TagConstants_E2_ettachnotes_Extension.TagNotePopulationKey;
-                object[] _35_entry;
+                object[] populationEntry;
                 object[] populationFindKey = new object[1];
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_34__cacheKey), 0, populationFindKey);
-                _35_entry = _32_globalCache.find(_33_valueExpression, populationFindKey);
-                _3_hasNoteTags = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(_35_entry, 1));
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(TagConstants_E2_ettachnotes_Extension.TagNotePopulationKey), 0, populationFindKey);
+                populationEntry = globalCache.find(TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope, populationFindKey);
+                hasNoteTags = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(populationEntry, 1));
                 // The population marker stops two full runs from overlapping. It is set before the
                 // heavy work starts and removed only at the end of the method.
-                if (!_3_hasNoteTags)
+                if (!hasNoteTags)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache _36_globalCache = _4_globalCache;
-                    string _37_valueExpression = TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope;
-                    string _38__cacheKey = TagConstants_E2_ettachnotes_Extension.TagNotePopulationKey;
-                    object[] _39_entry;
                     object[] populationInsertKey = new object[1];
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_38__cacheKey), 0, populationInsertKey);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(TagConstants_E2_ettachnotes_Extension.TagNotePopulationKey), 0, populationInsertKey);
                     object[] populationInsertValue = new object[1];
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(true, 0, populationInsertValue);
-                    _39_entry = populationInsertValue;
-                    _36_globalCache.insert(_37_valueExpression, populationInsertKey, _39_entry);
+                    globalCache.insert(TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope, populationInsertKey, populationInsertValue);
                     populationMarkerSet = true;
-                    var _41_tagGeneratorCustomization = new  TagDefinition_E2();
-                    long _42_custTagId = 0;
+                    var tagGeneratorCustomization = new  TagDefinition_E2();
+                    long custTagId = 0;
                     // In a manual (rebuild) run, the existing tag data is removed before
                     // regeneration. Tag definitions flagged as base-document tags are deleted
                     // where joined to manual references, and then every reference not flagged
                     // manual is deleted.
-                    if (_2_isManual)
+                    if (isManual)
                     {
-                        _41_tagGeneratorCustomization.Find(_41_tagGeneratorCustomization.__tablehandle());
-                        TagDefinition_E2 _43_tagGeneratorCustomization = _41_tagGeneratorCustomization;
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_43_tagGeneratorCustomization, TagDefinition_E2.__k_BaseDocTag_ID), _41_tagGeneratorCustomization);
-                        _1_relatedTagQuery.Join(3, _41_tagGeneratorCustomization, _1_relatedTagQuery.__tablehandle());
-                        TagRef_E2 _44_relatedTagQuery = _1_relatedTagQuery;
-                        Microsoft.Dynamics.Ax.Xpp.fieldExpr _45_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_44_relatedTagQuery, TagRef_E2.__k_TagRefId_ID);
-                        TagDefinition_E2 _46_tagGeneratorCustomization = _41_tagGeneratorCustomization;
-                        Microsoft.Dynamics.Ax.Xpp.binNode _47_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_45_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_46_tagGeneratorCustomization, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_41_tagGeneratorCustomization.__tablehandle(), "RecId")), 18);
-                        TagRef_E2 _48_relatedTagQuery = _1_relatedTagQuery;
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_47_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_48_relatedTagQuery, TagRef_E2.__k_isManual_ID), 13), _1_relatedTagQuery);
-                        _41_tagGeneratorCustomization.DeleteAll();
-                        _1_relatedTagQuery.Find(_1_relatedTagQuery.__tablehandle());
-                        TagRef_E2 _49_relatedTagQuery = _1_relatedTagQuery;
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_49_relatedTagQuery, TagRef_E2.__k_isManual_ID)), _1_relatedTagQuery);
-                        _1_relatedTagQuery.DeleteAll();
+                        tagGeneratorCustomization.Find(tagGeneratorCustomization.__tablehandle());
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(tagGeneratorCustomization, TagDefinition_E2.__k_BaseDocTag_ID), tagGeneratorCustomization);
+                        relatedTagQuery.Join(3, tagGeneratorCustomization, relatedTagQuery.__tablehandle());
+                        Microsoft.Dynamics.Ax.Xpp.fieldExpr tagRefIdField = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_TagRefId_ID);
+                        Microsoft.Dynamics.Ax.Xpp.binNode definitionMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tagRefIdField, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(tagGeneratorCustomization, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(tagGeneratorCustomization.__tablehandle(), "RecId")), 18);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(definitionMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_isManual_ID), 13), relatedTagQuery);
+                        tagGeneratorCustomization.DeleteAll();
+                        relatedTagQuery.Find(relatedTagQuery.__tablehandle());
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_isManual_ID)), relatedTagQuery);
+                        relatedTagQuery.DeleteAll();
                     }
 
                     // Every note in every company is scanned, not just one record's notes. This is
                     // the expensive path that the population marker guards.
-                    _0_relatedDocuRefQuery.Search(_0_relatedDocuRefQuery.__tablehandle());
-                    DocuRef _50_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_50_relatedDocuRefQuery, DocuRef.__k_ValueRecId_ID)), _0_relatedDocuRefQuery);
-                    _1_relatedTagQuery.Join(3, _0_relatedDocuRefQuery, _1_relatedTagQuery.__tablehandle());
-                    TagRef_E2 _51_relatedTagQuery = _1_relatedTagQuery;
-                    Microsoft.Dynamics.Ax.Xpp.binNode _52_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_51_relatedTagQuery, TagRef_E2.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DocuRef.__k_DocuRefId), 18);
-                    TagRef_E2 _53_relatedTagQuery = _1_relatedTagQuery;
-                    Microsoft.Dynamics.Ax.Xpp.fieldExpr _54_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_53_relatedTagQuery, TagRef_E2.__k_RefRecId_ID);
-                    DocuRef _55_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                    Microsoft.Dynamics.Ax.Xpp.binNode _56_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_52_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_54_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_55_relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_0_relatedDocuRefQuery.__tablehandle(), "RecId")), 18), 13);
-                    TagRef_E2 _57_relatedTagQuery = _1_relatedTagQuery;
-                    Microsoft.Dynamics.Ax.Xpp.fieldExpr _58_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_57_relatedTagQuery, TagRef_E2.__k_RefCompanyId_ID);
-                    DocuRef _59_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_56_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_58_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_59_relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_0_relatedDocuRefQuery.__tablehandle(), "dataareaId")), 18), 13), _1_relatedTagQuery);
-                    while (_0_relatedDocuRefQuery.NextRec())
+                    relatedDocuRefQuery.Search(relatedDocuRefQuery.__tablehandle());
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_ValueRecId_ID)), relatedDocuRefQuery);
+                    relatedTagQuery.Join(3, relatedDocuRefQuery, relatedTagQuery.__tablehandle());
+                    Microsoft.Dynamics.Ax.Xpp.binNode populationTagTableMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DocuRef.__k_DocuRefId), 18);
+                    Microsoft.Dynamics.Ax.Xpp.fieldExpr populationTagRecIdField = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_RefRecId_ID);
+                    Microsoft.Dynamics.Ax.Xpp.binNode populationRecordMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(populationTagTableMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(populationTagRecIdField, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(relatedDocuRefQuery.__tablehandle(), "RecId")), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.fieldExpr populationTagCompanyIdField = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_RefCompanyId_ID);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(populationRecordMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(populationTagCompanyIdField, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(relatedDocuRefQuery.__tablehandle(), "dataareaId")), 18), 13), relatedTagQuery);
+                    while (relatedDocuRefQuery.NextRec())
                     {
-                        TagGenerator_E2.GenerateTags(_0_relatedDocuRefQuery);
+                        TagGenerator_E2.GenerateTags(relatedDocuRefQuery);
                     }
 
-                    // _isGen is set here only after the loop completes. If GenerateTags throws,
+                    // isGen is set here only after the loop completes. If GenerateTags throws,
                     // the population scope is cleared when the method exits.
-                    _5_isGen = true;
+                    isGen = true;
                 }
 
-                if (_5_isGen)
+                if (isGen)
                 {
                     // The whole note population scope is cleared, not just its key. Both the
                     // population marker and anything else stored under that scope are dropped.
-                    _4_globalCache.clear(TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope);
+                    globalCache.clear(TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope);
                     populationMarkerSet = false;
                 }
             }
@@ -920,26 +869,23 @@ namespace Dynamics.AX.Application
                     _cacheKey = TagConstants_E2_ettachnotes_Extension.TagNotePopulationKey;
                 }
 
-                var _0_cancellationTokenSource = new  CancellationTokenSource();
-                var _1_globalCache = new  Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache();
-                bool _2_isAlreadyRunning = false;
-                Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache _3_globalCache = _1_globalCache;
+                var cancellationTokenSource = new  CancellationTokenSource();
+                var globalCache = new  Microsoft.Dynamics.Ax.Xpp.SysGlobalObjectCache();
+                bool isAlreadyRunning = false;
+                object[] entry;
+                object[] findKey = new object[1];
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_cacheKey), 0, findKey);
                 // This checks the note population scope, whereas createNoteDocuRefTagsAsync checks
                 // the document scope, so a given DocumentId key is tracked separately in the two
                 // places.
-                string _4_cacheScope = TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope;
-                string _5__cacheKey = _cacheKey;
-                object[] _6_entry;
-                object[] findKey = new object[1];
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_5__cacheKey), 0, findKey);
-                _6_entry = _3_globalCache.find(_4_cacheScope, findKey);
-                _2_isAlreadyRunning = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(_6_entry, 1));
+                entry = globalCache.find(TagConstants_E2_ettachnotes_Extension.TagNotePopulationGlobalCacheScope, findKey);
+                isAlreadyRunning = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(entry, 1));
                 // Unlike createNoteDocuRefTagsAsync, no marker is written here. The only thing
                 // that suppresses the child job is a note population marker already set under the
                 // same key.
-                if (!_2_isAlreadyRunning)
+                if (!isAlreadyRunning)
                 {
-                    Global.runAsync(TagGenerator_E2.__k_TagGenerator_E2Id, "createChildDocTagsAsyncSingle", @params, _0_cancellationTokenSource.Token, TagGenerator_E2.__k_TagGenerator_E2Id, "processAsyncDataExecutionResult");
+                    Global.runAsync(TagGenerator_E2.__k_TagGenerator_E2Id, "createChildDocTagsAsyncSingle", @params, cancellationTokenSource.Token, TagGenerator_E2.__k_TagGenerator_E2Id, "processAsyncDataExecutionResult");
                 }
             }
             finally
@@ -1036,69 +982,62 @@ namespace Dynamics.AX.Application
                 // the pre/post events run.
                 if (DragDropHelper_E2.checkDynamicTag())
                 {
-                    var _0_relatedDocuRefQuery = new  DocuRef();
-                    var _1_relatedTagQuery = new  TagRef_E2();
-                    int _2_rootTableId = DocuRef.GetRootTableID(_cursor.TableId);
-                    int _3_leafTableId = DocuRef.GetLeafTableID(_2_rootTableId, _cursor.RecId);
+                    var relatedDocuRefQuery = new  DocuRef();
+                    var relatedTagQuery = new  TagRef_E2();
+                    int rootTableId = DocuRef.GetRootTableID(_cursor.TableId);
+                    int leafTableId = DocuRef.GetLeafTableID(rootTableId, _cursor.RecId);
                     // The leaf table replaces the root only when it differs and is non-zero. A
                     // zero leaf id means no subtype could be resolved, and the root id is kept.
-                    if (_2_rootTableId != _3_leafTableId ? Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_3_leafTableId) : false)
+                    if (rootTableId != leafTableId ? Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(leafTableId) : false)
                     {
-                        _2_rootTableId = _3_leafTableId;
+                        rootTableId = leafTableId;
                     }
 
-                    _0_relatedDocuRefQuery.Find(_0_relatedDocuRefQuery.__tablehandle());
-                    DocuRef _4_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                    Microsoft.Dynamics.Ax.Xpp.notNode _5_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_4_relatedDocuRefQuery, DocuRef.__k_ValueRecId_ID));
-                    DocuRef _6_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                    Microsoft.Dynamics.Ax.Xpp.binNode _7_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_5_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_6_relatedDocuRefQuery, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_2_rootTableId), 18), 13);
-                    DocuRef _8_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                    Microsoft.Dynamics.Ax.Xpp.binNode _9_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_7_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_8_relatedDocuRefQuery, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_cursor.RecId), 18), 13);
-                    DocuRef _10_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_9_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_10_relatedDocuRefQuery, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_cursor.dataAreaId), 18), 13), _0_relatedDocuRefQuery);
-                    _1_relatedTagQuery.Join(3, _0_relatedDocuRefQuery, _1_relatedTagQuery.__tablehandle());
-                    TagRef_E2 _11_relatedTagQuery = _1_relatedTagQuery;
-                    Microsoft.Dynamics.Ax.Xpp.binNode _12_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_11_relatedTagQuery, TagRef_E2.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DocuRef.__k_DocuRefId), 18);
-                    TagRef_E2 _13_relatedTagQuery = _1_relatedTagQuery;
-                    Microsoft.Dynamics.Ax.Xpp.fieldExpr _14_lhs = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_13_relatedTagQuery, TagRef_E2.__k_RefRecId_ID);
-                    DocuRef _15_relatedDocuRefQuery = _0_relatedDocuRefQuery;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_12_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_14_lhs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_15_relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_0_relatedDocuRefQuery.__tablehandle(), "RecId")), 18), 13), _1_relatedTagQuery);
-                    _0_relatedDocuRefQuery.EndFind();
+                    relatedDocuRefQuery.Find(relatedDocuRefQuery.__tablehandle());
+                    Microsoft.Dynamics.Ax.Xpp.notNode withoutValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_ValueRecId_ID));
+                    Microsoft.Dynamics.Ax.Xpp.binNode tableMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(withoutValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(rootTableId), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.binNode recordMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tableMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_cursor.RecId), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(recordMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, DocuRef.__k_RefCompanyId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_cursor.dataAreaId), 18), 13), relatedDocuRefQuery);
+                    relatedTagQuery.Join(3, relatedDocuRefQuery, relatedTagQuery.__tablehandle());
+                    Microsoft.Dynamics.Ax.Xpp.binNode tagTableMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DocuRef.__k_DocuRefId), 18);
+                    Microsoft.Dynamics.Ax.Xpp.fieldExpr tagRecIdField = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedTagQuery, TagRef_E2.__k_RefRecId_ID);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tagTableMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(tagRecIdField, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(relatedDocuRefQuery, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(relatedDocuRefQuery.__tablehandle(), "RecId")), 18), 13), relatedTagQuery);
+                    relatedDocuRefQuery.EndFind();
                     // Note tag generation starts only when at least one note exists for the cursor
                     // record. The child job below is requested either way.
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_0_relatedDocuRefQuery))
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(relatedDocuRefQuery))
                     {
-                        int _16_isManual = 0;
-                        long _17_pRecId = _cursor.RecId;
-                        int _18_pTableId = _cursor.TableId;
-                        string _19_pDataAreaId = _cursor.dataAreaId;
+                        int isManual = 0;
+                        long pRecId = _cursor.RecId;
+                        int pTableId = _cursor.TableId;
+                        string pDataAreaId = _cursor.dataAreaId;
                         // The container is filled from the last index down, but the resulting
                         // order is isManual, RecId, TableId, DataAreaId. This is the four-value
                         // layout that initializeRelatedNoteTags checks for.
                         object[] noteParams = new object[4];
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_19_pDataAreaId), 3, noteParams);
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(_18_pTableId, 2, noteParams);
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(_17_pRecId, 1, noteParams);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(pDataAreaId), 3, noteParams);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(pTableId, 2, noteParams);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(pRecId, 1, noteParams);
                         // isManual is always false for cursor-triggered runs, so they never delete
                         // existing tags.
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(_16_isManual != 0, 0, noteParams);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(isManual != 0, 0, noteParams);
                         // The note's DocumentId without braces becomes the cache key, so a cursor
                         // run is keyed per note rather than by the shared population key.
-                        createNoteDocuRefTagsAsync(noteParams, Global.guid2StrWithoutBraces(_0_relatedDocuRefQuery.DocumentId));
+                        createNoteDocuRefTagsAsync(noteParams, Global.guid2StrWithoutBraces(relatedDocuRefQuery.DocumentId));
                     }
 
-                    int _20_isManual = 0;
-                    long _21_pRecId = _cursor.RecId;
-                    int _22_pTableId = _cursor.TableId;
-                    string _23_pDataAreaId = _cursor.dataAreaId;
+                    int childIsManual = 0;
+                    long childRecId = _cursor.RecId;
+                    int childTableId = _cursor.TableId;
+                    string childDataAreaId = _cursor.dataAreaId;
                     object[] childParams = new object[4];
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_23_pDataAreaId), 3, childParams);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(_22_pTableId, 2, childParams);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(_21_pRecId, 1, childParams);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(_20_isManual != 0, 0, childParams);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(childDataAreaId), 3, childParams);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(childTableId, 2, childParams);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(childRecId, 1, childParams);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(childIsManual != 0, 0, childParams);
                     // If no note was found, DocumentId is the empty buffer's value, so the key is
                     // built from an unset id.
-                    createChildNoteDocuRefTagsAsync(childParams, Global.guid2StrWithoutBraces(_0_relatedDocuRefQuery.DocumentId));
+                    createChildNoteDocuRefTagsAsync(childParams, Global.guid2StrWithoutBraces(relatedDocuRefQuery.DocumentId));
                 }
 
                 if (postInitializeCursorNoteTags != null)

@@ -113,9 +113,9 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
-        static public FormRun parmDDFormRun(FormRun _this, FormRun _ddFormRun, [DefaultParameterValue(true)] bool _call)
+        static public FormRun parmDDFormRun(FormRun _this, FormRun _ddFormRun, [DefaultParameterValue(true)] bool _ddFormRunDefaulted)
         {
-            if (_call)
+            if (_ddFormRunDefaulted)
             {
                 FormRun formRun_In_this = _this;
                 if (_this == null)
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                     // top-level call starts again at position 0.
                     CoCBeingCalled = __GetExtensionFromHost__(_this).__getNextInChainCounter("parmDDFormRun");
                     CoCBeingCalled.Push(0);
-                    return FormRun_E2_ExtensionCoCHelper.parmDDFormRun(_this, _ddFormRun, _call);
+                    return FormRun_E2_ExtensionCoCHelper.parmDDFormRun(_this, _ddFormRun, _ddFormRunDefaulted);
                 }
                 finally
                 {
@@ -152,12 +152,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return parmDDFormRun_Body(_this, _ddFormRun, _call);
+                return parmDDFormRun_Body(_this, _ddFormRun, _ddFormRunDefaulted);
             }
         }
 
         /// <summary>
-        /// Getter form. A null placeholder is passed with _call true, so the stored linked form is
+        /// Getter form. A null placeholder is passed with _ddFormRunDefaulted true, so the stored linked form is
         /// returned unchanged.
         /// </summary>
         [DebuggerHidden()]
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Setter form. _call is false, so the given form is stored as it is and then returned.
+        /// Setter form. _ddFormRunDefaulted is false, so the given form is stored as it is and then returned.
         /// </summary>
         [DebuggerHidden()]
         static public FormRun parmDDFormRun(FormRun _this, FormRun _ddFormRun)
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        static public FormRun parmDDFormRun_Body(FormRun _this, FormRun _ddFormRun, [DefaultParameterValue(true)] bool _call)
+        static public FormRun parmDDFormRun_Body(FormRun _this, FormRun _ddFormRun, [DefaultParameterValue(true)] bool _ddFormRunDefaulted)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool publisherGuardVariable = false;
@@ -1171,7 +1171,7 @@ namespace Dynamics.AX.Application
             public static List<Type> getDragDropControl_E2TypeList = new List<Type>(4);
 
             [DebuggerHidden()]
-            public static FormRun parmDDFormRun(FormRun _this, FormRun _ddFormRun, bool _call)
+            public static FormRun parmDDFormRun(FormRun _this, FormRun _ddFormRun, bool _ddFormRunDefaulted)
             {
                 var CoCBeingCalled = __GetExtensionFromHost__(_this).__getNextInChainCounter("parmDDFormRun");
                 Stack<int> CoCCounter = CoCBeingCalled;
@@ -1207,9 +1207,9 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                // Falling through reaches the base body with the original _call flag, so getter
+                // Falling through reaches the base body with the original _ddFormRunDefaulted flag, so getter
                 // and setter behaviour is kept.
-                return FormRun_E2_Extension.parmDDFormRun_Body(_this, _ddFormRun, _call);
+                return FormRun_E2_Extension.parmDDFormRun_Body(_this, _ddFormRun, _ddFormRunDefaulted);
             }
 
             [DebuggerHidden()]

@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (DragDropFormSetup_E2CoCHelper.initList.Count <= 0)
 			{
-				bank_init();
+				initCore();
 			}
 			else
 			{
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 		}
-		public void bank_init()
+		public void initCore()
 		{
 			//Forms.DragDropFormSetup_E2.DragDropFormSetup_E2.init
 			#region Instrumentation
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application.Forms
 								CoCOverloadLevelCheck.Push(CoCOverloadLevel);
 					}
 				}
-				instance.bank_init();
+				instance.initCore();
 			}
 		}
 

@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                         }
 
                         // Reached only with no outer transaction. The failure is swallowed and the
-                        // scope is cleared, so a later call can retry.
+                        // scope is cleared, so a later call can retry; no success message is set.
                         cache.clear(TagConstants_E2.TagBasePopulationGlobalCacheScope);
                     }
                 }
@@ -160,9 +160,9 @@ namespace Dynamics.AX.Application
                     cache.clear(TagConstants_E2.TagBasePopulationGlobalCacheScope);
                 }
 
-                // The message stays the null string whenever the flag was seen as true. Callers
-                // can tell "created" from "skipped" only by this value.
-                if (!populationRunning)
+                // The message stays the null string whenever the flag was seen as true or the
+                // inserts failed. Callers can tell "created" from "skipped" only by this value.
+                if (!populationRunning && chainedException == null)
                 {
                     message = "Base Tag References Created";
                 }

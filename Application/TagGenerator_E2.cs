@@ -230,11 +230,10 @@ namespace Dynamics.AX.Application
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual bool parmisDocuCopy([In] bool _isDocuCopy, [In, DefaultParameterValue(true)] bool _setIsDocuCopy)
         {
-            // Assigning the parameter to itself changes nothing; the value written to the field is
-            // always the one passed in, subject to the pre-handler.
+            // When the argument is omitted, the current field value is passed on, so the call reads it.
             if (_setIsDocuCopy)
             {
-                _isDocuCopy = _isDocuCopy;
+                _isDocuCopy = this.isDocuCopy;
             }
 
             if (TagGenerator_E2.TagGenerator_E2CoCHelper.parmisDocuCopyList.Count <= 0)
@@ -286,8 +285,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                // The field is set even when _setIsDocuCopy is false, so a getter-style call still
-                // overwrites isDocuCopy with the passed value.
+                // A getter-style call passes the current value in, so it writes back the same value.
                 this.isDocuCopy = _isDocuCopy;
                 retVal = this.isDocuCopy;
                 if (parmisDocuCopyPostHandler != null)
